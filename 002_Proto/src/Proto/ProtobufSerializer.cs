@@ -1,0 +1,736 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace Proto
+{
+    public sealed partial class ProtobufSerializer : TypeModel
+    {
+        /// <summary>
+        /// Reads an EventLHQHuCard, merging into a when it is non-null and otherwise creating one.
+        /// Known fields are 1 seat, 2 card, 3 hutype, 4 localHuxi, 5 totalhuxi and 6 fangpaoseat;
+        /// any other number goes to extension data.
+        /// </summary>
+        private static EventLHQHuCard Read(EventLHQHuCard a, ProtoReader b)
+        {
+            int num;
+            // ReadFieldHeader returns 0 at the end of the current message or sub-message, which
+            // ends the loop. Every branch ends in continue so control comes back here for the next
+            // header.
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                // Field numbers are tested from 1 upward. The innermost test handles the highest
+                // known number, and anything that falls past it is treated as unknown.
+                if (num != 1)
+                {
+                    if (num != 2)
+                    {
+                        if (num != 3)
+                        {
+                            if (num != 4)
+                            {
+                                if (num != 5)
+                                {
+                                    if (num == 6)
+                                    {
+                                        // The instance is created at the first field actually seen
+                                        // and registered with the reader through NoteObject before
+                                        // any value is stored on it.
+                                        if (a == null)
+                                            ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                                        int fangpaoseat = b.ReadInt32();
+                                        a.fangpaoseat = fangpaoseat;
+                                        continue;
+                                    }
+                                    if (a == null)
+                                        ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                                    // Unknown fields are copied raw into the object's extension
+                                    // data, so a later Write can emit them again unchanged.
+                                    b.AppendExtensionData((IExtensible)a);
+                                    continue;
+                                }
+                                if (a == null)
+                                    ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                                List<LHQHuxi> totalhuxi = a.totalhuxi;
+                                if (totalhuxi == null)
+                                    totalhuxi = new List<LHQHuxi>();
+                                // The field number is captured so the do/while consumes every
+                                // consecutive entry of this repeated field in one pass.
+                                // TryReadFieldHeader advances only when the next header carries
+                                // the same number; otherwise it leaves that header for the outer
+                                // loop.
+                                int num2 = b.FieldNumber;
+                                do
+                                {
+                                    List<LHQHuxi> lhqHuxiList = totalhuxi;
+                                    // Each element is length-prefixed. StartSubItem limits reading
+                                    // to that length, and EndSubItem must receive the same token
+                                    // to move past the element.
+                                    SubItemToken token = ProtoReader.StartSubItem(b);
+                                    LHQHuxi lhqHuxi = Read((LHQHuxi) null, b);
+                                    ProtoReader.EndSubItem(token, b);
+                                    lhqHuxiList.Add(lhqHuxi);
+                                }
+                                while (b.TryReadFieldHeader(num2));
+                                continue;
+                            }
+                            if (a == null)
+                                ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                            // Here localHuxi and totalhuxi are repeated LHQHuxi messages. In
+                            // EventLHQPao and EventLHQPengCard the same field numbers carry plain
+                            // ints.
+                            List<LHQHuxi> localHuxi = a.localHuxi;
+                            if (localHuxi == null)
+                                localHuxi = new List<LHQHuxi>();
+                            int num1 = b.FieldNumber;
+                            do
+                            {
+                                List<LHQHuxi> lhqHuxiList = localHuxi;
+                                SubItemToken token = ProtoReader.StartSubItem(b);
+                                LHQHuxi lhqHuxi = Read((LHQHuxi) null, b);
+                                ProtoReader.EndSubItem(token, b);
+                                lhqHuxiList.Add(lhqHuxi);
+                            }
+                            while (b.TryReadFieldHeader(num1));
+                            continue;
+                        }
+                        if (a == null)
+                            ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                        int hutype = b.ReadInt32();
+                        a.hutype = hutype;
+                        continue;
+                    }
+                    if (a == null)
+                        ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                    int card = b.ReadInt32();
+                    a.card = card;
+                    continue;
+                }
+                if (a == null)
+                    ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                int seat = b.ReadInt32();
+                a.seat = seat;
+            }
+            // A message with no fields still yields a fresh instance, so the caller never gets
+            // null back.
+            if (a == null)
+                ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+            return a;
+        }
+
+        /// <summary>
+        /// Writes the known fields in ascending number order, then extension data. a must not be
+        /// null, because GetType is called on it first.
+        /// </summary>
+        private static void Write(EventLHQPao a, ProtoWriter b)
+        {
+            // Only the exact type is accepted. A subclass is rejected because this writer would
+            // drop any members the subclass adds.
+            if (a.GetType() != typeof(EventLHQPao))
+                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPao), a.GetType());
+            int paoseat = a.paoseat;
+            // Zero is never written. On read an absent field leaves the target's existing value,
+            // so zero and absent look the same on the wire. Example: paoseat 2 writes the bytes 08
+            // 02, while paoseat 0 writes nothing.
+            if (paoseat != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                // Values are written as varints. A negative int is sign-extended to ten bytes, so
+                // -1 costs eleven bytes including the header, while 3 costs two.
+                ProtoWriter.WriteInt32(paoseat, b);
+            }
+            LHQGame.LHQWord word = a.word;
+            if (word != null)
+            {
+                // Field 2 with the String wire type has the header byte 0x12. StartSubItem leaves
+                // room for a length prefix, which EndSubItem fills in once the nested word is
+                // written.
+                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(word, b);
+                Write(word, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+            int localHuxi = a.localHuxi;
+            if (localHuxi != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+                ProtoWriter.WriteInt32(localHuxi, b);
+            }
+            // Despite the local's name, this holds totalhuxi and is written as field 4.
+            int seat2 = a.totalhuxi;
+            if (seat2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+                ProtoWriter.WriteInt32(seat2, b);
+            }
+            List<int> handCards = a.handCards;
+            // A null list and an empty list both write nothing, so a reader cannot tell them
+            // apart.
+            if (handCards != null)
+                foreach (int num in handCards)
+                {
+                    // Cards are written unpacked, with one header per card. For example, cards 3
+                    // and 7 become 28 03 28 07. The reader also accepts the packed form.
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+                    ProtoWriter.WriteInt32(num, b);
+                }
+            List<LHQGame.LHQFangZi> fangzi = a.fangzi;
+            if (fangzi != null)
+                foreach (LHQGame.LHQFangZi instance in fangzi)
+                {
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
+                    Write(instance, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            List<LHQGame.LHQBadCards> badcards = a.badcards;
+            if (badcards != null)
+                foreach (LHQGame.LHQBadCards instance in badcards)
+                {
+                    ProtoWriter.WriteFieldHeader(7, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
+                    Write(instance, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            int leftcount = a.leftcount;
+            if (leftcount != 0)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
+                ProtoWriter.WriteInt32(leftcount, b);
+            }
+            int fromseat = a.fromseat;
+            if (fromseat != 0)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
+                ProtoWriter.WriteInt32(fromseat, b);
+            }
+            // Extension data kept from an earlier read goes after all known fields.
+            ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        }
+
+        /// <summary>
+        /// Mirror of Write(EventLHQPao). Field 9 fromseat is the highest known number; 10 and above
+        /// go to extension data.
+        /// </summary>
+        private static EventLHQPao Read(EventLHQPao a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                if (num != 1)
+                {
+                    if (num != 2)
+                    {
+                        if (num != 3)
+                        {
+                            if (num != 4)
+                            {
+                                if (num != 5)
+                                {
+                                    if (num != 6)
+                                    {
+                                        if (num != 7)
+                                        {
+                                            if (num != 8)
+                                            {
+                                                if (num == 9)
+                                                {
+                                                    if (a == null)
+                                                        ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                                                    int fromseat = b.ReadInt32();
+                                                    a.fromseat = fromseat;
+                                                    continue;
+                                                }
+                                                if (a == null)
+                                                    ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                                                // The instance is created first so unknown data
+                                                // always has an object to attach to, even when it is
+                                                // the first field in the message.
+                                                b.AppendExtensionData((IExtensible)a);
+                                                continue;
+                                            }
+                                            if (a == null)
+                                                ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                                            int leftcount = b.ReadInt32();
+                                            a.leftcount = leftcount;
+                                            continue;
+                                        }
+                                        if (a == null)
+                                            ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                                        List<LHQGame.LHQBadCards> lhqBadCardsList = a.badcards;
+                                        if (lhqBadCardsList == null)
+                                            lhqBadCardsList = new List<LHQGame.LHQBadCards>();
+                                        // Consecutive field 7 entries are read in one pass. If the
+                                        // entries are interleaved with other fields, the outer
+                                        // loop enters this branch again for each run.
+                                        int num1 = b.FieldNumber;
+                                        do
+                                        {
+                                            List<LHQGame.LHQBadCards> lhqBadCardsList1 = lhqBadCardsList;
+                                            SubItemToken token = ProtoReader.StartSubItem(b);
+                                            LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, b);
+                                            ProtoReader.EndSubItem(token, b);
+                                            lhqBadCardsList1.Add(lhqBadCards);
+                                        }
+                                        while (b.TryReadFieldHeader(num1));
+                                        continue;
+                                    }
+                                    if (a == null)
+                                        ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                                    List<LHQGame.LHQFangZi> lhqFangZiList = a.fangzi;
+                                    if (lhqFangZiList == null)
+                                        lhqFangZiList = new List<LHQGame.LHQFangZi>();
+                                    int num2 = b.FieldNumber;
+                                    do
+                                    {
+                                        List<LHQGame.LHQFangZi> lhqFangZiList1 = lhqFangZiList;
+                                        SubItemToken token = ProtoReader.StartSubItem(b);
+                                        LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, b);
+                                        ProtoReader.EndSubItem(token, b);
+                                        lhqFangZiList1.Add(lhqFangZi);
+                                    }
+                                    while (b.TryReadFieldHeader(num2));
+                                    continue;
+                                }
+                                if (a == null)
+                                    ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                                List<int> handCards = a.handCards;
+                                if (handCards == null)
+                                    handCards = new List<int>();
+                                // Hand cards arrive in either form. The unpacked form repeats a
+                                // varint header per card. The packed form is one length-delimited
+                                // block with header 0x2A (field 5, wire type 2) followed by bare
+                                // varints, e.g. 2A 02 03 07 for cards 3 and 7.
+                                if (b.WireType != WireType.String)
+                                {
+                                    int num3 = b.FieldNumber;
+                                    do
+                                    {
+                                        handCards.Add(b.ReadInt32());
+                                    }
+                                    while (b.TryReadFieldHeader(num3));
+                                    continue;
+                                }
+                                SubItemToken token1 = ProtoReader.StartSubItem(b);
+                                // HasSubValue stays true while bytes remain inside the packed
+                                // block, so an empty block adds no cards.
+                                while (ProtoReader.HasSubValue(WireType.Variant, b))
+                                    handCards.Add(b.ReadInt32());
+                                ProtoReader.EndSubItem(token1, b);
+                                continue;
+                            }
+                            if (a == null)
+                                ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                            int totalhuxi = b.ReadInt32();
+                            a.totalhuxi = totalhuxi;
+                            continue;
+                        }
+                        if (a == null)
+                            ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                        int localHuxi = b.ReadInt32();
+                        a.localHuxi = localHuxi;
+                        continue;
+                    }
+                    if (a == null)
+                        ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                    // The existing word is passed in, so a second field 2 merges into the first
+                    // instead of replacing it.
+                    LHQGame.LHQWord word = a.word;
+                    SubItemToken token2 = ProtoReader.StartSubItem(b);
+                    LHQGame.LHQWord lhqWord = Read(word, b);
+                    ProtoReader.EndSubItem(token2, b);
+                    LHQGame.LHQWord lhqWord1 = lhqWord;
+                    // a.word is assigned only when Read returned an instance. A null result leaves
+                    // the previous value in place.
+                    if (lhqWord1 != null)
+                    {
+                        a.word = lhqWord1;
+                        continue;
+                    }
+                    continue;
+                }
+                if (a == null)
+                    ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                int paoseat = b.ReadInt32();
+                a.paoseat = paoseat;
+            }
+            if (a == null)
+                ProtoReader.NoteObject(a = new EventLHQPao(), b);
+            return a;
+        }
+
+        /// <summary>
+        /// Same layout as EventLHQPao for fields 2 to 7. Field 1 is seat rather than paoseat, field
+        /// 8 is pengtype rather than leftcount, and there is no field 9.
+        /// </summary>
+        private static void Write(EventLHQPengCard a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(EventLHQPengCard))
+                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengCard), a.GetType());
+            int seat1 = a.seat;
+            if (seat1 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteInt32(seat1, b);
+            }
+            LHQGame.LHQWord word = a.word;
+            if (word != null)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(word, b);
+                Write(word, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+            int localHuxi = a.localHuxi;
+            if (localHuxi != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+                ProtoWriter.WriteInt32(localHuxi, b);
+            }
+            // The local named seat2 holds totalhuxi, written as field 4.
+            int seat2 = a.totalhuxi;
+            if (seat2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+                ProtoWriter.WriteInt32(seat2, b);
+            }
+            List<int> handCards = a.handCards;
+            if (handCards != null)
+                foreach (int num in handCards)
+                {
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+                    ProtoWriter.WriteInt32(num, b);
+                }
+            List<LHQGame.LHQFangZi> fangzi = a.fangzi;
+            if (fangzi != null)
+                foreach (LHQGame.LHQFangZi instance in fangzi)
+                {
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
+                    Write(instance, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            List<LHQGame.LHQBadCards> badcards = a.badcards;
+            if (badcards != null)
+                foreach (LHQGame.LHQBadCards instance in badcards)
+                {
+                    ProtoWriter.WriteFieldHeader(7, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
+                    Write(instance, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            // pengtype 0 is omitted like every other zero int, so a reader sees the field as
+            // absent.
+            int pengtype = a.pengtype;
+            if (pengtype != 0)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
+                ProtoWriter.WriteInt32(pengtype, b);
+            }
+            ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        }
+
+        /// <summary>
+        /// Mirror of Write(EventLHQPengCard). Field 8 pengtype is the highest known number; 9 and
+        /// above are kept as extension data.
+        /// </summary>
+        private static EventLHQPengCard Read(EventLHQPengCard a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                if (num != 1)
+                {
+                    if (num != 2)
+                    {
+                        if (num != 3)
+                        {
+                            if (num != 4)
+                            {
+                                if (num != 5)
+                                {
+                                    if (num != 6)
+                                    {
+                                        if (num != 7)
+                                        {
+                                            // The innermost test is an equality check: field 8 is
+                                            // read here and every other number falls through to
+                                            // extension data.
+                                            if (num == 8)
+                                            {
+                                                if (a == null)
+                                                    ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                                                int pengtype = b.ReadInt32();
+                                                a.pengtype = pengtype;
+                                                continue;
+                                            }
+                                            if (a == null)
+                                                ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                                            b.AppendExtensionData((IExtensible)a);
+                                            continue;
+                                        }
+                                        if (a == null)
+                                            ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                                        List<LHQGame.LHQBadCards> lhqBadCardsList = a.badcards;
+                                        if (lhqBadCardsList == null)
+                                            lhqBadCardsList = new List<LHQGame.LHQBadCards>();
+                                        int num1 = b.FieldNumber;
+                                        do
+                                        {
+                                            List<LHQGame.LHQBadCards> lhqBadCardsList1 = lhqBadCardsList;
+                                            SubItemToken token = ProtoReader.StartSubItem(b);
+                                            LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, b);
+                                            ProtoReader.EndSubItem(token, b);
+                                            lhqBadCardsList1.Add(lhqBadCards);
+                                        }
+                                        while (b.TryReadFieldHeader(num1));
+                                        continue;
+                                    }
+                                    if (a == null)
+                                        ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                                    List<LHQGame.LHQFangZi> lhqFangZiList = a.fangzi;
+                                    if (lhqFangZiList == null)
+                                        lhqFangZiList = new List<LHQGame.LHQFangZi>();
+                                    int num2 = b.FieldNumber;
+                                    do
+                                    {
+                                        List<LHQGame.LHQFangZi> lhqFangZiList1 = lhqFangZiList;
+                                        SubItemToken token = ProtoReader.StartSubItem(b);
+                                        LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, b);
+                                        ProtoReader.EndSubItem(token, b);
+                                        lhqFangZiList1.Add(lhqFangZi);
+                                    }
+                                    while (b.TryReadFieldHeader(num2));
+                                    continue;
+                                }
+                                if (a == null)
+                                    ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                                List<int> handCards = a.handCards;
+                                if (handCards == null)
+                                    handCards = new List<int>();
+                                // Like EventLHQPao, this accepts both packed and unpacked hand
+                                // cards even though Write only emits the unpacked form.
+                                if (b.WireType != WireType.String)
+                                {
+                                    int num3 = b.FieldNumber;
+                                    do
+                                    {
+                                        handCards.Add(b.ReadInt32());
+                                    }
+                                    while (b.TryReadFieldHeader(num3));
+                                    continue;
+                                }
+                                SubItemToken token1 = ProtoReader.StartSubItem(b);
+                                while (ProtoReader.HasSubValue(WireType.Variant, b))
+                                    handCards.Add(b.ReadInt32());
+                                ProtoReader.EndSubItem(token1, b);
+                                continue;
+                            }
+                            if (a == null)
+                                ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                            int totalhuxi = b.ReadInt32();
+                            a.totalhuxi = totalhuxi;
+                            continue;
+                        }
+                        if (a == null)
+                            ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                        int localHuxi = b.ReadInt32();
+                        a.localHuxi = localHuxi;
+                        continue;
+                    }
+                    if (a == null)
+                        ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                    // As with EventLHQPao, a repeated field 2 merges into the existing word.
+                    LHQGame.LHQWord word = a.word;
+                    SubItemToken token2 = ProtoReader.StartSubItem(b);
+                    LHQGame.LHQWord lhqWord = Read(word, b);
+                    ProtoReader.EndSubItem(token2, b);
+                    LHQGame.LHQWord lhqWord1 = lhqWord;
+                    if (lhqWord1 != null)
+                    {
+                        a.word = lhqWord1;
+                        continue;
+                    }
+                    continue;
+                }
+                if (a == null)
+                    ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                int seat = b.ReadInt32();
+                a.seat = seat;
+            }
+            if (a == null)
+                ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+            return a;
+        }
+
+        /// <summary>
+        /// Fields 1 seat, 2 canChi and 3 canpeng are ints. Fields 4 chiword, 5 fangwords1 and 6
+        /// fangwords2 are repeated LHQWord messages.
+        /// </summary>
+        private static void Write(EventLHQPengChiTip a, ProtoWriter b)
+        {
+            if (a.GetType() != typeof(EventLHQPengChiTip))
+                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengChiTip), a.GetType());
+            int seat1 = a.seat;
+            if (seat1 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteInt32(seat1, b);
+            }
+            int canChi = a.canChi;
+            // A zero canChi is not written, so the reader keeps whatever value the target already
+            // held for it.
+            if (canChi != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(canChi, b);
+            }
+            // The local named seat2 holds canpeng, written as field 3.
+            int seat2 = a.canpeng;
+            if (seat2 != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+                ProtoWriter.WriteInt32(seat2, b);
+            }
+            List<LHQGame.LHQWord> chiword = a.chiword;
+            if (chiword != null)
+                foreach (LHQGame.LHQWord instance in chiword)
+                {
+                    // Each word becomes its own length-delimited entry with header 0x22 (field 4,
+                    // wire type 2). The order within the list is preserved on the wire.
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
+                    Write(instance, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            List<LHQGame.LHQWord> fangwords1 = a.fangwords1;
+            if (fangwords1 != null)
+                foreach (LHQGame.LHQWord instance in fangwords1)
+                {
+                    // fangwords1 and fangwords2 share the LHQWord layout and differ only in field
+                    // number, 5 versus 6. Swapping the numbers would swap the lists on read.
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
+                    Write(instance, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            List<LHQGame.LHQWord> fangwords2 = a.fangwords2;
+            if (fangwords2 != null)
+                foreach (LHQGame.LHQWord instance in fangwords2)
+                {
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
+                    Write(instance, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        }
+
+        /// <summary>
+        /// Mirror of Write(EventLHQPengChiTip). Field 6 is the highest known number.
+        /// </summary>
+        private static EventLHQPengChiTip Read(EventLHQPengChiTip a, ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                if (num != 1)
+                {
+                    if (num != 2)
+                    {
+                        if (num != 3)
+                        {
+                            if (num != 4)
+                            {
+                                if (num != 5)
+                                {
+                                    // With no equality test at the end of the chain, every number
+                                    // other than 1 to 6 reaches this branch and is kept as
+                                    // extension data.
+                                    if (num != 6)
+                                    {
+                                        if (a == null)
+                                            ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+                                        b.AppendExtensionData((IExtensible)a);
+                                        continue;
+                                    }
+                                    if (a == null)
+                                        ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+                                    List<LHQGame.LHQWord> fangwords2 = a.fangwords2;
+                                    if (fangwords2 == null)
+                                        fangwords2 = new List<LHQGame.LHQWord>();
+                                    // Consecutive field 6 entries are read together. Each entry is
+                                    // read into a new LHQWord rather than merged into an existing
+                                    // one.
+                                    int num1 = b.FieldNumber;
+                                    do
+                                    {
+                                        List<LHQGame.LHQWord> lhqWordList = fangwords2;
+                                        SubItemToken token = ProtoReader.StartSubItem(b);
+                                        LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
+                                        ProtoReader.EndSubItem(token, b);
+                                        lhqWordList.Add(lhqWord);
+                                    }
+                                    while (b.TryReadFieldHeader(num1));
+                                    continue;
+                                }
+                                if (a == null)
+                                    ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+                                List<LHQGame.LHQWord> fangwords1 = a.fangwords1;
+                                if (fangwords1 == null)
+                                    fangwords1 = new List<LHQGame.LHQWord>();
+                                int num2 = b.FieldNumber;
+                                do
+                                {
+                                    List<LHQGame.LHQWord> lhqWordList = fangwords1;
+                                    SubItemToken token = ProtoReader.StartSubItem(b);
+                                    LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
+                                    ProtoReader.EndSubItem(token, b);
+                                    lhqWordList.Add(lhqWord);
+                                }
+                                while (b.TryReadFieldHeader(num2));
+                                continue;
+                            }
+                            if (a == null)
+                                ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+                            List<LHQGame.LHQWord> chiword = a.chiword;
+                            if (chiword == null)
+                                chiword = new List<LHQGame.LHQWord>();
+                            // The chiword entries keep the order they had on the wire.
+                            int num3 = b.FieldNumber;
+                            do
+                            {
+                                List<LHQGame.LHQWord> lhqWordList = chiword;
+                                SubItemToken token = ProtoReader.StartSubItem(b);
+                                LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
+                                ProtoReader.EndSubItem(token, b);
+                                lhqWordList.Add(lhqWord);
+                            }
+                            while (b.TryReadFieldHeader(num3));
+                            continue;
+                        }
+                        if (a == null)
+                            ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+                        int canpeng = b.ReadInt32();
+                        a.canpeng = canpeng;
+                        continue;
+                    }
+                    if (a == null)
+                        ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+                    int canChi = b.ReadInt32();
+                    a.canChi = canChi;
+                    continue;
+                }
+                if (a == null)
+                    ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+                int seat = b.ReadInt32();
+                a.seat = seat;
+            }
+            // A message with no fields still yields a new instance rather than null.
+            if (a == null)
+                ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
+            return a;
+        }
+    }
+}

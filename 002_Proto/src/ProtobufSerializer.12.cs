@@ -1,0 +1,590 @@
+public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
+{
+  /// <summary>
+  /// Reads fields in any order; fields 3, 4, 6 and 7 are repeated sub-messages and field 5 is a
+  /// repeated int list in packed or unpacked form.
+  /// </summary>
+  private static global::Proto.EventPHZWei Read(global::Proto.EventPHZWei obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which ends
+    // the loop.
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            // The target is created only when a field actually arrives, and is noted with the
+            // reader as soon as it exists, before any of its fields or sub-items are read.
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // A repeated field 1 overwrites the seat, so the last value on the wire is the one
+            // kept.
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // The sub-message is read into the existing word, so repeated occurrences of field 2
+            // merge rather than replace; a null result leaves the field untouched.
+            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            break;
+          }
+        case 3:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // Each element is read from a null start, so every entry is a fresh PHZHuxi; the
+            // do/while keeps taking entries while the next header has the same field number, so a
+            // run of consecutive entries is read in one pass.
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.localHuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 4:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.totalhuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 5:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            // Repeated ints arrive either packed (one length-delimited block of varints) or
+            // unpacked (one header per value); both forms are accepted and append to the existing
+            // list rather than replacing it.
+            if (reader.WireType == global::ProtoBuf.WireType.String)
+            {
+              __v = __v ?? new global::System.Collections.Generic.List<int>();
+              // HasSubValue stops at the end of the packed block, so an empty block adds nothing
+              // and leaves the list as it was.
+              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+            }
+            else {
+                __v = __v ?? new global::System.Collections.Generic.List<int>();
+                int __field = reader.FieldNumber;
+                do { __v.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(__field));
+            }
+            break;
+          }
+        case 6:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // Same repeated sub-message pattern as the huxi lists: each PHZFangZi starts from null
+            // and is appended.
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 7:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // Each PHZBadCards entry is a new instance appended in wire order.
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 8:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.leftcount = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // Unknown field numbers are kept as extension data instead of being dropped, and Write
+            // appends them again, so fields this code does not know survive a read and write round
+            // trip.
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    // A message with no fields at all still yields a new instance, so callers never get null back
+    // from an empty input.
+    if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventPlayerEnter obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    // Only the exact type is accepted; a subclass throws rather than being written with only the
+    // base fields.
+    if (obj.GetType() != typeof(global::Proto.EventPlayerEnter)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPlayerEnter), obj.GetType());
+    global::Proto.ZPPlayer tmp = obj.player;
+    if(tmp != null)
+    {
+      // Sub-messages use the length-delimited wire type; StartSubItem and EndSubItem put the
+      // length prefix around whatever Write emits.
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      Write(tmp, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    // Extension data goes after the known fields, so unknown fields keep their bytes but come
+    // after the fields written above.
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::Proto.EventPlayerEnter Read(global::Proto.EventPlayerEnter obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPlayerEnter __g = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // The player is read into the existing instance, so a second field 1 merges into the
+            // first; the field changes only when the result is non-null.
+            global::Proto.ZPPlayer __t = obj.player; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.ZPPlayer __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.ZPPlayer val = __t2; if (val != null) { obj.player = val; }
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPlayerEnter __g = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPlayerEnter __g = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventPlayerLeave obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPlayerLeave)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPlayerLeave), obj.GetType());
+    int val = obj.leaveSeat;
+    // Zero is the default and is not written; a reader starting from a new object ends up with
+    // zero anyway, so a seat of 0 and an absent seat look the same.
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::Proto.EventPlayerLeave Read(global::Proto.EventPlayerLeave obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPlayerLeave __g = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.leaveSeat = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPlayerLeave __g = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPlayerLeave __g = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventPlayerReady obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPlayerReady)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPlayerReady), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::Proto.EventPlayerReady Read(global::Proto.EventPlayerReady obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPlayerReady __g = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPlayerReady __g = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPlayerReady __g = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventPlayerState obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPlayerState)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPlayerState), obj.GetType());
+    global::Proto.onlineState val = obj.state;
+    if(val != (default(global::Proto.onlineState)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      // Enum members are mapped to fixed wire numbers instead of cast, so a change to the enum's
+      // underlying values does not change the bytes sent; any other value throws instead of being
+      // written.
+      switch(val)
+      {
+        // This case is reached only when Normal is not the enum's zero value, because the zero
+        // value is skipped above.
+        case global::Proto.onlineState.Normal:
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+          break;
+        case global::Proto.onlineState.Leave:
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+          break;
+        case global::Proto.onlineState.Away:
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+          break;
+        default:
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+          break;
+      }
+    }
+    // Seat is written after state, so the fields come out in ascending field-number order.
+    int val2 = obj.seat;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>
+  /// Reads state and seat in any order; the state is checked against the known members before it is
+  /// stored.
+  /// </summary>
+  private static global::Proto.EventPlayerState Read(global::Proto.EventPlayerState obj, global::ProtoBuf.ProtoReader reader)
+  {
+    // Declared outside the loop, so a repeated field 1 overwrites it and the last value on the
+    // wire is the one kept.
+    global::Proto.onlineState value = default(global::Proto.onlineState);
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // Wire numbers 0, 1 and 2 map back to the three members; any other number throws
+            // instead of storing an undefined enum value.
+            int en = reader.ReadInt32(); switch(en)
+            {
+              case 0:
+                value = global::Proto.onlineState.Normal;
+                break;
+              case 1:
+                value = global::Proto.onlineState.Leave;
+                break;
+              case 2:
+                value = global::Proto.onlineState.Away;
+                break;
+              default:
+                reader.ThrowEnumException(typeof(global::Proto.onlineState), en);
+                break;
+            }
+            global::Proto.onlineState val = value; obj.state = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventRefreshCard obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventRefreshCard)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventRefreshCard), obj.GetType());
+    int val = obj.cards;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::Proto.EventRefreshCard Read(global::Proto.EventRefreshCard obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventRefreshCard __g = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.cards = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventRefreshCard __g = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventRefreshCard __g = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventSameIP obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventSameIP)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventSameIP), obj.GetType());
+    string val = obj.tip;
+    // Both null and the empty string are skipped, so a reader sees either as an unset tip.
+    if(val != null && val != "")
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(val, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::Proto.EventSameIP Read(global::Proto.EventSameIP obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventSameIP __g = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            // A null result keeps the current tip; an empty string on the wire is stored as is.
+            string val = reader.ReadString(); if (val != null) { obj.tip = val; }
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventSameIP __g = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventSameIP __g = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventSendCards obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventSendCards)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventSendCards), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    // Repeated ints are written unpacked, one header per value, e.g. cards [3, 7] gives two
+    // field-2 entries; a null or empty list writes nothing, so the reader cannot tell them apart.
+    global::System.Collections.Generic.List<int> __l = obj.cards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    // Written after the cards so fields stay in ascending number order: 1, 2, then 3.
+    int val2 = obj.leftcount;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>
+  /// Reads seat, cards and left count; cards take the same packed-or-unpacked path as the hand
+  /// cards in EventPHZWei.
+  /// </summary>
+  private static global::Proto.EventSendCards Read(global::Proto.EventSendCards obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<int> __v = obj.cards;
+            if (reader.WireType == global::ProtoBuf.WireType.String)
+            {
+              __v = __v ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+            }
+            else {
+                // Unpacked form: the first value's header is already consumed, so the loop reads
+                // before checking for the next header with the same field number.
+                __v = __v ?? new global::System.Collections.Generic.List<int>();
+                int __field = reader.FieldNumber;
+                do { __v.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(__field));
+            }
+            break;
+          }
+        case 3:
+          {
+            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.leftcount = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventSYPHZBadCard obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventSYPHZBadCard)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventSYPHZBadCard), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    int val2 = obj.card;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  private static global::Proto.EventSYPHZBadCard Read(global::Proto.EventSYPHZBadCard obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.card = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  private static void Write(global::Proto.EventSYPHZChiCard obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventSYPHZChiCard)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventSYPHZChiCard), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    int val2 = obj.card;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    // Each SYPHZWord field is written only when set; a null word leaves no field behind, and the
+    // reader keeps whatever it already holds.
+    global::Proto.SYPHZGame.SYPHZWord tmp = obj.chiword;
+    if(tmp != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      Write(tmp, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    global::Proto.SYPHZGame.SYPHZWord tmp2 = obj.fangzi1;
+    if(tmp2 != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, writer);
+      Write(tmp2, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    // Field 5 is read from fagnzi2, under that name.
+    global::Proto.SYPHZGame.SYPHZWord tmp3 = obj.fagnzi2;
+    if(tmp3 != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp3, writer);
+      Write(tmp3, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    // Same unpacked layout as the other repeated int fields; the reader accepts this form as well
+    // as the packed one.
+    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    global::Proto.SYPHZGame.SYPHZFangZi tmp4 = obj.fangzi;
+    if(tmp4 != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp4, writer);
+      Write(tmp4, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    // Zero huxi values are not written, so 0 and an absent value read back the same.
+    int val3 = obj.localHuxi;
+    if(val3 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+    }
+    int val4 = obj.totalhuxi;
+    if(val4 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+}

@@ -1,0 +1,1031 @@
+using System;
+using ProtoBuf;
+using System.Collections.Generic;
+
+/// <summary>
+/// protobuf-net TypeModel with one Write/Read pair per message type. Each pair fixes the field
+/// numbers and wire types. Those numbers are the wire contract: renumbering or retyping a field
+/// breaks decoding of data written with the old layout.
+/// </summary>
+public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes the claim prompt as up to four int32 varint fields, numbered 1 to 4. Field 1 gets tag
+    /// (1 &lt;&lt; 3) | 0 = 0x08, so seat 3 is encoded as 0x08 0x03.
+    /// </summary>
+    private static void Write(Proto.EventZZMJPengGangHuTip obj, ProtoWriter dest)
+    {
+        // Only the exact type is written. A subclass is rejected rather than written with just the
+        // base fields this layout knows about.
+        if ((object)obj.GetType() != typeof(Proto.EventZZMJPengGangHuTip)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventZZMJPengGangHuTip), obj.GetType());
+        int num;
+        num = obj.seat;
+        // Zero is left out of the stream, so a reader can't tell 0 from an absent field. When
+        // reading into an existing object, its old value survives.
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        num = obj.canpeng;
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        num = obj.cangang;
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        num = obj.canHu;
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        // Fields that were not recognised when this object was read are written back here. This
+        // lets unknown fields pass through a read-then-write unchanged.
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Fills obj when one is given, otherwise a new instance. Fields absent from the stream keep
+    /// their previous values.
+    /// </summary>
+    private static Proto.EventZZMJPengGangHuTip Read(Proto.EventZZMJPengGangHuTip obj, ProtoReader source)
+    {
+        int actValue;
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the stream or of the current length-limited
+        // sub-item, which ends the loop.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    // The target is created only when the first field arrives. It is registered
+                    // with the reader through NoteObject before any field is stored on it.
+                    if (obj == null)
+                    {
+                        var object1 = new Proto.EventZZMJPengGangHuTip();
+                        ProtoReader.NoteObject(object1, source);
+                        obj = object1;
+                    }
+                    actValue = source.ReadInt32();
+                    obj.seat = actValue;
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        var object2 = new Proto.EventZZMJPengGangHuTip();
+                        ProtoReader.NoteObject(object2, source);
+                        obj = object2;
+                    }
+                    actValue = source.ReadInt32();
+                    obj.canpeng = actValue;
+                    continue;
+                case 3:
+                    if (obj == null)
+                    {
+                        var object3 = new Proto.EventZZMJPengGangHuTip();
+                        ProtoReader.NoteObject(object3, source);
+                        obj = object3;
+                    }
+                    actValue = source.ReadInt32();
+                    obj.cangang = actValue;
+                    continue;
+                case 4:
+                    if (obj == null)
+                    {
+                        var object4 = new Proto.EventZZMJPengGangHuTip();
+                        ProtoReader.NoteObject(object4, source);
+                        obj = object4;
+                    }
+                    actValue = source.ReadInt32();
+                    obj.canHu = actValue;
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        var object5 = new Proto.EventZZMJPengGangHuTip();
+                        ProtoReader.NoteObject(object5, source);
+                        obj = object5;
+                    }
+                    source.AppendExtensionData(obj);
+                    continue;
+            }
+        }
+        // A message with no fields still yields a new instance, so this method never returns null.
+        if (obj == null)
+        {
+            var object6 = new Proto.EventZZMJPengGangHuTip();
+            ProtoReader.NoteObject(object6, source);
+            obj = object6;
+        }
+        return obj;
+    }
+    private static void Write(Proto.gameResultType obj, ProtoWriter dest)
+    {
+        // The standalone enum goes out as field 1 with its number as the varint payload. For
+        // example, RESULT_MISS_CARD gives the bytes 0x08 0x02.
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        if (obj == Proto.gameResultType.RESULT_OK)
+        {
+            ProtoWriter.WriteInt32(0, dest);
+        }
+        else if (obj == Proto.gameResultType.RESULT_MISS_GOLD)
+        {
+            ProtoWriter.WriteInt32(1, dest);
+        }
+        else if (obj == Proto.gameResultType.RESULT_MISS_CARD)
+        {
+            ProtoWriter.WriteInt32(2, dest);
+        }
+        else
+        {
+            ProtoWriter.ThrowEnumException(dest, obj);
+        }
+    }
+
+    private static Proto.gameResultType Read(Proto.gameResultType obj, ProtoReader source)
+    {
+        Proto.gameResultType actValue = default;
+        // No field header is read here, so the caller must already be positioned on the varint. A
+        // number outside the three known members throws instead of producing an unnamed enum
+        // value.
+        Int32 value = source.ReadInt32();
+        if (value == (int)Proto.gameResultType.RESULT_OK)
+        {
+            actValue = Proto.gameResultType.RESULT_OK;
+        }
+        else if (value == (int)Proto.gameResultType.RESULT_MISS_GOLD)
+        {
+            actValue = Proto.gameResultType.RESULT_MISS_GOLD;
+        }
+        else if (value == (int)Proto.gameResultType.RESULT_MISS_CARD)
+        {
+            actValue = Proto.gameResultType.RESULT_MISS_CARD;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(Proto.gameResultType), value);
+        }
+        return actValue;
+    }
+    /// <summary>
+    /// Writes a standalone game type as field 1 with the mapped varint. Any member not listed
+    /// throws.
+    /// </summary>
+    private static void Write(Proto.gameType obj, ProtoWriter dest)
+    {
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        if (obj == Proto.gameType.GaneType_ZZMJ)
+        {
+            ProtoWriter.WriteInt32(0, dest);
+        }
+        else if (obj == Proto.gameType.GaneType_PHZ)
+        {
+            ProtoWriter.WriteInt32(1, dest);
+        }
+        else if (obj == Proto.gameType.GameType_TDH)
+        {
+            ProtoWriter.WriteInt32(2, dest);
+        }
+        else if (obj == Proto.gameType.GameType_PDK)
+        {
+            ProtoWriter.WriteInt32(3, dest);
+        }
+        else if (obj == Proto.gameType.GameType_PDKWH)
+        {
+            ProtoWriter.WriteInt32(4, dest);
+        }
+        else if (obj == Proto.gameType.GameType_GMZZ)
+        {
+            ProtoWriter.WriteInt32(5, dest);
+        }
+        else if (obj == Proto.gameType.GameType_WHMJ)
+        {
+            // Wire values jump from 5 to 11, and 6 to 10 are not used. These literals must equal
+            // the enum members' numeric values, because Read compares the wire value against (int)
+            // casts of the same members.
+            ProtoWriter.WriteInt32(11, dest);
+        }
+        else if (obj == Proto.gameType.GameType_CSMJ)
+        {
+            ProtoWriter.WriteInt32(12, dest);
+        }
+        else if (obj == Proto.gameType.GameType_LXYZPHZ)
+        {
+            ProtoWriter.WriteInt32(13, dest);
+        }
+        else
+        {
+            ProtoWriter.ThrowEnumException(dest, obj);
+        }
+    }
+
+    /// <summary>
+    /// Maps the wire varint back to a gameType member. The field header must already have been
+    /// consumed by the caller.
+    /// </summary>
+    private static Proto.gameType Read(Proto.gameType obj, ProtoReader source)
+    {
+        Proto.gameType actValue = default;
+        Int32 value = source.ReadInt32();
+        if (value == (int)Proto.gameType.GaneType_ZZMJ)
+        {
+            actValue = Proto.gameType.GaneType_ZZMJ;
+        }
+        else if (value == (int)Proto.gameType.GaneType_PHZ)
+        {
+            actValue = Proto.gameType.GaneType_PHZ;
+        }
+        else if (value == (int)Proto.gameType.GameType_TDH)
+        {
+            actValue = Proto.gameType.GameType_TDH;
+        }
+        else if (value == (int)Proto.gameType.GameType_PDK)
+        {
+            actValue = Proto.gameType.GameType_PDK;
+        }
+        else if (value == (int)Proto.gameType.GameType_PDKWH)
+        {
+            actValue = Proto.gameType.GameType_PDKWH;
+        }
+        else if (value == (int)Proto.gameType.GameType_GMZZ)
+        {
+            actValue = Proto.gameType.GameType_GMZZ;
+        }
+        else if (value == (int)Proto.gameType.GameType_WHMJ)
+        {
+            actValue = Proto.gameType.GameType_WHMJ;
+        }
+        else if (value == (int)Proto.gameType.GameType_CSMJ)
+        {
+            actValue = Proto.gameType.GameType_CSMJ;
+        }
+        else if (value == (int)Proto.gameType.GameType_LXYZPHZ)
+        {
+            actValue = Proto.gameType.GameType_LXYZPHZ;
+        }
+        else
+        {
+            source.ThrowEnumException(typeof(Proto.gameType), value);
+        }
+        return actValue;
+    }
+    /// <summary>
+    /// Fields are written in field-number order, with the repeated records (9) before round (10).
+    /// Sub-messages use WireType.String, meaning a length prefix. Field 14 gets tag (14 &lt;&lt; 3)
+    /// | 2 = 114, which still fits in one byte.
+    /// </summary>
+    private static void Write(Proto.Hall obj, ProtoWriter dest)
+    {
+        if ((object)obj.GetType() != typeof(Proto.Hall)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.Hall), obj.GetType());
+        int num;
+        num = obj.hallid;
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        string str;
+        str = obj.createtime;
+        // Null and empty strings are both omitted, so they read back the same way: the target's
+        // field is left as it was.
+        if (str != null && str != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        else
+        {
+        }
+        Proto.gameType eValue;
+        eValue = obj.gameType;
+        // The enum's default value is never written. A hall with that game type carries no field
+        // 3, and a reader keeps whatever gameType its target already had.
+        if (eValue != default(Proto.gameType))
+        {
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            if (eValue == Proto.gameType.GaneType_ZZMJ)
+            {
+                ProtoWriter.WriteInt32(0, dest);
+            }
+            else if (eValue == Proto.gameType.GaneType_PHZ)
+            {
+                ProtoWriter.WriteInt32(1, dest);
+            }
+            else if (eValue == Proto.gameType.GameType_TDH)
+            {
+                ProtoWriter.WriteInt32(2, dest);
+            }
+            else if (eValue == Proto.gameType.GameType_PDK)
+            {
+                ProtoWriter.WriteInt32(3, dest);
+            }
+            else if (eValue == Proto.gameType.GameType_PDKWH)
+            {
+                ProtoWriter.WriteInt32(4, dest);
+            }
+            else if (eValue == Proto.gameType.GameType_GMZZ)
+            {
+                ProtoWriter.WriteInt32(5, dest);
+            }
+            else if (eValue == Proto.gameType.GameType_WHMJ)
+            {
+                // Same mapping as the standalone gameType writer. Both tables and the Read side
+                // must change together, or a hall written here won't read back.
+                ProtoWriter.WriteInt32(11, dest);
+            }
+            else if (eValue == Proto.gameType.GameType_CSMJ)
+            {
+                ProtoWriter.WriteInt32(12, dest);
+            }
+            else if (eValue == Proto.gameType.GameType_LXYZPHZ)
+            {
+                ProtoWriter.WriteInt32(13, dest);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(dest, eValue);
+            }
+        }
+        else
+        {
+        }
+        Proto.ZZMJOption optValue;
+        optValue = obj.zzmjOption;
+        if (optValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            // StartSubItem and EndSubItem must be paired with the same token. The option's length
+            // prefix is only settled at EndSubItem.
+            var token1 = ProtoWriter.StartSubItem(optValue, dest);
+            Write(optValue, dest);
+            ProtoWriter.EndSubItem(token1, dest);
+        }
+        Proto.CSMJOption cptValue;
+        cptValue = obj.csmjOption;
+        if (cptValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+            var token2 = ProtoWriter.StartSubItem(cptValue, dest);
+            Write(cptValue, dest);
+            ProtoWriter.EndSubItem(token2, dest);
+        }
+        Proto.PHZOption epValue;
+        epValue = obj.phzOption;
+        if (epValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+            var token3 = ProtoWriter.StartSubItem(epValue, dest);
+            Write(epValue, dest);
+            ProtoWriter.EndSubItem(token3, dest);
+        }
+        Proto.WHZOption xptValue;
+        xptValue = obj.whzOption;
+        if (xptValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            var token4 = ProtoWriter.StartSubItem(xptValue, dest);
+            Write(xptValue, dest);
+            ProtoWriter.EndSubItem(token4, dest);
+        }
+        Proto.LHQOption fptValue;
+        fptValue = obj.lhqOption;
+        if (fptValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+            var token5 = ProtoWriter.StartSubItem(fptValue, dest);
+            Write(fptValue, dest);
+            ProtoWriter.EndSubItem(token5, dest);
+        }
+        List<Proto.Hall.HallRecord> records;
+        records = obj.records;
+        if (records != null)
+        {
+            // Each record is written as its own field 9 entry with its own length prefix. A null
+            // or empty list writes nothing. The List enumerator throws if the list is changed
+            // while this loop runs.
+            List<Proto.Hall.HallRecord>.Enumerator enumInstance1 = records.GetEnumerator();
+            while (enumInstance1.MoveNext())
+            {
+                ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+                var token6 = ProtoWriter.StartSubItem(enumInstance1.Current, dest);
+                Write(enumInstance1.Current, dest);
+                ProtoWriter.EndSubItem(token6, dest);
+            }
+        }
+        num = obj.round;
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        num = obj.peoplecount;
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        Proto.XTPHZOption hptValue;
+        hptValue = obj.xtphzOption;
+        if (hptValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+            var token7 = ProtoWriter.StartSubItem(hptValue, dest);
+            Write(hptValue, dest);
+            ProtoWriter.EndSubItem(token7, dest);
+        }
+        Proto.SYPHZOption iptValue;
+        iptValue = obj.syphzOption;
+        if (iptValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
+            var token8 = ProtoWriter.StartSubItem(iptValue, dest);
+            Write(iptValue, dest);
+            ProtoWriter.EndSubItem(token8, dest);
+        }
+        Proto.XXGHZOption jptValue;
+        jptValue = obj.xxghzOption;
+        if (jptValue != null)
+        {
+            ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
+            var token9 = ProtoWriter.StartSubItem(jptValue, dest);
+            Write(jptValue, dest);
+            ProtoWriter.EndSubItem(token9, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads a hall into obj when given, otherwise into a new instance. Scalar fields and gameType
+    /// overwrite, option fields go through their own Read with the current value, and records are
+    /// added to.
+    /// </summary>
+    private static Proto.Hall Read(Proto.Hall obj, ProtoReader source)
+    {
+        // Declared once outside the loop and reused by every field 3 occurrence. Each one
+        // overwrites gameType, so the last one in the stream wins.
+        Proto.gameType actValue = default;
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        var object1 = new Proto.Hall();
+                        ProtoReader.NoteObject(object1, source);
+                        obj = object1;
+                    }
+                    int intValue;
+                    intValue = source.ReadInt32();
+                    obj.hallid = intValue;
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        var object2 = new Proto.Hall();
+                        ProtoReader.NoteObject(object2, source);
+                        obj = object2;
+                    }
+                    string stringValue;
+                    stringValue = source.ReadString();
+                    // The value is assigned only when ReadString returns non-null. Otherwise
+                    // createtime keeps its earlier value.
+                    if (stringValue != null) obj.createtime = stringValue;
+                    continue;
+                case 3:
+                    if (obj == null)
+                    {
+                        var object3 = new Proto.Hall();
+                        ProtoReader.NoteObject(object3, source);
+                        obj = object3;
+                    }
+                    Int32 value7;
+                    value7 = source.ReadInt32();
+                    if (value7 == (int)Proto.gameType.GaneType_ZZMJ)
+                    {
+                        actValue = Proto.gameType.GaneType_ZZMJ;
+                    }
+                    else if (value7 == (int)Proto.gameType.GaneType_PHZ)
+                    {
+                        actValue = Proto.gameType.GaneType_PHZ;
+                    }
+                    else if (value7 == (int)Proto.gameType.GameType_TDH)
+                    {
+                        actValue = Proto.gameType.GameType_TDH;
+                    }
+                    else if (value7 == (int)Proto.gameType.GameType_PDK)
+                    {
+                        actValue = Proto.gameType.GameType_PDK;
+                    }
+                    else if (value7 == (int)Proto.gameType.GameType_PDKWH)
+                    {
+                        actValue = Proto.gameType.GameType_PDKWH;
+                    }
+                    else if (value7 == (int)Proto.gameType.GameType_GMZZ)
+                    {
+                        actValue = Proto.gameType.GameType_GMZZ;
+                    }
+                    else if (value7 == (int)Proto.gameType.GameType_WHMJ)
+                    {
+                        actValue = Proto.gameType.GameType_WHMJ;
+                    }
+                    else if (value7 == (int)Proto.gameType.GameType_CSMJ)
+                    {
+                        actValue = Proto.gameType.GameType_CSMJ;
+                    }
+                    else if (value7 == (int)Proto.gameType.GameType_LXYZPHZ)
+                    {
+                        actValue = Proto.gameType.GameType_LXYZPHZ;
+                    }
+                    else
+                    {
+                        // An unknown game type number fails the whole Hall read. It is not kept as
+                        // extension data like an unknown field would be.
+                        source.ThrowEnumException(typeof(Proto.gameType), value7);
+                    }
+                    obj.gameType = actValue;
+                    continue;
+                case 4:
+                    if (obj == null)
+                    {
+                        var object4 = new Proto.Hall();
+                        ProtoReader.NoteObject(object4, source);
+                        obj = object4;
+                    }
+                    Proto.ZZMJOption valOpt8;
+                    valOpt8 = obj.zzmjOption;
+                    var token10 = ProtoReader.StartSubItem(source);
+                    Proto.ZZMJOption val23;
+                    // The existing option is passed to Read as its target rather than null, unlike
+                    // the record entries at field 9, which always start from a new instance.
+                    val23 = Read(valOpt8, source);
+                    ProtoReader.EndSubItem(token10, source);
+                    Proto.ZZMJOption val8;
+                    val8 = val23;
+                    // The result is assigned only when non-null, so this read never clears an
+                    // option already on the hall.
+                    if (val8 != null)
+                        obj.zzmjOption = val8;
+                    continue;
+                case 5:
+                    if (obj == null)
+                    {
+                        var object5 = new Proto.Hall();
+                        ProtoReader.NoteObject(object5, source);
+                        obj = object5;
+                    }
+                    Proto.CSMJOption valOpt9;
+                    valOpt9 = obj.csmjOption;
+                    var token11 = ProtoReader.StartSubItem(source);
+                    Proto.CSMJOption val24;
+                    val24 = Read(valOpt9, source);
+                    ProtoReader.EndSubItem(token11, source);
+                    Proto.CSMJOption val9;
+                    val9 = val24;
+                    if (val9 != null)
+                        obj.csmjOption = val9;
+                    continue;
+                case 6:
+                    if (obj == null)
+                    {
+                        var object6 = new Proto.Hall();
+                        ProtoReader.NoteObject(object6, source);
+                        obj = object6;
+                    }
+                    Proto.PHZOption valOpt10;
+                    valOpt10 = obj.phzOption;
+                    var token12 = ProtoReader.StartSubItem(source);
+                    Proto.PHZOption val25;
+                    val25 = Read(valOpt10, source);
+                    ProtoReader.EndSubItem(token12, source);
+                    Proto.PHZOption val10;
+                    val10 = val25;
+                    if (val10 != null)
+                        obj.phzOption = val10;
+                    continue;
+                case 7:
+                    if (obj == null)
+                    {
+                        var object7 = new Proto.Hall();
+                        ProtoReader.NoteObject(object7, source);
+                        obj = object7;
+                    }
+                    Proto.WHZOption valOpt11;
+                    valOpt11 = obj.whzOption;
+                    var token13 = ProtoReader.StartSubItem(source);
+                    Proto.WHZOption val26;
+                    val26 = Read(valOpt11, source);
+                    ProtoReader.EndSubItem(token13, source);
+                    Proto.WHZOption val11;
+                    val11 = val26;
+                    if (val11 != null)
+                        obj.whzOption = val11;
+                    continue;
+                case 8:
+                    if (obj == null)
+                    {
+                        var object8 = new Proto.Hall();
+                        ProtoReader.NoteObject(object8, source);
+                        obj = object8;
+                    }
+                    Proto.LHQOption valOpt12;
+                    valOpt12 = obj.lhqOption;
+                    var token14 = ProtoReader.StartSubItem(source);
+                    Proto.LHQOption val27;
+                    val27 = Read(valOpt12, source);
+                    ProtoReader.EndSubItem(token14, source);
+                    Proto.LHQOption val12;
+                    val12 = val27;
+                    if (val12 != null)
+                        obj.lhqOption = val12;
+                    continue;
+                case 9:
+                    if (obj == null)
+                    {
+                        var object9 = new Proto.Hall();
+                        ProtoReader.NoteObject(object9, source);
+                        obj = object9;
+                    }
+                    List<Proto.Hall.HallRecord> useValue1;
+                    useValue1 = obj.records;
+                    if (useValue1 == null)
+                    {
+                        useValue1 = new List<Proto.Hall.HallRecord>();
+                    }
+                    int num1;
+                    // The current field number (9) is kept so the loop above reads only further
+                    // entries of this same field and stops at anything else.
+                    num1 = source.FieldNumber;
+                    do
+                    {
+                        List<Proto.Hall.HallRecord> list1;
+                        list1 = useValue1;
+                        var token15 = ProtoReader.StartSubItem(source);
+                        Proto.Hall.HallRecord val28;
+                        // Every entry is read into a fresh instance because null is passed, so
+                        // existing records are never merged into. When obj.records is already
+                        // non-null, new entries are added after the ones it holds rather than
+                        // replacing them.
+                        val28 = Read((Proto.Hall.HallRecord)null, source);
+                        ProtoReader.EndSubItem(token15, source);
+                        Proto.Hall.HallRecord val13;
+                        val13 = val28;
+                        list1.Add(val13);
+                    }
+                    while (source.TryReadFieldHeader(num1));
+                    continue;
+                case 10:
+                    if (obj == null)
+                    {
+                        var object10 = new Proto.Hall();
+                        ProtoReader.NoteObject(object10, source);
+                        obj = object10;
+                    }
+                    int num2;
+                    num2 = source.ReadInt32();
+                    obj.round = num2;
+                    continue;
+                case 11:
+                    if (obj == null)
+                    {
+                        var object11 = new Proto.Hall();
+                        ProtoReader.NoteObject(object11, source);
+                        obj = object11;
+                    }
+                    int num3;
+                    num3 = source.ReadInt32();
+                    obj.peoplecount = num3;
+                    continue;
+                case 12:
+                    if (obj == null)
+                    {
+                        var object12 = new Proto.Hall();
+                        ProtoReader.NoteObject(object12, source);
+                        obj = object12;
+                    }
+                    Proto.XTPHZOption vhlOpt7;
+                    vhlOpt7 = obj.xtphzOption;
+                    var token16 = ProtoReader.StartSubItem(source);
+                    Proto.XTPHZOption val29;
+                    val29 = Read(vhlOpt7, source);
+                    ProtoReader.EndSubItem(token16, source);
+                    Proto.XTPHZOption val14;
+                    val14 = val29;
+                    if (val14 != null)
+                        obj.xtphzOption = val14;
+                    continue;
+                case 13:
+                    if (obj == null)
+                    {
+                        var object13 = new Proto.Hall();
+                        ProtoReader.NoteObject(object13, source);
+                        obj = object13;
+                    }
+                    Proto.SYPHZOption vhlOpt6;
+                    vhlOpt6 = obj.syphzOption;
+                    var token17 = ProtoReader.StartSubItem(source);
+                    Proto.SYPHZOption val30;
+                    val30 = Read(vhlOpt6, source);
+                    ProtoReader.EndSubItem(token17, source);
+                    Proto.SYPHZOption val15;
+                    val15 = val30;
+                    if (val15 != null)
+                        obj.syphzOption = val15;
+                    continue;
+                case 14:
+                    if (obj == null)
+                    {
+                        var object14 = new Proto.Hall();
+                        ProtoReader.NoteObject(object14, source);
+                        obj = object14;
+                    }
+                    Proto.XXGHZOption vhlOpt5;
+                    vhlOpt5 = obj.xxghzOption;
+                    var token18 = ProtoReader.StartSubItem(source);
+                    Proto.XXGHZOption val31;
+                    val31 = Read(vhlOpt5, source);
+                    ProtoReader.EndSubItem(token18, source);
+                    Proto.XXGHZOption val16;
+                    val16 = val31;
+                    if (val16 != null)
+                        obj.xxghzOption = val16;
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        var object15 = new Proto.Hall();
+                        ProtoReader.NoteObject(object15, source);
+                        obj = object15;
+                    }
+                    source.AppendExtensionData(obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            var object16 = new Proto.Hall();
+            ProtoReader.NoteObject(object16, source);
+            obj = object16;
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes one past room record. The players go out as repeated field 5, one length-prefixed
+    /// entry per player.
+    /// </summary>
+    private static void Write(Proto.Hall.HallRecord obj, ProtoWriter dest)
+    {
+        if ((object)obj.GetType() != typeof(Proto.Hall.HallRecord)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.Hall.HallRecord), obj.GetType());
+        string str;
+        str = obj.roomid;
+        if (str != null && str != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        else
+        {
+        }
+        int num;
+        // A state of 0 is omitted, so it reads back as whatever the target record already held.
+        num = obj.state;
+        if (num != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        string str1;
+        str1 = obj.timestart;
+        if (str1 != null && str1 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str1, dest);
+        }
+        else
+        {
+        }
+        string str2;
+        str2 = obj.timeend;
+        if (str2 != null && str2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str2, dest);
+        }
+        else
+        {
+        }
+        List<Proto.Hall.HallRecord.PlayerBattleInfo> players;
+        players = obj.players;
+        if (players != null)
+        {
+            // Each player is written as a separate field 5 entry, in list order. A null or empty
+            // list writes nothing.
+            List<Proto.Hall.HallRecord.PlayerBattleInfo>.Enumerator enumInstance1 = players.GetEnumerator();
+            while (enumInstance1.MoveNext())
+            {
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+                var token1 = ProtoWriter.StartSubItem(enumInstance1.Current, dest);
+                Write(enumInstance1.Current, dest);
+                ProtoWriter.EndSubItem(token1, dest);
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads a room record into obj when given. Every players entry is read as a new
+    /// PlayerBattleInfo.
+    /// </summary>
+    private static Proto.Hall.HallRecord Read(Proto.Hall.HallRecord obj, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        var object1 = new Proto.Hall.HallRecord();
+                        ProtoReader.NoteObject(object1, source);
+                        obj = object1;
+                    }
+                    string stringValue;
+                    stringValue = source.ReadString();
+                    if (stringValue != null) obj.roomid = stringValue;
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        var object2 = new Proto.Hall.HallRecord();
+                        ProtoReader.NoteObject(object2, source);
+                        obj = object2;
+                    }
+                    int intValue;
+                    intValue = source.ReadInt32();
+                    obj.state = intValue;
+                    continue;
+                case 3:
+                    if (obj == null)
+                    {
+                        var object3 = new Proto.Hall.HallRecord();
+                        ProtoReader.NoteObject(object3, source);
+                        obj = object3;
+                    }
+                    string stringValue1;
+                    stringValue1 = source.ReadString();
+                    if (stringValue1 != null) obj.timestart = stringValue1;
+                    continue;
+                case 4:
+                    if (obj == null)
+                    {
+                        var object4 = new Proto.Hall.HallRecord();
+                        ProtoReader.NoteObject(object4, source);
+                        obj = object4;
+                    }
+                    string stringValue2;
+                    stringValue2 = source.ReadString();
+                    if (stringValue2 != null) obj.timeend = stringValue2;
+                    continue;
+                case 5:
+                    if (obj == null)
+                    {
+                        var object5 = new Proto.Hall.HallRecord();
+                        ProtoReader.NoteObject(object5, source);
+                        obj = object5;
+                    }
+                    List<Proto.Hall.HallRecord.PlayerBattleInfo> useValue4;
+                    useValue4 = obj.players;
+                    if (useValue4 == null)
+                    {
+                        useValue4 = new List<Proto.Hall.HallRecord.PlayerBattleInfo>();
+                    }
+                    int num4;
+                    num4 = source.FieldNumber;
+                    do
+                    {
+                        List<Proto.Hall.HallRecord.PlayerBattleInfo> list4;
+                        list4 = useValue4;
+                        var token2 = ProtoReader.StartSubItem(source);
+                        Proto.Hall.HallRecord.PlayerBattleInfo val17;
+                        val17 = Read((Proto.Hall.HallRecord.PlayerBattleInfo)null, source);
+                        ProtoReader.EndSubItem(token2, source);
+                        Proto.Hall.HallRecord.PlayerBattleInfo val5;
+                        val5 = val17;
+                        list4.Add(val5);
+                    }
+                    while (source.TryReadFieldHeader(num4));
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        var object6 = new Proto.Hall.HallRecord();
+                        ProtoReader.NoteObject(object6, source);
+                        obj = object6;
+                    }
+                    source.AppendExtensionData(obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            var object7 = new Proto.Hall.HallRecord();
+            ProtoReader.NoteObject(object7, source);
+            obj = object7;
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes one player's entry: four optional strings plus the score. Empty or null strings and a
+    /// zero score are left out.
+    /// </summary>
+    private static void Write(Proto.Hall.HallRecord.PlayerBattleInfo obj, ProtoWriter dest)
+    {
+        if ((object)obj.GetType() != typeof(Proto.Hall.HallRecord.PlayerBattleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.Hall.HallRecord.PlayerBattleInfo), obj.GetType());
+        string str;
+        str = obj.id;
+        if (str != null && str != "")
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str, dest);
+        }
+        else
+        {
+        }
+        string str1;
+        str1 = obj.nickname;
+        if (str1 != null && str1 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str1, dest);
+        }
+        else
+        {
+        }
+        string str2;
+        str2 = obj.headimgurl;
+        if (str2 != null && str2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str2, dest);
+        }
+        else
+        {
+        }
+        int num;
+        num = obj.score;
+        if (num != default(int))
+        {
+            // Scores are plain int32 varints, not zigzag. A negative score such as -5 takes 10
+            // bytes, while 300 takes two bytes: 0xAC 0x02.
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteInt32(num, dest);
+        }
+        else
+        {
+        }
+        string str3;
+        str3 = obj.ip;
+        if (str3 != null && str3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+            ProtoWriter.WriteString(str3, dest);
+        }
+        else
+        {
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+}

@@ -1,0 +1,902 @@
+using g = global::ProtoBuf;
+
+public sealed partial class ProtobufSerializer : g::Meta.TypeModel
+{
+	/// <summary>
+	/// Fields are merged into value when one is given, otherwise into a new instance created at the
+	/// first field. Later occurrences of a scalar field overwrite earlier ones.
+	/// </summary>
+	private static global::Proto.XTPHZGame.XTPHZResultPlayer Read(global::Proto.XTPHZGame.XTPHZResultPlayer value, g::ProtoReader source)
+	{
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
+		// ends the loop.
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					// NoteObject registers the new instance with the reader before any field is
+					// stored into it.
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.seat = (source.ReadInt32());
+				continue;
+			case 2:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> words = value.words;
+				if (words == null)
+					words = new global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord>();
+				int __fieldNumber = source.FieldNumber;
+				// Each element is its own length-delimited sub-message. TryReadFieldHeader
+				// consumes the next header only when it repeats this field number, so a run of
+				// adjacent items is read in one pass. Non-adjacent items come back through this
+				// case.
+				do
+				{
+					global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> __old = words;
+					g::SubItemToken __token = g::ProtoReader.StartSubItem(source);
+					// Null is passed so each element is a fresh XTPHZWord and never merges into an
+					// earlier item.
+					global::Proto.XTPHZGame.XTPHZWord __item = ProtobufSerializer.Read((global::Proto.XTPHZGame.XTPHZWord)null, source);
+					g::ProtoReader.EndSubItem(__token, source);
+					__old.Add(__item);
+				}
+				while (source.TryReadFieldHeader(__fieldNumber));
+				continue;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				System.Collections.Generic.List<int> cards = value.cards;
+				if (cards == null)
+					cards = new global::System.Collections.Generic.List<int>();
+				// Repeated int32 arrives in two encodings: packed (one length-delimited block,
+				// WireType.String) or unpacked (one header per value). Both are accepted, so a
+				// peer may use either.
+				if (source.WireType != g::WireType.String)
+				{
+					int __fieldNumber = source.FieldNumber;
+					do
+					{
+						cards.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(__fieldNumber));
+				}
+				else
+				{
+					g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+					while (g::ProtoReader.HasSubValue(g::WireType.Variant, source))
+						cards.Add(source.ReadInt32());
+					g::ProtoReader.EndSubItem(token, source);
+				}
+				continue;
+			}
+			case 4:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				string headimgurl;
+				// A null read leaves the earlier nickname or URL in place rather than clearing it.
+				if ((headimgurl = source.ReadString()) != null)
+				{
+					value.headimgurl = headimgurl;
+				}
+				continue;
+			case 5:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.id = (source.ReadInt32());
+				continue;
+			case 6:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				string nickname;
+				if ((nickname = source.ReadString()) != null)
+				{
+					value.nickname = nickname;
+				}
+				continue;
+			case 7:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.sex = (source.ReadInt32());
+				continue;
+			case 9:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.hupaicount = (source.ReadInt32());
+				continue;
+			case 10:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.fanbeicount = (source.ReadInt32());
+				continue;
+			case 11:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.totalscore = (source.ReadInt32());
+				continue;
+			case 12:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				global::Proto.XTPHZGame.XTPHZHuData obj = value.huData;
+				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+				// The current huData is passed in, so a second field 12 in the same message merges
+				// into the existing object. If the nested read yields null, the old reference is
+				// kept.
+				global::Proto.XTPHZGame.XTPHZHuData newObj = ProtobufSerializer.Read(obj, source);
+				g::ProtoReader.EndSubItem(token, source);
+				global::Proto.XTPHZGame.XTPHZHuData newRef = newObj;
+				if (newRef != null)
+				{
+					value.huData = (newRef);
+				}
+				continue;
+			}
+			case 13:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.localScore = (source.ReadInt32());
+				continue;
+			case 14:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.fanfancount = (source.ReadInt32());
+				continue;
+			case 17:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> handwords = value.handwords;
+				if (handwords == null)
+					handwords = new global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord>();
+				int __fieldNumber = source.FieldNumber;
+				do
+				{
+					global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> __old = handwords;
+					g::SubItemToken __token = g::ProtoReader.StartSubItem(source);
+					global::Proto.XTPHZGame.XTPHZWord __item = ProtobufSerializer.Read((global::Proto.XTPHZGame.XTPHZWord)null, source);
+					g::ProtoReader.EndSubItem(__token, source);
+					__old.Add(__item);
+				}
+				while (source.TryReadFieldHeader(__fieldNumber));
+				continue;
+			}
+			default:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				// Field numbers not listed, such as 8, 15 and 16, are stored as extension data
+				// instead of failing. The matching Write appends them again, so they survive a
+				// round trip.
+				source.AppendExtensionData((g::IExtensible)value);
+				continue;
+			}
+		}
+		// An empty message still yields a default instance, so callers never receive null from
+		// this method.
+		if (value == null)
+		{
+			global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
+			g::ProtoReader.NoteObject(__obj, source);
+			value = __obj;
+		}
+		return value;
+	}
+	private static void Write(global::Proto.XTPHZGame.XTPHZWord value, g::ProtoWriter dest)
+	{
+		// Only the exact type is accepted. A subclass would carry members this layout cannot
+		// write, so it throws.
+		if (object.ReferenceEquals(value.GetType(), typeof(global::Proto.XTPHZGame.XTPHZWord)))
+		{
+		}
+		else
+		{
+			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZGame.XTPHZWord), value.GetType());
+		}
+		// A null or empty list writes nothing. Each card is written unpacked with its own field 1
+		// header; for example, three cards give three header-plus-varint pairs.
+		System.Collections.Generic.List<int> cards = value.cards;
+		if (cards == null)
+		{
+		}
+		else
+		{
+			System.Collections.Generic.List<int> cards_collVal = cards;
+			foreach (int cards_collItem in cards_collVal)
+			{
+				g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
+				g::ProtoWriter.WriteInt32(cards_collItem, dest);
+			}
+		}
+		global::Proto.XTPHZGame.XTPHZWord.xtphzWordType type = value.type;
+		// The zero member is omitted, as with the other default values. A reader that sees no
+		// field 2 keeps whatever type the object was constructed with.
+		if (type != global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting)
+		{
+			g::ProtoWriter.WriteFieldHeader(2, g::WireType.Variant, dest);
+			// Write emits literal numbers 0 to 7, while Read matches on (int) casts of the same
+			// members. Both must keep equal to the enum's underlying values, or a round trip
+			// changes the meld type.
+			switch (type)
+			{
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
+				g::ProtoWriter.WriteInt32(0, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
+				g::ProtoWriter.WriteInt32(1, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
+				g::ProtoWriter.WriteInt32(2, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
+				g::ProtoWriter.WriteInt32(3, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
+				g::ProtoWriter.WriteInt32(4, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
+				g::ProtoWriter.WriteInt32(5, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
+				g::ProtoWriter.WriteInt32(6, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
+				g::ProtoWriter.WriteInt32(7, dest);
+				break;
+			default:
+				// A value outside the listed members throws instead of writing a number the reader
+				// would reject.
+				g::ProtoWriter.ThrowEnumException(dest, type);
+				break;
+			}
+		}
+		else
+		{
+		}
+		string mark = value.mark;
+		// Null and empty mark are both left off the wire. On read, an absent field 3 leaves mark
+		// as constructed, so null and "" cannot be told apart after a round trip.
+		if (mark == null)
+		{
+		}
+		else if (mark != "")
+		{
+			g::ProtoWriter.WriteFieldHeader(3, g::WireType.String, dest);
+			g::ProtoWriter.WriteString(mark, dest);
+		}
+		else
+		{
+		}
+		global::Proto.XTPHZGame.XTPHZWord.ePaoType paoType = value.paoType;
+		// The def member (0) is omitted; an absent field 4 leaves paoType as constructed.
+		if (paoType != global::Proto.XTPHZGame.XTPHZWord.ePaoType.def)
+		{
+			g::ProtoWriter.WriteFieldHeader(4, g::WireType.Variant, dest);
+			switch (paoType)
+			{
+			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
+				g::ProtoWriter.WriteInt32(0, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
+				g::ProtoWriter.WriteInt32(1, dest);
+				break;
+			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
+				g::ProtoWriter.WriteInt32(2, dest);
+				break;
+			default:
+				g::ProtoWriter.ThrowEnumException(dest, paoType);
+				break;
+			}
+		}
+		else
+		{
+		}
+		int huxi = value.huxi;
+		// A zero huxi is not written.
+		if (huxi != 0)
+		{
+			g::ProtoWriter.WriteFieldHeader(5, g::WireType.Variant, dest);
+			g::ProtoWriter.WriteInt32(huxi, dest);
+		}
+		else
+		{
+		}
+		// Extension data goes last, so unknown fields captured on read are re-emitted after all
+		// known fields.
+		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+	}
+	/// <summary>
+	/// The same merge rules apply as for the player result: the instance is created at the first
+	/// field, the last scalar wins, and unknown fields go to extension data.
+	/// </summary>
+	private static global::Proto.XTPHZGame.XTPHZWord Read(global::Proto.XTPHZGame.XTPHZWord value, g::ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				System.Collections.Generic.List<int> cards = value.cards;
+				if (cards == null)
+					cards = new global::System.Collections.Generic.List<int>();
+				// Both packed and unpacked cards are accepted here too, though Write always emits
+				// the unpacked form.
+				if (source.WireType != g::WireType.String)
+				{
+					int __fieldNumber = source.FieldNumber;
+					do
+					{
+						cards.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(__fieldNumber));
+				}
+				else
+				{
+					g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+					while (g::ProtoReader.HasSubValue(g::WireType.Variant, source))
+						cards.Add(source.ReadInt32());
+					g::ProtoReader.EndSubItem(token, source);
+				}
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				int enumValue = source.ReadInt32();
+				switch (enumValue)
+				{
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu;
+					break;
+				default:
+					// An enum number not listed here throws, so a message carrying a newer type
+					// value fails as a whole rather than being kept as an unknown value.
+					source.ThrowEnumException(typeof(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType), enumValue);
+					break;
+				}
+				continue;
+			}
+			case 3:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				string mark;
+				if ((mark = source.ReadString()) != null)
+				{
+					value.mark = mark;
+				}
+				continue;
+			}
+			case 4:
+			{
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				int enumValue = source.ReadInt32();
+				switch (enumValue)
+				{
+				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
+					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.def;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
+					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao;
+					break;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
+					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti;
+					break;
+				default:
+					source.ThrowEnumException(typeof(global::Proto.XTPHZGame.XTPHZWord.ePaoType), enumValue);
+					break;
+				}
+				continue;
+			}
+			case 5:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.huxi = (source.ReadInt32());
+				continue;
+			default:
+				if (value == null)
+				{
+					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				source.AppendExtensionData((g::IExtensible)value);
+				continue;
+			}
+		}
+		if (value == null)
+		{
+			global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
+			g::ProtoReader.NoteObject(__obj, source);
+			value = __obj;
+		}
+		return value;
+	}
+	/// <summary>
+	/// This writes the enum alone as field 1 with the same literal numbers as the XTPHZWord field 4
+	/// switch. Any new member must be added to every such switch.
+	/// </summary>
+	private static void Write(global::Proto.XTPHZGame.XTPHZWord.ePaoType value, g::ProtoWriter dest)
+	{
+		g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
+		switch (value)
+		{
+		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
+			g::ProtoWriter.WriteInt32(0, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
+			g::ProtoWriter.WriteInt32(1, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
+			g::ProtoWriter.WriteInt32(2, dest);
+			break;
+		default:
+			g::ProtoWriter.ThrowEnumException(dest, value);
+			break;
+		}
+	}
+	private static global::Proto.XTPHZGame.XTPHZWord.ePaoType Read(global::Proto.XTPHZGame.XTPHZWord.ePaoType value, g::ProtoReader source)
+	{
+		int enumValue = source.ReadInt32();
+		switch (enumValue)
+		{
+		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
+			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.def;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
+			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
+			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti;
+		default:
+			source.ThrowEnumException(typeof(global::Proto.XTPHZGame.XTPHZWord.ePaoType), enumValue);
+			// ThrowEnumException throws; the return only satisfies the compiler.
+			return default(global::Proto.XTPHZGame.XTPHZWord.ePaoType);
+		}
+	}
+	/// <summary>
+	/// This writes the word type alone as field 1; its numbering must match the field 2 switch in
+	/// Write(XTPHZWord).
+	/// </summary>
+	private static void Write(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType value, g::ProtoWriter dest)
+	{
+		g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
+		switch (value)
+		{
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
+			g::ProtoWriter.WriteInt32(0, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
+			g::ProtoWriter.WriteInt32(1, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
+			g::ProtoWriter.WriteInt32(2, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
+			g::ProtoWriter.WriteInt32(3, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
+			g::ProtoWriter.WriteInt32(4, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
+			g::ProtoWriter.WriteInt32(5, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
+			g::ProtoWriter.WriteInt32(6, dest);
+			break;
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
+			g::ProtoWriter.WriteInt32(7, dest);
+			break;
+		default:
+			g::ProtoWriter.ThrowEnumException(dest, value);
+			break;
+		}
+	}
+	private static global::Proto.XTPHZGame.XTPHZWord.xtphzWordType Read(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType value, g::ProtoReader source)
+	{
+		int enumValue = source.ReadInt32();
+		switch (enumValue)
+		{
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu;
+		default:
+			source.ThrowEnumException(typeof(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType), enumValue);
+			return default(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType);
+		}
+	}
+	private static void Write(global::Proto.XTPHZHuxi value, g::ProtoWriter dest)
+	{
+		if (object.ReferenceEquals(value.GetType(), typeof(global::Proto.XTPHZHuxi)))
+		{
+		}
+		else
+		{
+			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZHuxi), value.GetType());
+		}
+		int seat = value.seat;
+		// Seat, id and score of 0 are not sent, so seat 0 reads back as whatever the constructor
+		// set.
+		if (seat != default(int))
+		{
+			g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
+			g::ProtoWriter.WriteInt32(seat, dest);
+		}
+		else
+		{
+		}
+		int id = value.id;
+		if (id != default(int))
+		{
+			g::ProtoWriter.WriteFieldHeader(2, g::WireType.Variant, dest);
+			g::ProtoWriter.WriteInt32(id, dest);
+		}
+		else
+		{
+		}
+		int score = value.score;
+		if (score != default(int))
+		{
+			g::ProtoWriter.WriteFieldHeader(3, g::WireType.Variant, dest);
+			g::ProtoWriter.WriteInt32(score, dest);
+		}
+		else
+		{
+		}
+		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+	}
+	private static global::Proto.XTPHZHuxi Read(global::Proto.XTPHZHuxi value, g::ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+				if (value == null)
+				{
+					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.seat = (source.ReadInt32());
+				continue;
+			case 2:
+				if (value == null)
+				{
+					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.id = (source.ReadInt32());
+				continue;
+			case 3:
+				if (value == null)
+				{
+					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.score = (source.ReadInt32());
+				continue;
+			default:
+				if (value == null)
+				{
+					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				source.AppendExtensionData((g::IExtensible)value);
+				continue;
+			}
+		}
+		if (value == null)
+		{
+			global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
+			g::ProtoReader.NoteObject(__obj, source);
+			value = __obj;
+		}
+		return value;
+	}
+	private static void Write(global::Proto.XTPHZOption value, g::ProtoWriter dest)
+	{
+		if (object.ReferenceEquals(value.GetType(), typeof(global::Proto.XTPHZOption)))
+		{
+		}
+		else
+		{
+			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZOption), value.GetType());
+		}
+		bool sanshihufanbei = value.sanshihufanbei;
+		// False flags are omitted; only true options reach the wire.
+		if (sanshihufanbei != default(bool))
+		{
+			g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
+			g::ProtoWriter.WriteBoolean(sanshihufanbei, dest);
+		}
+		else
+		{
+		}
+		bool yiwushi = value.yiwushi;
+		if (yiwushi != false)
+		{
+			g::ProtoWriter.WriteFieldHeader(2, g::WireType.Variant, dest);
+			g::ProtoWriter.WriteBoolean(yiwushi, dest);
+		}
+		else
+		{
+		}
+		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+	}
+	private static global::Proto.XTPHZOption Read(global::Proto.XTPHZOption value, g::ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+				if (value == null)
+				{
+					global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.sanshihufanbei = (source.ReadBoolean());
+				continue;
+			case 2:
+				if (value == null)
+				{
+					global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				value.yiwushi = (source.ReadBoolean());
+				continue;
+			default:
+				if (value == null)
+				{
+					global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				source.AppendExtensionData((g::IExtensible)value);
+				continue;
+			}
+		}
+		if (value == null)
+		{
+			global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
+			g::ProtoReader.NoteObject(__obj, source);
+			value = __obj;
+		}
+		return value;
+	}
+	private static void Write(global::Proto.XXGHZGame value, g::ProtoWriter dest)
+	{
+		if (object.ReferenceEquals(value.GetType(), typeof(global::Proto.XXGHZGame)))
+		{
+		}
+		else
+		{
+			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XXGHZGame), value.GetType());
+		}
+		global::Proto.XXGHZOption option = value.option;
+		// One token serves both sub-items; this works only because the first is ended before the
+		// second starts.
+		g::SubItemToken __value_option;
+		if (option == null)
+		{
+		}
+		else
+		{
+			// Nested messages are length-delimited. StartSubItem and EndSubItem fill in the length
+			// once the body is written.
+			g::ProtoWriter.WriteFieldHeader(1, g::WireType.String, dest);
+			__value_option = g::ProtoWriter.StartSubItem(option, dest);
+			ProtobufSerializer.Write(option, dest);
+			g::ProtoWriter.EndSubItem(__value_option, dest);
+		}
+		global::Proto.XXGHZGame.XXGHZResult result = value.result;
+		if (result == null)
+		{
+		}
+		else
+		{
+			g::ProtoWriter.WriteFieldHeader(2, g::WireType.String, dest);
+			__value_option = g::ProtoWriter.StartSubItem(result, dest);
+			ProtobufSerializer.Write(result, dest);
+			g::ProtoWriter.EndSubItem(__value_option, dest);
+		}
+		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+	}
+	private static global::Proto.XXGHZGame Read(global::Proto.XXGHZGame value, g::ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				// The existing option is passed in, so repeated field 1 content merges into one
+				// XXGHZOption; a null result keeps the old one.
+				global::Proto.XXGHZOption obj = value.option;
+				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+				global::Proto.XXGHZOption newObj = ProtobufSerializer.Read(obj, source);
+				g::ProtoReader.EndSubItem(token, source);
+				global::Proto.XXGHZOption newRef = newObj;
+				if (newRef != null)
+				{
+					value.option = (newRef);
+				}
+				continue;
+			}
+			case 2:
+			{
+				if (value == null)
+				{
+					global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				// The existing result is merged the same way.
+				global::Proto.XXGHZGame.XXGHZResult obj = value.result;
+				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+				global::Proto.XXGHZGame.XXGHZResult newObj = ProtobufSerializer.Read(obj, source);
+				g::ProtoReader.EndSubItem(token, source);
+				global::Proto.XXGHZGame.XXGHZResult newRef = newObj;
+				if (newRef != null)
+				{
+					value.result = (newRef);
+				}
+				continue;
+			}
+			default:
+				if (value == null)
+				{
+					global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
+					g::ProtoReader.NoteObject(__obj, source);
+					value = __obj;
+				}
+				source.AppendExtensionData((g::IExtensible)value);
+				continue;
+			}
+		}
+		if (value == null)
+		{
+			global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
+			g::ProtoReader.NoteObject(__obj, source);
+			value = __obj;
+		}
+		return value;
+	}
+}

@@ -1,0 +1,577 @@
+using System;
+using ProtoBuf.Meta;
+public sealed partial class ProtobufSerializer : TypeModel {
+private static void Write(global::Proto.C2SCreateHall obj, global::ProtoBuf.ProtoWriter dest)
+{
+    if (obj.GetType() != typeof(global::Proto.C2SCreateHall)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SCreateHall), obj.GetType());
+    if(obj.gameType != default(global::Proto.gameType))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch (obj.gameType)
+        {
+            case global::Proto.gameType.GameLaoPai:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoPai, dest);
+                break;
+            case global::Proto.gameType.GamePingHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GamePingHuZi, dest);
+                break;
+            case global::Proto.gameType.GameWeiHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameWeiHuZi, dest);
+                break;
+            case global::Proto.gameType.GameLaoHangWei:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoHangWei, dest);
+                break;
+            case global::Proto.gameType.GameZhuanZhuanMaJiang:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameZhuanZhuanMaJiang, dest);
+                break;
+            case global::Proto.gameType.GameChangShaMaJiang:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameChangShaMaJiang, dest);
+                break;
+            case global::Proto.gameType.GameXiangTanPianHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangTanPianHuZi, dest);
+                break;
+            case global::Proto.gameType.GameShaoYaoPianHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameShaoYaoPianHuZi, dest);
+                break;
+            case global::Proto.gameType.GameXiangXiangGuaiHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangXiangGuaiHuZi, dest);
+                break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.gameType);
+                break;
+        }
+
+    }
+    if(obj.round != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.round, dest);
+    }
+    if(obj.people != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.people, dest);
+    }
+    if(obj.phzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.phzOption, dest);
+        Write(obj.phzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.whzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.whzOption, dest);
+        Write(obj.whzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.lhqOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.lhqOption, dest);
+        Write(obj.lhqOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.zzmjOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.zzmjOption, dest);
+        Write(obj.zzmjOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.csmjOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.csmjOption, dest);
+        Write(obj.csmjOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.xtphzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.xtphzOption, dest);
+        Write(obj.xtphzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.syphzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.syphzOption, dest);
+        Write(obj.syphzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.xxghzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.xxghzOption, dest);
+        Write(obj.xxghzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+}
+
+private static global::Proto.C2SCreateHall Read(global::Proto.C2SCreateHall obj, global::ProtoBuf.ProtoReader source)
+{
+	int num;
+	while ((num = source.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+			case 1:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					int val = source.ReadInt32();
+					switch (val)
+					{
+						case (int)global::Proto.gameType.GameLaoPai:
+							obj.gameType = global::Proto.gameType.GameLaoPai;
+							break;
+						case (int)global::Proto.gameType.GamePingHuZi:
+							obj.gameType = global::Proto.gameType.GamePingHuZi;
+							break;
+						case (int)global::Proto.gameType.GameWeiHuZi:
+							obj.gameType = global::Proto.gameType.GameWeiHuZi;
+							break;
+						case (int)global::Proto.gameType.GameLaoHangWei:
+							obj.gameType = global::Proto.gameType.GameLaoHangWei;
+							break;
+						case (int)global::Proto.gameType.GameZhuanZhuanMaJiang:
+							obj.gameType = global::Proto.gameType.GameZhuanZhuanMaJiang;
+							break;
+						case (int)global::Proto.gameType.GameChangShaMaJiang:
+							obj.gameType = global::Proto.gameType.GameChangShaMaJiang;
+							break;
+						case (int)global::Proto.gameType.GameXiangTanPianHuZi:
+							obj.gameType = global::Proto.gameType.GameXiangTanPianHuZi;
+							break;
+						case (int)global::Proto.gameType.GameShaoYaoPianHuZi:
+							obj.gameType = global::Proto.gameType.GameShaoYaoPianHuZi;
+							break;
+						case (int)global::Proto.gameType.GameXiangXiangGuaiHuZi:
+							obj.gameType = global::Proto.gameType.GameXiangXiangGuaiHuZi;
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::Proto.gameType), val);
+							break;
+					}
+
+				}
+				break;
+			case 2:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var val = source.ReadInt32();
+					obj.round = val;
+				}
+				break;
+			case 3:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var val = source.ReadInt32();
+					obj.people = val;
+				}
+				break;
+			case 4:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.phzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.phzOption = newVal; }
+				}
+				break;
+			case 5:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.whzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.whzOption = newVal; }
+				}
+				break;
+			case 6:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.lhqOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.lhqOption = newVal; }
+				}
+				break;
+			case 7:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.zzmjOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.zzmjOption = newVal; }
+				}
+				break;
+			case 8:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.csmjOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.csmjOption = newVal; }
+				}
+				break;
+			case 9:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.xtphzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.xtphzOption = newVal; }
+				}
+				break;
+			case 10:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.syphzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.syphzOption = newVal; }
+				}
+				break;
+			case 11:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.xxghzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.xxghzOption = newVal; }
+				}
+				break;
+			default:
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+				source.AppendExtensionData(obj);
+				break;
+		}
+	}	
+	if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
+	return obj;
+}
+private static void Write(global::Proto.C2SCreateRoom obj, global::ProtoBuf.ProtoWriter dest)
+{
+    if (obj.GetType() != typeof(global::Proto.C2SCreateRoom)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SCreateRoom), obj.GetType());
+    if(obj.gameType != default(global::Proto.gameType))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch (obj.gameType)
+        {
+            case global::Proto.gameType.GameLaoPai:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoPai, dest);
+                break;
+            case global::Proto.gameType.GamePingHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GamePingHuZi, dest);
+                break;
+            case global::Proto.gameType.GameWeiHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameWeiHuZi, dest);
+                break;
+            case global::Proto.gameType.GameLaoHangWei:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoHangWei, dest);
+                break;
+            case global::Proto.gameType.GameZhuanZhuanMaJiang:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameZhuanZhuanMaJiang, dest);
+                break;
+            case global::Proto.gameType.GameChangShaMaJiang:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameChangShaMaJiang, dest);
+                break;
+            case global::Proto.gameType.GameXiangTanPianHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangTanPianHuZi, dest);
+                break;
+            case global::Proto.gameType.GameShaoYaoPianHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameShaoYaoPianHuZi, dest);
+                break;
+            case global::Proto.gameType.GameXiangXiangGuaiHuZi:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangXiangGuaiHuZi, dest);
+                break;
+            default:
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.gameType);
+                break;
+        }
+
+    }
+    if(obj.round != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.round, dest);
+    }
+    if(obj.people != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.people, dest);
+    }
+    if(obj.phzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.phzOption, dest);
+        Write(obj.phzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.whzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.whzOption, dest);
+        Write(obj.whzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.lhqOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.lhqOption, dest);
+        Write(obj.lhqOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.zzmjOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.zzmjOption, dest);
+        Write(obj.zzmjOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.csmjOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.csmjOption, dest);
+        Write(obj.csmjOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.xtphzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.xtphzOption, dest);
+        Write(obj.xtphzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.syphzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.syphzOption, dest);
+        Write(obj.syphzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    if(obj.xxghzOption != null)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
+        var tok = global::ProtoBuf.ProtoWriter.StartSubItem(obj.xxghzOption, dest);
+        Write(obj.xxghzOption, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+}
+
+private static global::Proto.C2SCreateRoom Read(global::Proto.C2SCreateRoom obj, global::ProtoBuf.ProtoReader source)
+{
+	int num;
+	while ((num = source.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+			case 1:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					int val = source.ReadInt32();
+					switch (val)
+					{
+						case (int)global::Proto.gameType.GameLaoPai:
+							obj.gameType = global::Proto.gameType.GameLaoPai;
+							break;
+						case (int)global::Proto.gameType.GamePingHuZi:
+							obj.gameType = global::Proto.gameType.GamePingHuZi;
+							break;
+						case (int)global::Proto.gameType.GameWeiHuZi:
+							obj.gameType = global::Proto.gameType.GameWeiHuZi;
+							break;
+						case (int)global::Proto.gameType.GameLaoHangWei:
+							obj.gameType = global::Proto.gameType.GameLaoHangWei;
+							break;
+						case (int)global::Proto.gameType.GameZhuanZhuanMaJiang:
+							obj.gameType = global::Proto.gameType.GameZhuanZhuanMaJiang;
+							break;
+						case (int)global::Proto.gameType.GameChangShaMaJiang:
+							obj.gameType = global::Proto.gameType.GameChangShaMaJiang;
+							break;
+						case (int)global::Proto.gameType.GameXiangTanPianHuZi:
+							obj.gameType = global::Proto.gameType.GameXiangTanPianHuZi;
+							break;
+						case (int)global::Proto.gameType.GameShaoYaoPianHuZi:
+							obj.gameType = global::Proto.gameType.GameShaoYaoPianHuZi;
+							break;
+						case (int)global::Proto.gameType.GameXiangXiangGuaiHuZi:
+							obj.gameType = global::Proto.gameType.GameXiangXiangGuaiHuZi;
+							break;
+						default:
+							source.ThrowEnumException(typeof(global::Proto.gameType), val);
+							break;
+					}
+
+				}
+				break;
+			case 2:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var val = source.ReadInt32();
+					obj.round = val;
+				}
+				break;
+			case 3:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var val = source.ReadInt32();
+					obj.people = val;
+				}
+				break;
+			case 4:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.phzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.phzOption = newVal; }
+				}
+				break;
+			case 5:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.whzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.whzOption = newVal; }
+				}
+				break;
+			case 6:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.lhqOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.lhqOption = newVal; }
+				}
+				break;
+			case 7:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.zzmjOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.zzmjOption = newVal; }
+				}
+				break;
+			case 8:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.csmjOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.csmjOption = newVal; }
+				}
+				break;
+			case 9:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.xtphzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.xtphzOption = newVal; }
+				}
+				break;
+			case 10:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.syphzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.syphzOption = newVal; }
+				}
+				break;
+			case 11:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+					var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var newVal = Read(obj.xxghzOption, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+					if (newVal != null) { obj.xxghzOption = newVal; }
+				}
+				break;
+			default:
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+				source.AppendExtensionData(obj);
+				break;
+		}
+	}	
+	if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
+	return obj;
+}
+private static void Write(global::Proto.C2SDeleteHall obj, global::ProtoBuf.ProtoWriter dest)
+{
+    if (obj.GetType() != typeof(global::Proto.C2SDeleteHall)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SDeleteHall), obj.GetType());
+    if((obj.hallname != null) && !System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetBytes("")).Equals(obj.hallname))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(obj.hallname, dest);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+}
+
+private static global::Proto.C2SDeleteHall Read(global::Proto.C2SDeleteHall obj, global::ProtoBuf.ProtoReader source)
+{
+	int num;
+	while ((num = source.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+			case 1:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SDeleteHall(), source);
+					var val = source.ReadString();
+					if (val != null) { obj.hallname = val; }
+				}
+				break;
+			default:
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SDeleteHall(), source);
+				source.AppendExtensionData(obj);
+				break;
+		}
+	}	
+	if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SDeleteHall(), source);
+	return obj;
+}
+private static void Write(global::Proto.C2SDeskBreak obj, global::ProtoBuf.ProtoWriter dest)
+{
+    if (obj.GetType() != typeof(global::Proto.C2SDeskBreak)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SDeskBreak), obj.GetType());
+    if(obj.agree != default(int))
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.agree, dest);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+}
+
+private static global::Proto.C2SDeskBreak Read(global::Proto.C2SDeskBreak obj, global::ProtoBuf.ProtoReader source)
+{
+	int num;
+	while ((num = source.ReadFieldHeader()) > 0)
+	{
+		switch (num)
+		{
+			case 1:
+				{
+					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SDeskBreak(), source);
+					var val = source.ReadInt32();
+					obj.agree = val;
+				}
+				break;
+			default:
+				if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SDeskBreak(), source);
+				source.AppendExtensionData(obj);
+				break;
+		}
+	}	
+	if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SDeskBreak(), source);
+	return obj;
+}
+
+}

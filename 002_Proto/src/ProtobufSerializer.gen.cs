@@ -1,0 +1,747 @@
+using ProtoBuf;
+
+public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
+{
+	/// <summary>
+	/// Builds the word lazily: the instance is created on the first field seen, or at the end for
+	/// an empty message, so the result is never null. NoteObject registers each new instance with
+	/// the reader before its fields are filled.
+	/// </summary>
+	private static Proto.XXGHZGame.XXGHZWord Read(Proto.XXGHZGame.XXGHZWord t, ProtoBuf.ProtoReader source)
+	{
+		Proto.XXGHZGame.XXGHZWord.ghzWordType x0 = default(Proto.XXGHZGame.XXGHZWord.ghzWordType);
+		Proto.XXGHZGame.XXGHZWord.ePaoType x1 = default(Proto.XXGHZGame.XXGHZWord.ePaoType);
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) switch (num)
+		{
+			case 1:
+				if (t == null)
+				{
+					t = new Proto.XXGHZGame.XXGHZWord();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				var list = t.cards;
+				if (list == null) list = new System.Collections.Generic.List<int>();
+				// Field 1 may arrive unpacked (one varint per header) or packed (one
+				// length-delimited block of varints). Both forms are accepted, so either writer
+				// encoding decodes.
+				if (source.WireType != global::ProtoBuf.WireType.String)
+				{
+					int fieldNumber = source.FieldNumber;
+					// TryReadFieldHeader consumes the next header only if it repeats this field
+					// number, so a run of unpacked entries is read in one pass. A later, separate
+					// run enters case 1 again.
+					do
+					{
+						list.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					// HasSubValue stays true until the packed block's length is used up.
+					// EndSubItem then checks that the block ended exactly there.
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+						list.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+				}
+				break;
+			case 2:
+				if (t == null)
+				{
+					t = new Proto.XXGHZGame.XXGHZWord();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				int x3 = source.ReadInt32();
+				// Wire numbers 0 to 8 map to members in declaration order, and any other number
+				// throws. A new member needs a case here, in the standalone Read and in the Write
+				// below.
+				switch (x3)
+				{
+					case 0:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_PengHu;
+						break;
+					case 1:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_LouHu;
+						break;
+					case 2:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_KanHu;
+						break;
+					case 3:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_WEIHU;
+						break;
+					case 4:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SHIZHONGHU;
+						break;
+					case 5:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_CHARONG;
+						break;
+					case 6:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XUEZHAN;
+						break;
+					case 7:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XING;
+						break;
+					case 8:
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SAO;
+						break;
+					default:
+						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), x3);
+						break;
+				}
+				t.type = x0;
+				break;
+			case 3:
+				if (t == null)
+				{
+					t = new Proto.XXGHZGame.XXGHZWord();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				string x2 = source.ReadString();
+				// mark is assigned only for a non-null string; otherwise an existing value is
+				// kept.
+				if (x2 != null) t.mark = x2;
+				break;
+			case 4:
+				if (t == null)
+				{
+					t = new Proto.XXGHZGame.XXGHZWord();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				int x4 = source.ReadInt32();
+				switch (x4)
+				{
+					case 0:
+						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.noPaoCard;
+						break;
+					case 1:
+						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasBaipao;
+						break;
+					case 2:
+						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasDaipao;
+						break;
+					default:
+						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), x4);
+						break;
+				}
+				t.paoType = x1;
+				break;
+			case 5:
+				if (t == null)
+				{
+					t = new Proto.XXGHZGame.XXGHZWord();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				t.huxi = source.ReadInt32();
+				break;
+			// Unknown field numbers are kept as extension data on the object. AppendExtensionData
+			// replays them when the object is written again, so fields from a newer peer survive a
+			// round trip.
+			default:
+				if (t == null)
+				{
+					t = new Proto.XXGHZGame.XXGHZWord();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				source.AppendExtensionData(t);
+				break;
+		}
+		if (t == null)
+		{
+			t = new Proto.XXGHZGame.XXGHZWord();
+			ProtoBuf.ProtoReader.NoteObject(t, source);
+		}
+		return t;
+	}
+
+	/// <summary>
+	/// Standalone enum form: the value is wrapped as field 1, unlike the inline encoding of the
+	/// same enum inside a word. Values other than the three named members throw rather than writing
+	/// a raw number.
+	/// </summary>
+	private static void Write(Proto.XXGHZGame.XXGHZWord.ePaoType value, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (value)
+		{
+			case Proto.XXGHZGame.XXGHZWord.ePaoType.noPaoCard:
+				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ePaoType.hasBaipao:
+				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ePaoType.hasDaipao:
+				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+				break;
+			default:
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+				break;
+		}
+	}
+
+	/// <summary>
+	/// Reads only the bare varint; the caller has already consumed the field header that the
+	/// matching Write emits.
+	/// </summary>
+	private static Proto.XXGHZGame.XXGHZWord.ePaoType Read(Proto.XXGHZGame.XXGHZWord.ePaoType value, ProtoBuf.ProtoReader source)
+	{
+		Proto.XXGHZGame.XXGHZWord.ePaoType x0 = default(Proto.XXGHZGame.XXGHZWord.ePaoType);
+		int x1 = source.ReadInt32();
+		switch (x1)
+		{
+			case 0:
+				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.noPaoCard;
+				break;
+			case 1:
+				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasBaipao;
+				break;
+			case 2:
+				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasDaipao;
+				break;
+			default:
+				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), x1);
+				break;
+		}
+		return x0;
+	}
+
+	private static void Write(Proto.XXGHZGame.XXGHZWord.ghzWordType value, ProtoBuf.ProtoWriter dest)
+	{
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (value)
+		{
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_PengHu:
+				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_LouHu:
+				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_KanHu:
+				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_WEIHU:
+				ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SHIZHONGHU:
+				ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_CHARONG:
+				ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XUEZHAN:
+				ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XING:
+				ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+				break;
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SAO:
+				ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+				break;
+			default:
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+				break;
+		}
+	}
+
+	private static Proto.XXGHZGame.XXGHZWord.ghzWordType Read(Proto.XXGHZGame.XXGHZWord.ghzWordType value, ProtoBuf.ProtoReader source)
+	{
+		Proto.XXGHZGame.XXGHZWord.ghzWordType x0 = default(Proto.XXGHZGame.XXGHZWord.ghzWordType);
+		int x1 = source.ReadInt32();
+		switch (x1)
+		{
+			case 0:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_PengHu;
+				break;
+			case 1:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_LouHu;
+				break;
+			case 2:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_KanHu;
+				break;
+			case 3:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_WEIHU;
+				break;
+			case 4:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SHIZHONGHU;
+				break;
+			case 5:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_CHARONG;
+				break;
+			case 6:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XUEZHAN;
+				break;
+			case 7:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XING;
+				break;
+			case 8:
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SAO;
+				break;
+			default:
+				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), x1);
+				break;
+		}
+		return x0;
+	}
+
+	private static void Write(Proto.XXGHZHuxi value, ProtoBuf.ProtoWriter dest)
+	{
+		// Exact type check: a subclass instance throws, since this writer knows only the fields
+		// declared on XXGHZHuxi.
+		if (value.GetType() != typeof(Proto.XXGHZHuxi)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XXGHZHuxi), value.GetType());
+		var x0 = value.seat;
+		// Zero is the default and is omitted, so a reader cannot tell seat 0 from an absent seat.
+		// For example, seat 2, id 0 and score 5 writes only fields 1 and 3.
+		if (x0 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x0, dest);
+		}
+		var x1 = value.id;
+		if (x1 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
+		}
+		var x2 = value.score;
+		if (x2 != (int)0)
+		{
+			// WriteInt32 encodes a negative score as a ten-byte varint, sign-extended to 64 bits.
+			// Values from 0 to 127 take one byte.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	private static Proto.XXGHZHuxi Read(Proto.XXGHZHuxi t, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) switch (num)
+		{
+			case 1:
+				if (t == null)
+				{
+					t = new Proto.XXGHZHuxi();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				t.seat = source.ReadInt32();
+				break;
+			case 2:
+				if (t == null)
+				{
+					t = new Proto.XXGHZHuxi();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				t.id = source.ReadInt32();
+				break;
+			case 3:
+				if (t == null)
+				{
+					t = new Proto.XXGHZHuxi();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				t.score = source.ReadInt32();
+				break;
+			default:
+				if (t == null)
+				{
+					t = new Proto.XXGHZHuxi();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				source.AppendExtensionData(t);
+				break;
+		}
+		if (t == null)
+		{
+			t = new Proto.XXGHZHuxi();
+			ProtoBuf.ProtoReader.NoteObject(t, source);
+		}
+		return t;
+	}
+
+	private static void Write(Proto.XXGHZOption value, ProtoBuf.ProtoWriter dest)
+	{
+		if (value.GetType() != typeof(Proto.XXGHZOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XXGHZOption), value.GetType());
+		var x0 = value.baihujiesuan;
+		// Only true is written; false is the omitted default. A reader starting from a fresh
+		// object therefore sees false for a missing flag.
+		if (x0 == true)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(x0, dest);
+		}
+		var x1 = value.datuo;
+		if (x1 == true)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(x1, dest);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+
+	/// <summary>
+	/// When t is supplied, flags absent from the stream keep their current values; only fields
+	/// present in the stream overwrite.
+	/// </summary>
+	private static Proto.XXGHZOption Read(Proto.XXGHZOption t, ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) switch (num)
+		{
+			case 1:
+				if (t == null)
+				{
+					t = new Proto.XXGHZOption();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				t.baihujiesuan = source.ReadBoolean();
+				break;
+			case 2:
+				if (t == null)
+				{
+					t = new Proto.XXGHZOption();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				t.datuo = source.ReadBoolean();
+				break;
+			default:
+				if (t == null)
+				{
+					t = new Proto.XXGHZOption();
+					ProtoBuf.ProtoReader.NoteObject(t, source);
+				}
+				source.AppendExtensionData(t);
+				break;
+		}
+		if (t == null)
+		{
+			t = new Proto.XXGHZOption();
+			ProtoBuf.ProtoReader.NoteObject(t, source);
+		}
+		return t;
+	}
+
+	private static void Write(Proto.ZPDesk value, ProtoBuf.ProtoWriter dest)
+	{
+		if (value.GetType() != typeof(Proto.ZPDesk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ZPDesk), value.GetType());
+		var x0 = value.id;
+		if (x0 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x0, dest);
+		}
+		var x1 = value.yourseat;
+		if (x1 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
+		}
+		var x2 = value.creator;
+		if (x2 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
+		}
+		// Each player is a length-delimited sub-message under its own field-4 header. StartSubItem
+		// and EndSubItem must pair so the length prefix covers exactly what Write(x5) emitted. A
+		// null or empty list writes nothing.
+		var x4 = value.players;
+		if (x4 != null)
+		{
+			var x3 = x4;
+			foreach (var x5 in x3)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+				global::ProtoBuf.SubItemToken x6 = ProtoBuf.ProtoWriter.StartSubItem((object)x5, dest);
+				Write(x5, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(x6, dest);
+			}
+		}
+		var x7 = value.hallid;
+		if (x7 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x7, dest);
+		}
+		var x8 = value.actionTurn;
+		if (x8 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x8, dest);
+		}
+		var x9 = value.gameType;
+		// PHZPHZ is the default and is never written, so the PHZPHZ case below never runs from
+		// this path.
+		if (x9 != Proto.gameType.PHZPHZ)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			switch (x9)
+			{
+				case Proto.gameType.PHZPHZ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+					break;
+				case Proto.gameType.XTPHZPHZ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					break;
+				case Proto.gameType.ZPFZMJ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+					break;
+				case Proto.gameType.ZPCSMJ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+					break;
+				case Proto.gameType.ZPZZMJ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+					break;
+				case Proto.gameType.ZPLHQMJ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+					break;
+				// Wire numbers jump from 5 to 11. These three members encode as 11, 12 and 13, not
+				// 6 to 8, and must match the peer's decoder exactly.
+				case Proto.gameType.CSMJZPMJ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+					break;
+				case Proto.gameType.XTPHZZPMJ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+					break;
+				case Proto.gameType.SYPHZZPMJ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+					break;
+				default:
+					// An unnamed enum value throws mid-message, after the field-7 header is
+					// already written.
+					ProtoBuf.ProtoWriter.ThrowEnumException(dest, x9);
+					break;
+			}
+		}
+		var x11 = value.deskbreak;
+		if (x11 != null)
+		{
+			// Each variant's game data is nested only when set. Several may be present at once,
+			// since nothing here keeps them exclusive.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+			var x10 = ProtoBuf.ProtoWriter.StartSubItem((object)x11, dest);
+			Write(x11, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x10, dest);
+		}
+		var x13 = value.phzGame;
+		if (x13 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+			var x12 = ProtoBuf.ProtoWriter.StartSubItem((object)x13, dest);
+			Write(x13, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x12, dest);
+		}
+		var x15 = value.whzGame;
+		if (x15 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+			var x14 = ProtoBuf.ProtoWriter.StartSubItem((object)x15, dest);
+			Write(x15, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x14, dest);
+		}
+		var x17 = value.lhqGame;
+		if (x17 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+			var x16 = ProtoBuf.ProtoWriter.StartSubItem((object)x17, dest);
+			Write(x17, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x16, dest);
+		}
+		var x18 = value.playercounts;
+		if (x18 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x18, dest);
+		}
+		var x19 = value.owner;
+		if (x19 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x19, dest);
+		}
+		var x20 = value.currentRound;
+		if (x20 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x20, dest);
+		}
+		var x21 = value.round;
+		if (x21 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x21, dest);
+		}
+		var x22 = value.leftCount;
+		if (x22 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x22, dest);
+		}
+		var x23 = value.outseat;
+		if (x23 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x23, dest);
+		}
+		var x24 = value.lastseat;
+		if (x24 != (int)0)
+		{
+			// Field numbers go from 17 to 19, skipping 18, and later from 38 to 41. Existing
+			// numbers must stay fixed for peers to decode.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x24, dest);
+		}
+		var x25 = value.lastcard;
+		if (x25 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x25, dest);
+		}
+		var x26 = value.hucard;
+		if (x26 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x26, dest);
+		}
+		var x27 = value.turnseat;
+		if (x27 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x27, dest);
+		}
+		var x28 = value.lastpengpaochiseat;
+		if (x28 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x28, dest);
+		}
+		var x29 = value.mocard;
+		if (x29 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x29, dest);
+		}
+		var x30 = value.mocardseat;
+		if (x30 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x30, dest);
+		}
+		var x31 = value.liangzhangcard;
+		if (x31 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x31, dest);
+		}
+		var x32 = value.begin;
+		if (x32 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x32, dest);
+		}
+		var x34 = value.canhuseat;
+		if (x34 != null)
+		{
+			var x33 = x34;
+			foreach (var x35 in x33)
+			{
+				// Seat lists are written unpacked, with a separate field-28 header before every
+				// element. An empty list writes nothing, the same as null.
+				ProtoBuf.ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(x35, dest);
+			}
+		}
+		var x37 = value.canpengseat;
+		if (x37 != null)
+		{
+			var x36 = x37;
+			foreach (var x38 in x36)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(x38, dest);
+			}
+		}
+		var x40 = value.canchiseat;
+		if (x40 != null)
+		{
+			var x39 = x40;
+			foreach (var x41 in x39)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(x41, dest);
+			}
+		}
+		var x43 = value.canpaoseat;
+		if (x43 != null)
+		{
+			var x42 = x43;
+			foreach (var x44 in x42)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(x44, dest);
+			}
+		}
+		var x45 = value.dingshen;
+		if (x45 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x45, dest);
+		}
+		var x46 = value.lastpenggangchiseat;
+		if (x46 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x46, dest);
+		}
+		var x48 = value.zzmjGame;
+		if (x48 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(34, WireType.String, dest);
+			var x47 = ProtoBuf.ProtoWriter.StartSubItem((object)x48, dest);
+			Write(x48, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x47, dest);
+		}
+		var x50 = value.csmjGame;
+		if (x50 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(35, WireType.String, dest);
+			var x49 = ProtoBuf.ProtoWriter.StartSubItem((object)x50, dest);
+			Write(x50, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x49, dest);
+		}
+		var x52 = value.xtphzGame;
+		if (x52 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(36, WireType.String, dest);
+			var x51 = ProtoBuf.ProtoWriter.StartSubItem((object)x52, dest);
+			Write(x52, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x51, dest);
+		}
+		var x54 = value.syphzGame;
+		if (x54 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(37, WireType.String, dest);
+			var x53 = ProtoBuf.ProtoWriter.StartSubItem((object)x54, dest);
+			Write(x54, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x53, dest);
+		}
+		var x56 = value.xxghzGame;
+		if (x56 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
+			var x55 = ProtoBuf.ProtoWriter.StartSubItem((object)x56, dest);
+			Write(x56, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(x55, dest);
+		}
+		var x57 = value.totalCard;
+		if (x57 != (int)0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(x57, dest);
+		}
+		// Unknown fields captured on read are appended after all known fields, so they are re-sent
+		// unchanged.
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+	}
+}
