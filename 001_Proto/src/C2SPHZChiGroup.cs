@@ -24,10 +24,10 @@ namespace Proto
     /// <summary>
     /// Each PHZWord field stays null unless it was sent, so every one of them needs a null check.
     /// </summary>
-    private global::PHZGame.PHZWord _word = null;
+    private global::Proto.PHZGame.PHZWord _word = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"word", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::PHZGame.PHZWord word
+    public global::Proto.PHZGame.PHZWord word
     {
       get { return _word; }
       set { _word = value; }
@@ -36,18 +36,18 @@ namespace Proto
     /// fangwords1 and fangwords2 are independent optional fields; either, both or neither may be
     /// present.
     /// </summary>
-    private global::PHZGame.PHZWord _fangwords1 = null;
+    private global::Proto.PHZGame.PHZWord _fangwords1 = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"fangwords1", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::PHZGame.PHZWord fangwords1
+    public global::Proto.PHZGame.PHZWord fangwords1
     {
       get { return _fangwords1; }
       set { _fangwords1 = value; }
     }
-    private global::PHZGame.PHZWord _fangwords2 = null;
+    private global::Proto.PHZGame.PHZWord _fangwords2 = null;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"fangwords2", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::PHZGame.PHZWord fangwords2
+    public global::Proto.PHZGame.PHZWord fangwords2
     {
       get { return _fangwords2; }
       set { _fangwords2 = value; }

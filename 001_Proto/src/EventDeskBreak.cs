@@ -29,10 +29,10 @@ namespace Proto
     /// <summary>
     /// Stays null when field 2 is absent, so readers must check for null before use.
     /// </summary>
-    private global::ZPDesk.DeskBreak _deskBreak = null;
+    private global::Proto.ZPDesk.DeskBreak _deskBreak = null;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"deskBreak", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::ZPDesk.DeskBreak deskBreak
+    public global::Proto.ZPDesk.DeskBreak deskBreak
     {
       get { return _deskBreak; }
       set { _deskBreak = value; }

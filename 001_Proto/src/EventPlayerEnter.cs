@@ -16,10 +16,10 @@ namespace Proto
     /// <summary>
     /// Null when the sender omitted field 1; callers must check before reading the player.
     /// </summary>
-    private global::ZPPlayer _player = null;
+    private global::Proto.ZPPlayer _player = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public global::ZPPlayer player
+    public global::Proto.ZPPlayer player
     {
       get { return _player; }
       set { _player = value; }

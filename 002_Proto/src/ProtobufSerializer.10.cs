@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // Only the exact type is accepted and a subclass throws, since this method writes only
             // the fields of EventDeskBreak itself.
             if (obj.GetType() != typeof(Proto.EventDeskBreak)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventDeskBreak), obj.GetType());
-                if (obj.dismiss != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (obj.dismiss != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.dismiss != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.dismiss, dest);
                 var tmp4 = obj.deskBreak;
                 if (tmp4 != null)
@@ -81,9 +81,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // Zero is the default and is not written. Seat 3 becomes tag byte 0x08 then 0x03,
                 // and seat 0 writes nothing, so a reader cannot tell 0 from absent. A negative
                 // value takes ten bytes, because int32 varints are sign-extended to 64 bits.
-                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
-                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.card, dest);
                 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
         }
@@ -186,17 +186,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(Proto.EventInteraction obj, ProtoBuf.ProtoWriter dest)
         {
             if (obj.GetType() != typeof(Proto.EventInteraction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventInteraction), obj.GetType());
-                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
                 // Emjo, wire value 0, is left off the wire like every zero scalar here. A reader
                 // that sees no field 2 leaves type as it was.
-                if (obj.type != Proto.eInterActionType.Emjo) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
-                if (obj.type != Proto.eInterActionType.Emjo) switch (obj.type)
+                if (obj.type != Proto.eInterActionType.SystemSound) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                if (obj.type != Proto.eInterActionType.SystemSound) switch (obj.type)
                 {
-                    case Proto.eInterActionType.Emjo: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                    case Proto.eInterActionType.VoiceWord: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case Proto.eInterActionType.VoiceQuality: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case Proto.eInterActionType.ReadCard: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case Proto.eInterActionType.SystemSound: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case Proto.eInterActionType.Text: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case Proto.eInterActionType.Luyin: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case Proto.eInterActionType.BiaoQing: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     // A type value outside the four named members throws rather than writing its
                     // raw number.
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.type); break;
@@ -223,10 +223,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             int tmp = source.ReadInt32();
                             switch (tmp)
                             {
-                                case 0: obj.type = Proto.eInterActionType.Emjo; break;
-                                case 1: obj.type = Proto.eInterActionType.VoiceWord; break;
-                                case 2: obj.type = Proto.eInterActionType.VoiceQuality; break;
-                                case 3: obj.type = Proto.eInterActionType.ReadCard; break;
+                                case 0: obj.type = Proto.eInterActionType.SystemSound; break;
+                                case 1: obj.type = Proto.eInterActionType.Text; break;
+                                case 2: obj.type = Proto.eInterActionType.Luyin; break;
+                                case 3: obj.type = Proto.eInterActionType.BiaoQing; break;
                                 // An unknown number throws instead of being kept as a raw value.
                                 // So a message that carries an enum value this reader lacks fails
                                 // as a whole, not just this field.
@@ -250,9 +250,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(Proto.EventLHQBadCard obj, ProtoBuf.ProtoWriter dest)
         {
             if (obj.GetType() != typeof(Proto.EventLHQBadCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventLHQBadCard), obj.GetType());
-                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
-                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.card, dest);
                 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
         }
@@ -288,18 +288,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(Proto.EventLHQChiCard obj, ProtoBuf.ProtoWriter dest)
         {
             if (obj.GetType() != typeof(Proto.EventLHQChiCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventLHQChiCard), obj.GetType());
-                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
-                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.card, dest);
                 if (obj.chiword != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.chiword, dest); Write(obj.chiword, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
                 if (obj.fangzi1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.fangzi1, dest); Write(obj.fangzi1, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
                 if (obj.fagnzi2 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.fagnzi2, dest); Write(obj.fagnzi2, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
-                { var tmp7 = obj.handCards; if (tmp7 != null) foreach (var tmp8 in tmp7) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest); } }
+                { var tmp7 = obj.handCards; if (tmp7 != null) foreach (var tmp8 in tmp7) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest); } }
                 if (obj.fangzi != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.fangzi, dest); Write(obj.fangzi, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
-                if (obj.localHuxi != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                if (obj.localHuxi != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 if (obj.localHuxi != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.localHuxi, dest);
-                if (obj.totalhuxi != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                if (obj.totalhuxi != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 if (obj.totalhuxi != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.totalhuxi, dest);
                 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
         }
@@ -372,7 +372,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             // HasSubValue turns false at the end of the packed block's declared
                             // length, so numbers are read until the block is used up. An empty
                             // block adds nothing.
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 val.Add(source.ReadInt32());
                             }
@@ -413,15 +413,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(Proto.EventLHQHuCard obj, ProtoBuf.ProtoWriter dest)
         {
             if (obj.GetType() != typeof(Proto.EventLHQHuCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventLHQHuCard), obj.GetType());
-                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
-                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.card, dest);
-                if (obj.hutype != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                if (obj.hutype != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 if (obj.hutype != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.hutype, dest);
                 { var tmp1 = obj.localHuxi; if (tmp1 != null) foreach (var tmp2 in tmp1) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest); Write(tmp2, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); } }
                 { var tmp3 = obj.totalhuxi; if (tmp3 != null) foreach (var tmp4 in tmp3) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest); Write(tmp4, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); } }
-                if (obj.fangpaoseat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                if (obj.fangpaoseat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 if (obj.fangpaoseat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.fangpaoseat, dest);
                 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
         }

@@ -242,13 +242,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         // This case is reached only when Normal is not the enum's zero value, because the zero
         // value is skipped above.
-        case global::Proto.onlineState.Normal:
+        case global::Proto.onlineState.Unknown:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::Proto.onlineState.Leave:
+        case global::Proto.onlineState.Online:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::Proto.onlineState.Away:
+        case global::Proto.onlineState.Offline:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
@@ -287,13 +287,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             int en = reader.ReadInt32(); switch(en)
             {
               case 0:
-                value = global::Proto.onlineState.Normal;
+                value = global::Proto.onlineState.Unknown;
                 break;
               case 1:
-                value = global::Proto.onlineState.Leave;
+                value = global::Proto.onlineState.Online;
                 break;
               case 2:
-                value = global::Proto.onlineState.Away;
+                value = global::Proto.onlineState.Offline;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::Proto.onlineState), en);

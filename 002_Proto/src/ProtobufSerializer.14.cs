@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // bytes, key 0x08 ((1 << 3) | 0) then 0x03, while seat 0 sends nothing.
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // Any nonzero value is sent. A negative int32 is sign-extended and takes ten bytes as a
@@ -38,13 +38,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.canChi;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.canpeng;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         list = obj.chiword;
@@ -121,7 +121,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.canHu;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // Captured unknown fields are appended after all declared fields. The reader identifies
@@ -331,7 +331,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.seat;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // word is one nested message, written once. A null word skips field 2 entirely.
@@ -346,13 +346,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.localHuxi;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.totalhuxi;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         list = obj.handCards;
@@ -367,7 +367,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // handCards are written unpacked, with key byte 0x28 ((5 << 3) | 0) before
                     // every value. Example: cards 1, 2 and 3 take six bytes, one key and one value
                     // byte each.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(element, writer);
                 }
             }
@@ -522,7 +522,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         else
                         {
                             SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt32());
                             }
@@ -628,7 +628,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.seat;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         Proto.SYPHZGame.SYPHZWord objFromPath = obj.word;
@@ -642,13 +642,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.localHuxi;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         num = obj.totalhuxi;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         list = obj.handCards;
@@ -660,7 +660,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     int element = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(element, writer);
                 }
             }
@@ -714,7 +714,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.leftcount;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -812,7 +812,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         else
                         {
                             SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt32());
                             }
@@ -921,21 +921,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.seat;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // The key byte is 0x10 ((2 << 3) | 0). Example: leftcount 20 is sent as 0x10 0x14.
         num = obj.leftcount;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // A card value of 0 is not sent and reads back as 0.
         num = obj.card;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -1020,7 +1020,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.seat;
         if ((num != 0))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // zimotings and pinghutings are separate fields, 2 and 3. Each value is written unpacked
@@ -1034,7 +1034,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     int element = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(element, writer);
                 }
             }
@@ -1054,7 +1054,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator0.MoveNext())
                 {
                     int element0 = enumerator0.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(element0, writer);
                 }
             }

@@ -20,7 +20,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // seat 0 writes nothing.
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // WriteInt32 sign-extends to 64 bits, so a negative value takes ten bytes, while 0–127
             // takes one.
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
@@ -50,7 +50,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.localHuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -59,7 +59,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.totalhuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -76,7 +76,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // write nothing, so a reader cannot tell them apart.
             foreach (int hand__ in hand_)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
             }
         }
@@ -233,7 +233,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // HasSubValue stays true until the packed block's length is used up, so an
                         // empty block adds no cards.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             hands.Add(reader.ReadInt32());
                         }
@@ -332,7 +332,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.piaoseat;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -354,7 +354,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.localHuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -363,7 +363,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.totalhuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -377,7 +377,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (int hand__ in hand_)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
             }
         }
@@ -414,7 +414,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.leftcount;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -425,7 +425,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.fromseat;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -533,7 +533,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             hands.Add(reader.ReadInt32());
                         }
@@ -649,7 +649,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.seat;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -671,7 +671,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.localHuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -680,7 +680,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.totalhuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (int hand__ in hand_)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
             }
         }
@@ -827,7 +827,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     else
                     {
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             hands.Add(reader.ReadInt32());
                         }
@@ -916,7 +916,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.seat;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -938,7 +938,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.localHuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -947,7 +947,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.totalhuxi;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else
@@ -961,7 +961,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         {
             foreach (int hand__ in hand_)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
             }
         }
@@ -997,7 +997,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         number = obj.leftcount;
         if (number != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         else

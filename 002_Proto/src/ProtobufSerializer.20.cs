@@ -492,7 +492,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		// HU_DIAN_PAO as 3. Any other enum value throws instead of writing a number the reader
 		// could not map back.
 		Proto.ZZMJGame.eZZMJHuType num4 = obj.huCardType;
-		if (num4 != Proto.ZZMJGame.eZZMJHuType.HU_ZI_MO) {
+		if (num4 != Proto.ZZMJGame.eZZMJHuType.PAOHU) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			if (num4 == Proto.ZZMJGame.eZZMJHuType.HU_JIE_PAO) {
 				ProtoWriter.WriteInt32(2, writer);
@@ -629,7 +629,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			int num = reader.ReadInt32();
 			switch (num) {
 			case 1:
-				obj.huCardType = Proto.ZZMJGame.eZZMJHuType.HU_ZI_MO;
+				obj.huCardType = Proto.ZZMJGame.eZZMJHuType.PAOHU;
 				continue;
 			case 2:
 				obj.huCardType = Proto.ZZMJGame.eZZMJHuType.HU_JIE_PAO;

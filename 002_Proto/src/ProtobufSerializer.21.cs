@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// numbers and wire types. Those numbers are the wire contract: renumbering or retyping a field
 /// breaks decoding of data written with the old layout.
 /// </summary>
-public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the claim prompt as up to four int32 varint fields, numbered 1 to 4. Field 1 gets tag
@@ -24,7 +24,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // reading into an existing object, its old value survives.
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -33,7 +33,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.canpeng;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -42,7 +42,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.cangang;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -51,7 +51,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.canHu;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -142,16 +142,16 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // The standalone enum goes out as field 1 with its number as the varint payload. For
         // example, RESULT_MISS_CARD gives the bytes 0x08 0x02.
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (obj == Proto.gameResultType.RESULT_OK)
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (obj == Proto.gameResultType.Normal)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (obj == Proto.gameResultType.RESULT_MISS_GOLD)
+        else if (obj == Proto.gameResultType.Huangzhuang)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (obj == Proto.gameResultType.RESULT_MISS_CARD)
+        else if (obj == Proto.gameResultType.JieSan)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
@@ -168,17 +168,17 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // number outside the three known members throws instead of producing an unnamed enum
         // value.
         Int32 value = source.ReadInt32();
-        if (value == (int)Proto.gameResultType.RESULT_OK)
+        if (value == (int)Proto.gameResultType.Normal)
         {
-            actValue = Proto.gameResultType.RESULT_OK;
+            actValue = Proto.gameResultType.Normal;
         }
-        else if (value == (int)Proto.gameResultType.RESULT_MISS_GOLD)
+        else if (value == (int)Proto.gameResultType.Huangzhuang)
         {
-            actValue = Proto.gameResultType.RESULT_MISS_GOLD;
+            actValue = Proto.gameResultType.Huangzhuang;
         }
-        else if (value == (int)Proto.gameResultType.RESULT_MISS_CARD)
+        else if (value == (int)Proto.gameResultType.JieSan)
         {
-            actValue = Proto.gameResultType.RESULT_MISS_CARD;
+            actValue = Proto.gameResultType.JieSan;
         }
         else
         {
@@ -192,43 +192,43 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Proto.gameType obj, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
-        if (obj == Proto.gameType.GaneType_ZZMJ)
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (obj == Proto.gameType.PENGHUZI)
         {
             ProtoWriter.WriteInt32(0, dest);
         }
-        else if (obj == Proto.gameType.GaneType_PHZ)
+        else if (obj == Proto.gameType.WAIHUZI)
         {
             ProtoWriter.WriteInt32(1, dest);
         }
-        else if (obj == Proto.gameType.GameType_TDH)
+        else if (obj == Proto.gameType.LIUHUQIANG)
         {
             ProtoWriter.WriteInt32(2, dest);
         }
-        else if (obj == Proto.gameType.GameType_PDK)
+        else if (obj == Proto.gameType.GOAHUZI)
         {
             ProtoWriter.WriteInt32(3, dest);
         }
-        else if (obj == Proto.gameType.GameType_PDKWH)
+        else if (obj == Proto.gameType.XTPAOHUZI)
         {
             ProtoWriter.WriteInt32(4, dest);
         }
-        else if (obj == Proto.gameType.GameType_GMZZ)
+        else if (obj == Proto.gameType.SYPAOHUZI)
         {
             ProtoWriter.WriteInt32(5, dest);
         }
-        else if (obj == Proto.gameType.GameType_WHMJ)
+        else if (obj == Proto.gameType.ZHUANZHUAN)
         {
             // Wire values jump from 5 to 11, and 6 to 10 are not used. These literals must equal
             // the enum members' numeric values, because Read compares the wire value against (int)
             // casts of the same members.
             ProtoWriter.WriteInt32(11, dest);
         }
-        else if (obj == Proto.gameType.GameType_CSMJ)
+        else if (obj == Proto.gameType.HONGZHONG)
         {
             ProtoWriter.WriteInt32(12, dest);
         }
-        else if (obj == Proto.gameType.GameType_LXYZPHZ)
+        else if (obj == Proto.gameType.CHANGSHA)
         {
             ProtoWriter.WriteInt32(13, dest);
         }
@@ -246,41 +246,41 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         Proto.gameType actValue = default;
         Int32 value = source.ReadInt32();
-        if (value == (int)Proto.gameType.GaneType_ZZMJ)
+        if (value == (int)Proto.gameType.PENGHUZI)
         {
-            actValue = Proto.gameType.GaneType_ZZMJ;
+            actValue = Proto.gameType.PENGHUZI;
         }
-        else if (value == (int)Proto.gameType.GaneType_PHZ)
+        else if (value == (int)Proto.gameType.WAIHUZI)
         {
-            actValue = Proto.gameType.GaneType_PHZ;
+            actValue = Proto.gameType.WAIHUZI;
         }
-        else if (value == (int)Proto.gameType.GameType_TDH)
+        else if (value == (int)Proto.gameType.LIUHUQIANG)
         {
-            actValue = Proto.gameType.GameType_TDH;
+            actValue = Proto.gameType.LIUHUQIANG;
         }
-        else if (value == (int)Proto.gameType.GameType_PDK)
+        else if (value == (int)Proto.gameType.GOAHUZI)
         {
-            actValue = Proto.gameType.GameType_PDK;
+            actValue = Proto.gameType.GOAHUZI;
         }
-        else if (value == (int)Proto.gameType.GameType_PDKWH)
+        else if (value == (int)Proto.gameType.XTPAOHUZI)
         {
-            actValue = Proto.gameType.GameType_PDKWH;
+            actValue = Proto.gameType.XTPAOHUZI;
         }
-        else if (value == (int)Proto.gameType.GameType_GMZZ)
+        else if (value == (int)Proto.gameType.SYPAOHUZI)
         {
-            actValue = Proto.gameType.GameType_GMZZ;
+            actValue = Proto.gameType.SYPAOHUZI;
         }
-        else if (value == (int)Proto.gameType.GameType_WHMJ)
+        else if (value == (int)Proto.gameType.ZHUANZHUAN)
         {
-            actValue = Proto.gameType.GameType_WHMJ;
+            actValue = Proto.gameType.ZHUANZHUAN;
         }
-        else if (value == (int)Proto.gameType.GameType_CSMJ)
+        else if (value == (int)Proto.gameType.HONGZHONG)
         {
-            actValue = Proto.gameType.GameType_CSMJ;
+            actValue = Proto.gameType.HONGZHONG;
         }
-        else if (value == (int)Proto.gameType.GameType_LXYZPHZ)
+        else if (value == (int)Proto.gameType.CHANGSHA)
         {
-            actValue = Proto.gameType.GameType_LXYZPHZ;
+            actValue = Proto.gameType.CHANGSHA;
         }
         else
         {
@@ -300,7 +300,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.hallid;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -324,42 +324,42 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // 3, and a reader keeps whatever gameType its target already had.
         if (eValue != default(Proto.gameType))
         {
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
-            if (eValue == Proto.gameType.GaneType_ZZMJ)
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            if (eValue == Proto.gameType.PENGHUZI)
             {
                 ProtoWriter.WriteInt32(0, dest);
             }
-            else if (eValue == Proto.gameType.GaneType_PHZ)
+            else if (eValue == Proto.gameType.WAIHUZI)
             {
                 ProtoWriter.WriteInt32(1, dest);
             }
-            else if (eValue == Proto.gameType.GameType_TDH)
+            else if (eValue == Proto.gameType.LIUHUQIANG)
             {
                 ProtoWriter.WriteInt32(2, dest);
             }
-            else if (eValue == Proto.gameType.GameType_PDK)
+            else if (eValue == Proto.gameType.GOAHUZI)
             {
                 ProtoWriter.WriteInt32(3, dest);
             }
-            else if (eValue == Proto.gameType.GameType_PDKWH)
+            else if (eValue == Proto.gameType.XTPAOHUZI)
             {
                 ProtoWriter.WriteInt32(4, dest);
             }
-            else if (eValue == Proto.gameType.GameType_GMZZ)
+            else if (eValue == Proto.gameType.SYPAOHUZI)
             {
                 ProtoWriter.WriteInt32(5, dest);
             }
-            else if (eValue == Proto.gameType.GameType_WHMJ)
+            else if (eValue == Proto.gameType.ZHUANZHUAN)
             {
                 // Same mapping as the standalone gameType writer. Both tables and the Read side
                 // must change together, or a hall written here won't read back.
                 ProtoWriter.WriteInt32(11, dest);
             }
-            else if (eValue == Proto.gameType.GameType_CSMJ)
+            else if (eValue == Proto.gameType.HONGZHONG)
             {
                 ProtoWriter.WriteInt32(12, dest);
             }
-            else if (eValue == Proto.gameType.GameType_LXYZPHZ)
+            else if (eValue == Proto.gameType.CHANGSHA)
             {
                 ProtoWriter.WriteInt32(13, dest);
             }
@@ -437,7 +437,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.round;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -446,7 +446,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.peoplecount;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -530,41 +530,41 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     }
                     Int32 value7;
                     value7 = source.ReadInt32();
-                    if (value7 == (int)Proto.gameType.GaneType_ZZMJ)
+                    if (value7 == (int)Proto.gameType.PENGHUZI)
                     {
-                        actValue = Proto.gameType.GaneType_ZZMJ;
+                        actValue = Proto.gameType.PENGHUZI;
                     }
-                    else if (value7 == (int)Proto.gameType.GaneType_PHZ)
+                    else if (value7 == (int)Proto.gameType.WAIHUZI)
                     {
-                        actValue = Proto.gameType.GaneType_PHZ;
+                        actValue = Proto.gameType.WAIHUZI;
                     }
-                    else if (value7 == (int)Proto.gameType.GameType_TDH)
+                    else if (value7 == (int)Proto.gameType.LIUHUQIANG)
                     {
-                        actValue = Proto.gameType.GameType_TDH;
+                        actValue = Proto.gameType.LIUHUQIANG;
                     }
-                    else if (value7 == (int)Proto.gameType.GameType_PDK)
+                    else if (value7 == (int)Proto.gameType.GOAHUZI)
                     {
-                        actValue = Proto.gameType.GameType_PDK;
+                        actValue = Proto.gameType.GOAHUZI;
                     }
-                    else if (value7 == (int)Proto.gameType.GameType_PDKWH)
+                    else if (value7 == (int)Proto.gameType.XTPAOHUZI)
                     {
-                        actValue = Proto.gameType.GameType_PDKWH;
+                        actValue = Proto.gameType.XTPAOHUZI;
                     }
-                    else if (value7 == (int)Proto.gameType.GameType_GMZZ)
+                    else if (value7 == (int)Proto.gameType.SYPAOHUZI)
                     {
-                        actValue = Proto.gameType.GameType_GMZZ;
+                        actValue = Proto.gameType.SYPAOHUZI;
                     }
-                    else if (value7 == (int)Proto.gameType.GameType_WHMJ)
+                    else if (value7 == (int)Proto.gameType.ZHUANZHUAN)
                     {
-                        actValue = Proto.gameType.GameType_WHMJ;
+                        actValue = Proto.gameType.ZHUANZHUAN;
                     }
-                    else if (value7 == (int)Proto.gameType.GameType_CSMJ)
+                    else if (value7 == (int)Proto.gameType.HONGZHONG)
                     {
-                        actValue = Proto.gameType.GameType_CSMJ;
+                        actValue = Proto.gameType.HONGZHONG;
                     }
-                    else if (value7 == (int)Proto.gameType.GameType_LXYZPHZ)
+                    else if (value7 == (int)Proto.gameType.CHANGSHA)
                     {
-                        actValue = Proto.gameType.GameType_LXYZPHZ;
+                        actValue = Proto.gameType.CHANGSHA;
                     }
                     else
                     {
@@ -820,7 +820,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         num = obj.state;
         if (num != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else
@@ -1010,7 +1010,7 @@ public sealed class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             // Scores are plain int32 varints, not zigzag. A negative score such as -5 takes 10
             // bytes, while 300 takes two bytes: 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         else

@@ -224,34 +224,34 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (value)
     {
-      case LHQGame.eLHQHuType.Type_Zi_Mo:
+      case LHQGame.eLHQHuType.TIANHU:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case LHQGame.eLHQHuType.Type_Jiang_Dui:
+      case LHQGame.eLHQHuType.DITU:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case LHQGame.eLHQHuType.Type_Duan:
+      case LHQGame.eLHQHuType.HEIHU:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case LHQGame.eLHQHuType.Type_Jiang:
+      case LHQGame.eLHQHuType.HONGHU:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case LHQGame.eLHQHuType.Type_QiXiaoDui:
+      case LHQGame.eLHQHuType.YIDIANHONG:
         ProtoWriter.WriteInt32(5, dest);
         break;
-      case LHQGame.eLHQHuType.Type_Ling_Ling_Liu_li:
+      case LHQGame.eLHQHuType.PINGHU:
         ProtoWriter.WriteInt32(6, dest);
         break;
-      case LHQGame.eLHQHuType.Type_Ling_Ling_Liu_Qiao:
+      case LHQGame.eLHQHuType.FANGPAOHU:
         ProtoWriter.WriteInt32(7, dest);
         break;
-      case LHQGame.eLHQHuType.Type_Ling_Ling_Liu_DayOnly:
+      case LHQGame.eLHQHuType.ZIMOHU:
         ProtoWriter.WriteInt32(8, dest);
         break;
-      case LHQGame.eLHQHuType.Type_YaoJiuOnly:
+      case LHQGame.eLHQHuType.HUANGZHUANG:
         ProtoWriter.WriteInt32(9, dest);
         break;
-      case LHQGame.eLHQHuType.Type_DayOrNight:
+      case LHQGame.eLHQHuType.DAHONGHU:
         ProtoWriter.WriteInt32(10, dest);
         break;
       default:
@@ -272,34 +272,34 @@ public sealed partial class ProtobufSerializer : TypeModel
     switch (num)
     {
       case 1:
-        lhqHuType = LHQGame.eLHQHuType.Type_Zi_Mo;
+        lhqHuType = LHQGame.eLHQHuType.TIANHU;
         break;
       case 2:
-        lhqHuType = LHQGame.eLHQHuType.Type_Jiang_Dui;
+        lhqHuType = LHQGame.eLHQHuType.DITU;
         break;
       case 3:
-        lhqHuType = LHQGame.eLHQHuType.Type_Duan;
+        lhqHuType = LHQGame.eLHQHuType.HEIHU;
         break;
       case 4:
-        lhqHuType = LHQGame.eLHQHuType.Type_Jiang;
+        lhqHuType = LHQGame.eLHQHuType.HONGHU;
         break;
       case 5:
-        lhqHuType = LHQGame.eLHQHuType.Type_QiXiaoDui;
+        lhqHuType = LHQGame.eLHQHuType.YIDIANHONG;
         break;
       case 6:
-        lhqHuType = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_li;
+        lhqHuType = LHQGame.eLHQHuType.PINGHU;
         break;
       case 7:
-        lhqHuType = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_Qiao;
+        lhqHuType = LHQGame.eLHQHuType.FANGPAOHU;
         break;
       case 8:
-        lhqHuType = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_DayOnly;
+        lhqHuType = LHQGame.eLHQHuType.ZIMOHU;
         break;
       case 9:
-        lhqHuType = LHQGame.eLHQHuType.Type_YaoJiuOnly;
+        lhqHuType = LHQGame.eLHQHuType.HUANGZHUANG;
         break;
       case 10:
-        lhqHuType = LHQGame.eLHQHuType.Type_DayOrNight;
+        lhqHuType = LHQGame.eLHQHuType.DAHONGHU;
         break;
       default:
         // ThrowEnumException throws here, so the default assignment below only satisfies definite
@@ -607,34 +607,34 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         switch (current)
         {
-          case LHQGame.eLHQHuType.Type_Zi_Mo:
+          case LHQGame.eLHQHuType.TIANHU:
             ProtoWriter.WriteInt32(1, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_Jiang_Dui:
+          case LHQGame.eLHQHuType.DITU:
             ProtoWriter.WriteInt32(2, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_Duan:
+          case LHQGame.eLHQHuType.HEIHU:
             ProtoWriter.WriteInt32(3, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_Jiang:
+          case LHQGame.eLHQHuType.HONGHU:
             ProtoWriter.WriteInt32(4, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_QiXiaoDui:
+          case LHQGame.eLHQHuType.YIDIANHONG:
             ProtoWriter.WriteInt32(5, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_Ling_Ling_Liu_li:
+          case LHQGame.eLHQHuType.PINGHU:
             ProtoWriter.WriteInt32(6, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_Ling_Ling_Liu_Qiao:
+          case LHQGame.eLHQHuType.FANGPAOHU:
             ProtoWriter.WriteInt32(7, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_Ling_Ling_Liu_DayOnly:
+          case LHQGame.eLHQHuType.ZIMOHU:
             ProtoWriter.WriteInt32(8, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_YaoJiuOnly:
+          case LHQGame.eLHQHuType.HUANGZHUANG:
             ProtoWriter.WriteInt32(9, dest);
             continue;
-          case LHQGame.eLHQHuType.Type_DayOrNight:
+          case LHQGame.eLHQHuType.DAHONGHU:
             ProtoWriter.WriteInt32(10, dest);
             continue;
           default:
@@ -711,40 +711,40 @@ public sealed partial class ProtobufSerializer : TypeModel
               switch (num5)
               {
                 case 1:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Zi_Mo;
+                  lhqHuType1 = LHQGame.eLHQHuType.TIANHU;
                   break;
                 case 2:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Jiang_Dui;
+                  lhqHuType1 = LHQGame.eLHQHuType.DITU;
                   break;
                 case 3:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Duan;
+                  lhqHuType1 = LHQGame.eLHQHuType.HEIHU;
                   break;
                 case 4:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Jiang;
+                  lhqHuType1 = LHQGame.eLHQHuType.HONGHU;
                   break;
                 case 5:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_QiXiaoDui;
+                  lhqHuType1 = LHQGame.eLHQHuType.YIDIANHONG;
                   break;
                 case 6:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_li;
+                  lhqHuType1 = LHQGame.eLHQHuType.PINGHU;
                   break;
                 case 7:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_Qiao;
+                  lhqHuType1 = LHQGame.eLHQHuType.FANGPAOHU;
                   break;
                 case 8:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_DayOnly;
+                  lhqHuType1 = LHQGame.eLHQHuType.ZIMOHU;
                   break;
                 case 9:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_YaoJiuOnly;
+                  lhqHuType1 = LHQGame.eLHQHuType.HUANGZHUANG;
                   break;
                 case 10:
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_DayOrNight;
+                  lhqHuType1 = LHQGame.eLHQHuType.DAHONGHU;
                   break;
                 default:
                   // Any number outside 1 to 10, including 0, throws here. The assignment below
                   // only satisfies definite assignment.
                   source.ThrowEnumException(typeof (LHQGame.eLHQHuType), num5);
-                  lhqHuType1 = LHQGame.eLHQHuType.Type_Zi_Mo;
+                  lhqHuType1 = LHQGame.eLHQHuType.TIANHU;
                   break;
               }
               eLhqHuTypeList1.Add(lhqHuType1);
@@ -762,38 +762,38 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (num6)
             {
               case 1:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Zi_Mo;
+                lhqHuType1 = LHQGame.eLHQHuType.TIANHU;
                 break;
               case 2:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Jiang_Dui;
+                lhqHuType1 = LHQGame.eLHQHuType.DITU;
                 break;
               case 3:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Duan;
+                lhqHuType1 = LHQGame.eLHQHuType.HEIHU;
                 break;
               case 4:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Jiang;
+                lhqHuType1 = LHQGame.eLHQHuType.HONGHU;
                 break;
               case 5:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_QiXiaoDui;
+                lhqHuType1 = LHQGame.eLHQHuType.YIDIANHONG;
                 break;
               case 6:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_li;
+                lhqHuType1 = LHQGame.eLHQHuType.PINGHU;
                 break;
               case 7:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_Qiao;
+                lhqHuType1 = LHQGame.eLHQHuType.FANGPAOHU;
                 break;
               case 8:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Ling_Ling_Liu_DayOnly;
+                lhqHuType1 = LHQGame.eLHQHuType.ZIMOHU;
                 break;
               case 9:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_YaoJiuOnly;
+                lhqHuType1 = LHQGame.eLHQHuType.HUANGZHUANG;
                 break;
               case 10:
-                lhqHuType1 = LHQGame.eLHQHuType.Type_DayOrNight;
+                lhqHuType1 = LHQGame.eLHQHuType.DAHONGHU;
                 break;
               default:
                 source.ThrowEnumException(typeof (LHQGame.eLHQHuType), num6);
-                lhqHuType1 = LHQGame.eLHQHuType.Type_Zi_Mo;
+                lhqHuType1 = LHQGame.eLHQHuType.TIANHU;
                 break;
             }
             eLhqHuTypeList1.Add(lhqHuType1);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Proto;
-using Proto.LHQGame;
+using static Proto.LHQGame;
 
 
 public sealed partial class ProtobufSerializer : TypeModel {
@@ -51,9 +51,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // instead of putting an unknown number on the wire.
             if(val != default(Proto.gameResultType)) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 switch(val) {
-case Proto.gameResultType.@default: ProtoWriter.WriteInt32(0, writer); break;
-case Proto.gameResultType.pingju: ProtoWriter.WriteInt32(1, writer); break;
-case Proto.gameResultType.zongju: ProtoWriter.WriteInt32(2, writer); break;
+case Proto.gameResultType.Normal: ProtoWriter.WriteInt32(0, writer); break;
+case Proto.gameResultType.Huangzhuang: ProtoWriter.WriteInt32(1, writer); break;
+case Proto.gameResultType.JieSan: ProtoWriter.WriteInt32(2, writer); break;
 default: ProtoWriter.ThrowEnumException(writer, val); break;
 } }
         }
@@ -177,9 +177,9 @@ default: ProtoWriter.ThrowEnumException(writer, val); break;
                     int val = reader.ReadInt32();
 // Wire numbers 0, 1 and 2 map to the members in the same order the writer uses.
 switch(val) {
-case 0: parsedType = Proto.gameResultType.@default; break;
-case 1: parsedType = Proto.gameResultType.pingju; break;
-case 2: parsedType = Proto.gameResultType.zongju; break;
+case 0: parsedType = Proto.gameResultType.Normal; break;
+case 1: parsedType = Proto.gameResultType.Huangzhuang; break;
+case 2: parsedType = Proto.gameResultType.JieSan; break;
 // An unknown number throws rather than being stored. Adding an enum member on the writing side
 // therefore breaks a reader that lacks it.
 default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
@@ -563,14 +563,14 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
             // these numbers, or existing messages decode to different meld types.
             if(val != default(Proto.LHQGame.LHQWord.lhqWordType)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 switch(val) {
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypeNone: ProtoWriter.WriteInt32(0, writer); break;
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypeChu: ProtoWriter.WriteInt32(1, writer); break;
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypePeng: ProtoWriter.WriteInt32(2, writer); break;
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypeGang: ProtoWriter.WriteInt32(3, writer); break;
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypeChi: ProtoWriter.WriteInt32(4, writer); break;
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypeBuhua: ProtoWriter.WriteInt32(5, writer); break;
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypeMing: ProtoWriter.WriteInt32(6, writer); break;
-case Proto.LHQGame.LHQWord.lhqWordType.lhqWordTypePao: ProtoWriter.WriteInt32(7, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.Chi: ProtoWriter.WriteInt32(0, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.Peng: ProtoWriter.WriteInt32(1, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.Kan: ProtoWriter.WriteInt32(2, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.Wei: ProtoWriter.WriteInt32(3, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.ChouWei: ProtoWriter.WriteInt32(4, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.Pao: ProtoWriter.WriteInt32(5, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.Ti: ProtoWriter.WriteInt32(6, writer); break;
+case Proto.LHQGame.LHQWord.lhqWordType.Bi: ProtoWriter.WriteInt32(7, writer); break;
 // A value outside the enum throws here, so nothing unreadable reaches the wire.
 default: ProtoWriter.ThrowEnumException(writer, val); break;
 } }
@@ -586,9 +586,9 @@ default: ProtoWriter.ThrowEnumException(writer, val); break;
             // 2.
             if(val != default(Proto.LHQGame.LHQWord.ePaoType)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 switch(val) {
-case Proto.LHQGame.LHQWord.ePaoType.NONE: ProtoWriter.WriteInt32(0, writer); break;
-case Proto.LHQGame.LHQWord.ePaoType.SelfPao: ProtoWriter.WriteInt32(1, writer); break;
-case Proto.LHQGame.LHQWord.ePaoType.OtherPao: ProtoWriter.WriteInt32(2, writer); break;
+case Proto.LHQGame.LHQWord.ePaoType.HandPao: ProtoWriter.WriteInt32(0, writer); break;
+case Proto.LHQGame.LHQWord.ePaoType.WeiPao: ProtoWriter.WriteInt32(1, writer); break;
+case Proto.LHQGame.LHQWord.ePaoType.PengPao: ProtoWriter.WriteInt32(2, writer); break;
 // An undefined paoType throws rather than being written as a raw number.
 default: ProtoWriter.ThrowEnumException(writer, val); break;
 } }

@@ -71,14 +71,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     int typeValue = source.ReadInt32();
                     switch (typeValue)
                     {
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_BIGBIGHU: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_BIGBIGHU; break;
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_PENGPENGHU: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_PENGPENGHU; break;
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QIXIAODUI: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QIXIAODUI; break;
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_SHUANGHAOHUA: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_SHUANGHAOHUA; break;
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAOHUAQIDUI: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAOHUAQIDUI; break;
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HONG7: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HONG7; break;
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAIDILAO: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAIDILAO; break;
-                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QINGLONG: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QINGLONG; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Chi: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.Chi; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Peng: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.Peng; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Kan: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.Kan; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Wei: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.Wei; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.ChouWei: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.ChouWei; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Pao: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.Pao; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Ti: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.Ti; break;
+                        case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Bi: t_type = global::Proto.LHQGame.LHQWord.lhqWordType.Bi; break;
                         default: source.ThrowEnumException(typeof(global::Proto.LHQGame.LHQWord.lhqWordType), typeValue); break;
                     }
                     instance.type = t_type;
@@ -105,9 +105,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     int paoValue = source.ReadInt32();
                     switch (paoValue)
                     {
-                        case (int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoHufen: t_paoType = global::Proto.LHQGame.LHQWord.ePaoType.ePaoHufen; break;
-                        case (int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoFenLing: t_paoType = global::Proto.LHQGame.LHQWord.ePaoType.ePaoFenLing; break;
-                        case (int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoMienXiuXian: t_paoType = global::Proto.LHQGame.LHQWord.ePaoType.ePaoMienXiuXian; break;
+                        case (int)global::Proto.LHQGame.LHQWord.ePaoType.HandPao: t_paoType = global::Proto.LHQGame.LHQWord.ePaoType.HandPao; break;
+                        case (int)global::Proto.LHQGame.LHQWord.ePaoType.WeiPao: t_paoType = global::Proto.LHQGame.LHQWord.ePaoType.WeiPao; break;
+                        case (int)global::Proto.LHQGame.LHQWord.ePaoType.PengPao: t_paoType = global::Proto.LHQGame.LHQWord.ePaoType.PengPao; break;
                         default: source.ThrowEnumException(typeof(global::Proto.LHQGame.LHQWord.ePaoType), paoValue); break;
                     }
                     instance.paoType = t_paoType;
@@ -151,9 +151,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::Proto.LHQGame.LHQWord.ePaoType.ePaoHufen: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoHufen, dest); break;
-            case global::Proto.LHQGame.LHQWord.ePaoType.ePaoFenLing: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoFenLing, dest); break;
-            case global::Proto.LHQGame.LHQWord.ePaoType.ePaoMienXiuXian: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoMienXiuXian, dest); break;
+            case global::Proto.LHQGame.LHQWord.ePaoType.HandPao: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.ePaoType.HandPao, dest); break;
+            case global::Proto.LHQGame.LHQWord.ePaoType.WeiPao: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.ePaoType.WeiPao, dest); break;
+            case global::Proto.LHQGame.LHQWord.ePaoType.PengPao: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.ePaoType.PengPao, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -167,9 +167,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int read = source.ReadInt32();
         switch (read)
         {
-            case (int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoHufen: return global::Proto.LHQGame.LHQWord.ePaoType.ePaoHufen;
-            case (int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoFenLing: return global::Proto.LHQGame.LHQWord.ePaoType.ePaoFenLing;
-            case (int)global::Proto.LHQGame.LHQWord.ePaoType.ePaoMienXiuXian: return global::Proto.LHQGame.LHQWord.ePaoType.ePaoMienXiuXian;
+            case (int)global::Proto.LHQGame.LHQWord.ePaoType.HandPao: return global::Proto.LHQGame.LHQWord.ePaoType.HandPao;
+            case (int)global::Proto.LHQGame.LHQWord.ePaoType.WeiPao: return global::Proto.LHQGame.LHQWord.ePaoType.WeiPao;
+            case (int)global::Proto.LHQGame.LHQWord.ePaoType.PengPao: return global::Proto.LHQGame.LHQWord.ePaoType.PengPao;
             default: source.ThrowEnumException(typeof(global::Proto.LHQGame.LHQWord.ePaoType), read); return default(global::Proto.LHQGame.LHQWord.ePaoType);
         }
     }
@@ -183,14 +183,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_BIGBIGHU: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_BIGBIGHU, dest); break;
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_PENGPENGHU: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_PENGPENGHU, dest); break;
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QIXIAODUI: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QIXIAODUI, dest); break;
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_SHUANGHAOHUA: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_SHUANGHAOHUA, dest); break;
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAOHUAQIDUI: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAOHUAQIDUI, dest); break;
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HONG7: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HONG7, dest); break;
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAIDILAO: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAIDILAO, dest); break;
-            case global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QINGLONG: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QINGLONG, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.Chi: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.Chi, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.Peng: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.Peng, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.Kan: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.Kan, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.Wei: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.Wei, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.ChouWei: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.ChouWei, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.Pao: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.Pao, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.Ti: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.Ti, dest); break;
+            case global::Proto.LHQGame.LHQWord.lhqWordType.Bi: ProtoWriter.WriteInt32((int)global::Proto.LHQGame.LHQWord.lhqWordType.Bi, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -200,14 +200,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int read = source.ReadInt32();
         switch (read)
         {
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_BIGBIGHU: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_BIGBIGHU;
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_PENGPENGHU: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_PENGPENGHU;
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QIXIAODUI: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QIXIAODUI;
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_SHUANGHAOHUA: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_SHUANGHAOHUA;
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAOHUAQIDUI: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAOHUAQIDUI;
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HONG7: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HONG7;
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAIDILAO: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_HAIDILAO;
-            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QINGLONG: return global::Proto.LHQGame.LHQWord.lhqWordType.LHQ_QINGLONG;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Chi: return global::Proto.LHQGame.LHQWord.lhqWordType.Chi;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Peng: return global::Proto.LHQGame.LHQWord.lhqWordType.Peng;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Kan: return global::Proto.LHQGame.LHQWord.lhqWordType.Kan;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Wei: return global::Proto.LHQGame.LHQWord.lhqWordType.Wei;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.ChouWei: return global::Proto.LHQGame.LHQWord.lhqWordType.ChouWei;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Pao: return global::Proto.LHQGame.LHQWord.lhqWordType.Pao;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Ti: return global::Proto.LHQGame.LHQWord.lhqWordType.Ti;
+            case (int)global::Proto.LHQGame.LHQWord.lhqWordType.Bi: return global::Proto.LHQGame.LHQWord.lhqWordType.Bi;
             default: source.ThrowEnumException(typeof(global::Proto.LHQGame.LHQWord.lhqWordType), read); return default(global::Proto.LHQGame.LHQWord.lhqWordType);
         }
     }
@@ -509,9 +509,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case global::Proto.onlineState.eOffline: ProtoWriter.WriteInt32((int)global::Proto.onlineState.eOffline, dest); break;
-            case global::Proto.onlineState.eOnline: ProtoWriter.WriteInt32((int)global::Proto.onlineState.eOnline, dest); break;
-            case global::Proto.onlineState.eTuoGuan: ProtoWriter.WriteInt32((int)global::Proto.onlineState.eTuoGuan, dest); break;
+            case global::Proto.onlineState.Unknown: ProtoWriter.WriteInt32((int)global::Proto.onlineState.Unknown, dest); break;
+            case global::Proto.onlineState.Online: ProtoWriter.WriteInt32((int)global::Proto.onlineState.Online, dest); break;
+            case global::Proto.onlineState.Offline: ProtoWriter.WriteInt32((int)global::Proto.onlineState.Offline, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -525,9 +525,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int read = source.ReadInt32();
         switch (read)
         {
-            case (int)global::Proto.onlineState.eOffline: return global::Proto.onlineState.eOffline;
-            case (int)global::Proto.onlineState.eOnline: return global::Proto.onlineState.eOnline;
-            case (int)global::Proto.onlineState.eTuoGuan: return global::Proto.onlineState.eTuoGuan;
+            case (int)global::Proto.onlineState.Unknown: return global::Proto.onlineState.Unknown;
+            case (int)global::Proto.onlineState.Online: return global::Proto.onlineState.Online;
+            case (int)global::Proto.onlineState.Offline: return global::Proto.onlineState.Offline;
             default: source.ThrowEnumException(typeof(global::Proto.onlineState), read); return default(global::Proto.onlineState);
         }
     }

@@ -71,77 +71,77 @@ public sealed partial class ProtobufSerializer : TypeModel
                     {
                         case 1:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.LiuJu;
+                                _huType = Proto.PHZGame.ePHZHuType.TIANHU;
                                 break;
                             }
                         case 2:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.ZiMo;
+                                _huType = Proto.PHZGame.ePHZHuType.DITU;
                                 break;
                             }
                         case 3:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhong4;
+                                _huType = Proto.PHZGame.ePHZHuType.XIAOQIDUI;
                                 break;
                             }
                         case 4:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhong5;
+                                _huType = Proto.PHZGame.ePHZHuType.SHUANGLONG;
                                 break;
                             }
                         case 5:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhong6;
+                                _huType = Proto.PHZGame.ePHZHuType.WUFU;
                                 break;
                             }
                         case 6:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhong7;
+                                _huType = Proto.PHZGame.ePHZHuType.TILONGLIANHU;
                                 break;
                             }
                         case 7:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhong8;
+                                _huType = Proto.PHZGame.ePHZHuType.PAOQILIANHU;
                                 break;
                             }
                         case 8:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhong9;
+                                _huType = Proto.PHZGame.ePHZHuType.SIQINGLIANHU;
                                 break;
                             }
                         case 9:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhong10;
+                                _huType = Proto.PHZGame.ePHZHuType.SANDALIANHU;
                                 break;
                             }
                         case 10:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongZhongWan;
+                                _huType = Proto.PHZGame.ePHZHuType.PENGHU;
                                 break;
                             }
                         case 11:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.ShiHuDaHu;
+                                _huType = Proto.PHZGame.ePHZHuType.SAOSANDALIANHU;
                                 break;
                             }
                         case 12:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.ShiHuXiaoHu;
+                                _huType = Proto.PHZGame.ePHZHuType.SAOSIQINGLIANHU;
                                 break;
                             }
                         case 13:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HeiHuDaHu;
+                                _huType = Proto.PHZGame.ePHZHuType.PINGHU;
                                 break;
                             }
                         case 14:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HeiHuXiaoHu;
+                                _huType = Proto.PHZGame.ePHZHuType.SAOHU;
                                 break;
                             }
                         case 15:
                             {
-                                _huType = Proto.PHZGame.ePHZHuType.HongHu;
+                                _huType = Proto.PHZGame.ePHZHuType.HUANGZHUANG;
                                 break;
                             }
                         // Any number outside 1..15, including 0, throws instead of being kept as
@@ -191,26 +191,26 @@ public sealed partial class ProtobufSerializer : TypeModel
         bool h = obj.hu;
         if (h)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(h, writer);
         }
         bool s = obj.peng;
         if (s)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(s, writer);
         }
         bool c = obj.chi;
         if (c)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(c, writer);
         }
         // 0 is never sent, so a card value of 0 and an absent card look the same to the reader.
         int card = obj.card;
         if (card != default)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(card, writer);
         }
         // Unknown fields kept by Read go after the known ones, so they keep their original field
@@ -306,13 +306,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         int id = obj.id;
         if (id != default)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         int owner = obj.owner;
         if (owner != default)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(owner, writer);
         }
         // Written unpacked, with one field-3 header per element. A null list and an empty list
@@ -326,7 +326,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             while (enumerator2.MoveNext())
             {
                 int current = enumerator2.Current;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(current, writer);
             }
         }
@@ -349,19 +349,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         int start = obj.start;
         if (start != default)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(start, writer);
         }
         int end = obj.end;
         if (end != default)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(end, writer);
         }
         bool showfinal = obj.showfinal;
         if (showfinal)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(showfinal, writer);
         }
         // An enum value outside the three known members throws here rather than writing an unknown
@@ -369,22 +369,22 @@ public sealed partial class ProtobufSerializer : TypeModel
         Proto.gameResultType resultType = obj.resultType;
         if (resultType != default)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             Proto.gameResultType value;
             value = resultType;
             switch (value)
             {
-                case Proto.gameResultType.ResultInvalid:
+                case Proto.gameResultType.Normal:
                     {
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case Proto.gameResultType.ResultPlay:
+                case Proto.gameResultType.Huangzhuang:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case Proto.gameResultType.ResultFinal:
+                case Proto.gameResultType.JieSan:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
@@ -397,25 +397,25 @@ public sealed partial class ProtobufSerializer : TypeModel
         int thisround = obj.thisround;
         if (thisround != default)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(thisround, writer);
         }
         int totalround = obj.totalround;
         if (totalround != default)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(totalround, writer);
         }
         int hupaiseat = obj.hupaiseat;
         if (hupaiseat != default)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(hupaiseat, writer);
         }
         int fangpaoseat = obj.fangpaoseat;
         if (fangpaoseat != default)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(fangpaoseat, writer);
         }
         // The nested option goes through its own Write overload inside a length-delimited block,
@@ -431,7 +431,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int hallid = obj.hallid;
         if (hallid != default)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt32(hallid, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -504,7 +504,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         // Reads varints until the end of the length-prefixed block. An empty block
                         // adds nothing.
                         SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             leftcards.Add(reader.ReadInt32());
                         }
@@ -586,17 +586,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                     {
                         case 0:
                             {
-                                _resultType = Proto.gameResultType.ResultInvalid;
+                                _resultType = Proto.gameResultType.Normal;
                                 break;
                             }
                         case 1:
                             {
-                                _resultType = Proto.gameResultType.ResultPlay;
+                                _resultType = Proto.gameResultType.Huangzhuang;
                                 break;
                             }
                         case 2:
                             {
-                                _resultType = Proto.gameResultType.ResultFinal;
+                                _resultType = Proto.gameResultType.JieSan;
                                 break;
                             }
                         default:
@@ -719,7 +719,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int seat = obj.seat;
         if (seat != default)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(seat, writer);
         }
         // words (2) and handwords (14) share the PHZWord sub-message writer but use separate field
@@ -748,7 +748,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             while (enumerator3.MoveNext())
             {
                 int current = enumerator3.Current;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(current, writer);
             }
         }
@@ -766,7 +766,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int id = obj.id;
         if (id != default)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         string nickname = obj.nickname;
@@ -781,31 +781,31 @@ public sealed partial class ProtobufSerializer : TypeModel
         int sex = obj.sex;
         if (sex != default)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sex, writer);
         }
         int zhongzhuangcount = obj.zhongzhuangcount;
         if (zhongzhuangcount != default)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(zhongzhuangcount, writer);
         }
         int hupaicount = obj.hupaicount;
         if (hupaicount != default)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(hupaicount, writer);
         }
         int dianpaocount = obj.dianpaocount;
         if (dianpaocount != default)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dianpaocount, writer);
         }
         int totalscore = obj.totalscore;
         if (totalscore != default)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(totalscore, writer);
         }
         // The hu data is a nested length-delimited message written by the PHZHuData overload. null
@@ -821,7 +821,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int localScore = obj.localScore;
         if (localScore != default)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(localScore, writer);
         }
         List<Proto.PHZGame.PHZWord> handwords = obj.handwords;
@@ -841,20 +841,20 @@ public sealed partial class ProtobufSerializer : TypeModel
         int zhongzhuang = obj.zhongzhuang;
         if (zhongzhuang != default)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt32(zhongzhuang, writer);
         }
         // Bools are sent only when true, as a single varint byte.
         bool dingniao = obj.dingniao;
         if (dingniao)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(dingniao, writer);
         }
         bool huoniao = obj.huoniao;
         if (huoniao)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(huoniao, writer);
         }
         // Unknown fields kept from an earlier read go last, after field 17.

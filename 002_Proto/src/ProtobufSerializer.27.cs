@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using Proto;
-using Proto.PHZGame; //引用命名空间
+using static Proto.PHZGame; //引用命名空间
 
 sealed public partial class ProtobufSerializer : TypeModel
 {       
@@ -345,7 +345,7 @@ sealed public partial class ProtobufSerializer : TypeModel
         // HU_XI_LESS is encoded as 0 and is left off the wire. A reader that sees no field 2
         // leaves type as the constructor set it, so this round-trips only while that initial value
         // is HU_XI_LESS.
-        if (type != Proto.PHZGame.PHZWord.phzWordType.HU_XI_LESS)
+        if (type != Proto.PHZGame.PHZWord.phzWordType.Chi)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // The wire numbers are fixed per member here and are not taken from the enum's
@@ -353,28 +353,28 @@ sealed public partial class ProtobufSerializer : TypeModel
             // a case here and in both readers.
             switch (type)
             {
-                case Proto.PHZGame.PHZWord.phzWordType.HU_XI_LESS:
+                case Proto.PHZGame.PHZWord.phzWordType.Chi:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Proto.PHZGame.PHZWord.phzWordType.HU_XI_POINT:
+                case Proto.PHZGame.PHZWord.phzWordType.Peng:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Proto.PHZGame.PHZWord.phzWordType.HU_XI_PENG:
+                case Proto.PHZGame.PHZWord.phzWordType.Kan:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Proto.PHZGame.PHZWord.phzWordType.HU_XI_WSH:
+                case Proto.PHZGame.PHZWord.phzWordType.Wei:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Proto.PHZGame.PHZWord.phzWordType.HU_XI_THS:
+                case Proto.PHZGame.PHZWord.phzWordType.ChouWei:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case Proto.PHZGame.PHZWord.phzWordType.HU_XI:
+                case Proto.PHZGame.PHZWord.phzWordType.Pao:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case Proto.PHZGame.PHZWord.phzWordType.ZHUO_PAO:
+                case Proto.PHZGame.PHZWord.phzWordType.Ti:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case Proto.PHZGame.PHZWord.phzWordType.PAO:
+                case Proto.PHZGame.PHZWord.phzWordType.Bi:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 // Any value outside the named members, such as an int cast to the enum, throws
@@ -394,18 +394,18 @@ sealed public partial class ProtobufSerializer : TypeModel
         }
         Proto.PHZGame.PHZWord.ePaoType paoType = instance.paoType;
         // DAB is encoded as 0 and is omitted, just as HU_XI_LESS is for field 2.
-        if (paoType != Proto.PHZGame.PHZWord.ePaoType.DAB)
+        if (paoType != Proto.PHZGame.PHZWord.ePaoType.HandPao)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             switch(paoType)
             {
-                case Proto.PHZGame.PHZWord.ePaoType.DAB:
+                case Proto.PHZGame.PHZWord.ePaoType.HandPao:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Proto.PHZGame.PHZWord.ePaoType.WUJIANG:
+                case Proto.PHZGame.PHZWord.ePaoType.WeiPao:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Proto.PHZGame.PHZWord.ePaoType.WUJUE:
+                case Proto.PHZGame.PHZWord.ePaoType.PengPao:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -424,8 +424,8 @@ sealed public partial class ProtobufSerializer : TypeModel
     {
         // These locals only hold a decoded enum until it is stored. ThrowEnumException throws on
         // an undefined number, so these initial values are never stored on their own.
-        Proto.PHZGame.PHZWord.phzWordType word = Proto.PHZGame.PHZWord.phzWordType.HU_XI_LESS;
-        Proto.PHZGame.PHZWord.ePaoType type2 = Proto.PHZGame.PHZWord.ePaoType.DAB;
+        Proto.PHZGame.PHZWord.phzWordType word = Proto.PHZGame.PHZWord.phzWordType.Chi;
+        Proto.PHZGame.PHZWord.ePaoType type2 = Proto.PHZGame.PHZWord.ePaoType.HandPao;
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -480,28 +480,28 @@ sealed public partial class ProtobufSerializer : TypeModel
                     switch (key)
                     {
                         case 0:
-                            word = Proto.PHZGame.PHZWord.phzWordType.HU_XI_LESS;
+                            word = Proto.PHZGame.PHZWord.phzWordType.Chi;
                             break;
                         case 1:
-                            word = Proto.PHZGame.PHZWord.phzWordType.HU_XI_POINT;
+                            word = Proto.PHZGame.PHZWord.phzWordType.Peng;
                             break;
                         case 2:
-                            word = Proto.PHZGame.PHZWord.phzWordType.HU_XI_PENG;
+                            word = Proto.PHZGame.PHZWord.phzWordType.Kan;
                             break;
                         case 3:
-                            word = Proto.PHZGame.PHZWord.phzWordType.HU_XI_WSH;
+                            word = Proto.PHZGame.PHZWord.phzWordType.Wei;
                             break;
                         case 4:
-                            word = Proto.PHZGame.PHZWord.phzWordType.HU_XI_THS;
+                            word = Proto.PHZGame.PHZWord.phzWordType.ChouWei;
                             break;
                         case 5:
-                            word = Proto.PHZGame.PHZWord.phzWordType.HU_XI;
+                            word = Proto.PHZGame.PHZWord.phzWordType.Pao;
                             break;
                         case 6:
-                            word = Proto.PHZGame.PHZWord.phzWordType.ZHUO_PAO;
+                            word = Proto.PHZGame.PHZWord.phzWordType.Ti;
                             break;
                         case 7:
-                            word = Proto.PHZGame.PHZWord.phzWordType.PAO;
+                            word = Proto.PHZGame.PHZWord.phzWordType.Bi;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Proto.PHZGame.PHZWord.phzWordType), key);
@@ -535,16 +535,16 @@ sealed public partial class ProtobufSerializer : TypeModel
                     switch (key)
                     {
                         case 0:
-                            type2 = Proto.PHZGame.PHZWord.ePaoType.DAB;
+                            type2 = Proto.PHZGame.PHZWord.ePaoType.HandPao;
                             // Field 4 uses the same numbering as the standalone ePaoType reader
                             // below. A change to one must be made to the other and to both
                             // writers.
                             break;
                         case 1:
-                            type2 = Proto.PHZGame.PHZWord.ePaoType.WUJIANG;
+                            type2 = Proto.PHZGame.PHZWord.ePaoType.WeiPao;
                             break;
                         case 2:
-                            type2 = Proto.PHZGame.PHZWord.ePaoType.WUJUE;
+                            type2 = Proto.PHZGame.PHZWord.ePaoType.PengPao;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Proto.PHZGame.PHZWord.ePaoType), key);
@@ -582,13 +582,13 @@ sealed public partial class ProtobufSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case Proto.PHZGame.PHZWord.ePaoType.DAB:
+            case Proto.PHZGame.PHZWord.ePaoType.HandPao:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case Proto.PHZGame.PHZWord.ePaoType.WUJIANG:
+            case Proto.PHZGame.PHZWord.ePaoType.WeiPao:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case Proto.PHZGame.PHZWord.ePaoType.WUJUE:
+            case Proto.PHZGame.PHZWord.ePaoType.PengPao:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -603,18 +603,18 @@ sealed public partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static Proto.PHZGame.PHZWord.ePaoType Read(Proto.PHZGame.PHZWord.ePaoType value, ProtoBuf.ProtoReader source)
     {
-        Proto.PHZGame.PHZWord.ePaoType type = Proto.PHZGame.PHZWord.ePaoType.DAB;
+        Proto.PHZGame.PHZWord.ePaoType type = Proto.PHZGame.PHZWord.ePaoType.HandPao;
         int num = source.ReadInt32();
         switch (num)
         {
             case 0:
-                type = Proto.PHZGame.PHZWord.ePaoType.DAB;
+                type = Proto.PHZGame.PHZWord.ePaoType.HandPao;
                 break;
             case 1:
-                type = Proto.PHZGame.PHZWord.ePaoType.WUJIANG;
+                type = Proto.PHZGame.PHZWord.ePaoType.WeiPao;
                 break;
             case 2:
-                type = Proto.PHZGame.PHZWord.ePaoType.WUJUE;
+                type = Proto.PHZGame.PHZWord.ePaoType.PengPao;
                 break;
             default:
                 source.ThrowEnumException(typeof(Proto.PHZGame.PHZWord.ePaoType), num);
@@ -632,28 +632,28 @@ sealed public partial class ProtobufSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case Proto.PHZGame.PHZWord.phzWordType.HU_XI_LESS:
+            case Proto.PHZGame.PHZWord.phzWordType.Chi:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case Proto.PHZGame.PHZWord.phzWordType.HU_XI_POINT:
+            case Proto.PHZGame.PHZWord.phzWordType.Peng:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case Proto.PHZGame.PHZWord.phzWordType.HU_XI_PENG:
+            case Proto.PHZGame.PHZWord.phzWordType.Kan:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case Proto.PHZGame.PHZWord.phzWordType.HU_XI_WSH:
+            case Proto.PHZGame.PHZWord.phzWordType.Wei:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case Proto.PHZGame.PHZWord.phzWordType.HU_XI_THS:
+            case Proto.PHZGame.PHZWord.phzWordType.ChouWei:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case Proto.PHZGame.PHZWord.phzWordType.HU_XI:
+            case Proto.PHZGame.PHZWord.phzWordType.Pao:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case Proto.PHZGame.PHZWord.phzWordType.ZHUO_PAO:
+            case Proto.PHZGame.PHZWord.phzWordType.Ti:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case Proto.PHZGame.PHZWord.phzWordType.PAO:
+            case Proto.PHZGame.PHZWord.phzWordType.Bi:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             default:
@@ -668,33 +668,33 @@ sealed public partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static Proto.PHZGame.PHZWord.phzWordType Read(Proto.PHZGame.PHZWord.phzWordType value, ProtoBuf.ProtoReader source)
     {
-        Proto.PHZGame.PHZWord.phzWordType type = Proto.PHZGame.PHZWord.phzWordType.HU_XI_LESS;
+        Proto.PHZGame.PHZWord.phzWordType type = Proto.PHZGame.PHZWord.phzWordType.Chi;
         int num = source.ReadInt32();
         switch (num)
         {
             case 0:
-                type = Proto.PHZGame.PHZWord.phzWordType.HU_XI_LESS;
+                type = Proto.PHZGame.PHZWord.phzWordType.Chi;
                 break;
             case 1:
-                type = Proto.PHZGame.PHZWord.phzWordType.HU_XI_POINT;
+                type = Proto.PHZGame.PHZWord.phzWordType.Peng;
                 break;
             case 2:
-                type = Proto.PHZGame.PHZWord.phzWordType.HU_XI_PENG;
+                type = Proto.PHZGame.PHZWord.phzWordType.Kan;
                 break;
             case 3:
-                type = Proto.PHZGame.PHZWord.phzWordType.HU_XI_WSH;
+                type = Proto.PHZGame.PHZWord.phzWordType.Wei;
                 break;
             case 4:
-                type = Proto.PHZGame.PHZWord.phzWordType.HU_XI_THS;
+                type = Proto.PHZGame.PHZWord.phzWordType.ChouWei;
                 break;
             case 5:
-                type = Proto.PHZGame.PHZWord.phzWordType.HU_XI;
+                type = Proto.PHZGame.PHZWord.phzWordType.Pao;
                 break;
             case 6:
-                type = Proto.PHZGame.PHZWord.phzWordType.ZHUO_PAO;
+                type = Proto.PHZGame.PHZWord.phzWordType.Ti;
                 break;
             case 7:
-                type = Proto.PHZGame.PHZWord.phzWordType.PAO;
+                type = Proto.PHZGame.PHZWord.phzWordType.Bi;
                 break;
             default:
                 source.ThrowEnumException(typeof(Proto.PHZGame.PHZWord.phzWordType), num);

@@ -108,13 +108,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // written as tag byte 8 ((1 << 3) | 0) followed by varint bytes 0xAC 0x02.
         int hallname = roundBack.hallname;
         if (hallname != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(hallname, writer);
         }
 
         int roomname = roundBack.roomname;
         if (roomname != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(roomname, writer);
         }
 
@@ -136,7 +136,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // default.
         Proto.gameType gametype = roundBack.gametype;
         if (gametype != default(Proto.gameType)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             int gametypeValue = (int)gametype;
             // Only 1–5 and 11–13 can reach this switch, because 0 is filtered out above. Any other
             // number throws rather than writing a value the reader would reject. A new gameType
@@ -161,13 +161,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
         int currentRound = roundBack.currentRound;
         if (currentRound != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(currentRound, writer);
         }
 
         int totalRound = roundBack.totalRound;
         if (totalRound != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(totalRound, writer);
         }
 
@@ -192,13 +192,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 
         int backID = roundBack.backID;
         if (backID != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(backID, writer);
         }
 
         int myseat = roundBack.myseat;
         if (myseat != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(myseat, writer);
         }
 
@@ -338,13 +338,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
         // Also skipped when 0, so a value of 0 reads back only through the default.
         int zhuangseat = roundBack.zhuangseat;
         if (zhuangseat != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(zhuangseat, writer);
         }
 
         int totalCard = roundBack.totalCard;
         if (totalCard != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(totalCard, writer);
         }
 

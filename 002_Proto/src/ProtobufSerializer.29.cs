@@ -440,31 +440,31 @@ public sealed partial class ProtobufSerializer : TypeModel
                     switch (gameTypeValue)
                     {
                         case 0:
-                            value = global::Proto.gameType.ZP;
+                            value = global::Proto.gameType.PENGHUZI;
                             break;
                         case 1:
-                            value = global::Proto.gameType.DN;
+                            value = global::Proto.gameType.WAIHUZI;
                             break;
                         case 2:
-                            value = global::Proto.gameType.DNSIX;
+                            value = global::Proto.gameType.LIUHUQIANG;
                             break;
                         case 3:
-                            value = global::Proto.gameType.NC;
+                            value = global::Proto.gameType.GOAHUZI;
                             break;
                         case 4:
-                            value = global::Proto.gameType.LAIZI;
+                            value = global::Proto.gameType.XTPAOHUZI;
                             break;
                         case 5:
-                            value = global::Proto.gameType.BANGBANG;
+                            value = global::Proto.gameType.SYPAOHUZI;
                             break;
                         case 11:
-                            value = global::Proto.gameType.BUDAIZI;
+                            value = global::Proto.gameType.ZHUANZHUAN;
                             break;
                         case 12:
-                            value = global::Proto.gameType.TDH;
+                            value = global::Proto.gameType.HONGZHONG;
                             break;
                         case 13:
-                            value = global::Proto.gameType.TDHLAIZI;
+                            value = global::Proto.gameType.CHANGSHA;
                             break;
                         default:
                             // ThrowEnumException throws, so the assignment below is never reached
@@ -566,33 +566,33 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             switch (gameType)
             {
-                case global::Proto.gameType.ZP:
+                case global::Proto.gameType.PENGHUZI:
                     // The wire numbers come from this table, not from the enum's underlying
                     // values. For example, BUDAIZI is sent as 11.
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::Proto.gameType.DN:
+                case global::Proto.gameType.WAIHUZI:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Proto.gameType.DNSIX:
+                case global::Proto.gameType.LIUHUQIANG:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Proto.gameType.NC:
+                case global::Proto.gameType.GOAHUZI:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Proto.gameType.LAIZI:
+                case global::Proto.gameType.XTPAOHUZI:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Proto.gameType.BANGBANG:
+                case global::Proto.gameType.SYPAOHUZI:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Proto.gameType.BUDAIZI:
+                case global::Proto.gameType.ZHUANZHUAN:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::Proto.gameType.TDH:
+                case global::Proto.gameType.HONGZHONG:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::Proto.gameType.TDHLAIZI:
+                case global::Proto.gameType.CHANGSHA:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
                 default:

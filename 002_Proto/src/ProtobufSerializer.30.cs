@@ -176,43 +176,43 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void Write(SYPHZGame.eSYPHZHuType instance, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (instance == SYPHZGame.eSYPHZHuType.None)
+		if (instance == SYPHZGame.eSYPHZHuType.TIANHU)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.Hu)
+		else if (instance == SYPHZGame.eSYPHZHuType.DITU)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.Ping)
+		else if (instance == SYPHZGame.eSYPHZHuType.HEIHU)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.DianPao)
+		else if (instance == SYPHZGame.eSYPHZHuType.HONGHU)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.ChunTian)
+		else if (instance == SYPHZGame.eSYPHZHuType.YIDIANHONG)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.Hong7)
+		else if (instance == SYPHZGame.eSYPHZHuType.PINGHU)
 		{
 			ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.Hei7)
+		else if (instance == SYPHZGame.eSYPHZHuType.FANGPAOHU)
 		{
 			ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.QiangGangHu)
+		else if (instance == SYPHZGame.eSYPHZHuType.ZIMOHU)
 		{
 			ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.GangShangPao)
+		else if (instance == SYPHZGame.eSYPHZHuType.HUANGZHUANG)
 		{
 			ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (instance == SYPHZGame.eSYPHZHuType.GangShangHua)
+		else if (instance == SYPHZGame.eSYPHZHuType.DAHONGHU)
 		{
 			ProtoWriter.WriteInt32(10, dest);
 		}
@@ -236,43 +236,43 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num = source.ReadInt32();
 		if (num == 1)
 		{
-			result = SYPHZGame.eSYPHZHuType.None;
+			result = SYPHZGame.eSYPHZHuType.TIANHU;
 		}
 		else if (num == 2)
 		{
-			result = SYPHZGame.eSYPHZHuType.Hu;
+			result = SYPHZGame.eSYPHZHuType.DITU;
 		}
 		else if (num == 3)
 		{
-			result = SYPHZGame.eSYPHZHuType.Ping;
+			result = SYPHZGame.eSYPHZHuType.HEIHU;
 		}
 		else if (num == 4)
 		{
-			result = SYPHZGame.eSYPHZHuType.DianPao;
+			result = SYPHZGame.eSYPHZHuType.HONGHU;
 		}
 		else if (num == 5)
 		{
-			result = SYPHZGame.eSYPHZHuType.ChunTian;
+			result = SYPHZGame.eSYPHZHuType.YIDIANHONG;
 		}
 		else if (num == 6)
 		{
-			result = SYPHZGame.eSYPHZHuType.Hong7;
+			result = SYPHZGame.eSYPHZHuType.PINGHU;
 		}
 		else if (num == 7)
 		{
-			result = SYPHZGame.eSYPHZHuType.Hei7;
+			result = SYPHZGame.eSYPHZHuType.FANGPAOHU;
 		}
 		else if (num == 8)
 		{
-			result = SYPHZGame.eSYPHZHuType.QiangGangHu;
+			result = SYPHZGame.eSYPHZHuType.ZIMOHU;
 		}
 		else if (num == 9)
 		{
-			result = SYPHZGame.eSYPHZHuType.GangShangPao;
+			result = SYPHZGame.eSYPHZHuType.HUANGZHUANG;
 		}
 		else if (num == 10)
 		{
-			result = SYPHZGame.eSYPHZHuType.GangShangHua;
+			result = SYPHZGame.eSYPHZHuType.DAHONGHU;
 		}
 		else
 		{
@@ -611,43 +611,43 @@ public sealed partial class ProtobufSerializer : TypeModel
 			foreach (SYPHZGame.eSYPHZHuType instance2 in list)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-				if (instance2 == SYPHZGame.eSYPHZHuType.None)
+				if (instance2 == SYPHZGame.eSYPHZHuType.TIANHU)
 				{
 					ProtoWriter.WriteInt32(1, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.Hu)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.DITU)
 				{
 					ProtoWriter.WriteInt32(2, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.Ping)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.HEIHU)
 				{
 					ProtoWriter.WriteInt32(3, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.DianPao)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.HONGHU)
 				{
 					ProtoWriter.WriteInt32(4, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.ChunTian)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.YIDIANHONG)
 				{
 					ProtoWriter.WriteInt32(5, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.Hong7)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.PINGHU)
 				{
 					ProtoWriter.WriteInt32(6, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.Hei7)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.FANGPAOHU)
 				{
 					ProtoWriter.WriteInt32(7, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.QiangGangHu)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.ZIMOHU)
 				{
 					ProtoWriter.WriteInt32(8, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.GangShangPao)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.HUANGZHUANG)
 				{
 					ProtoWriter.WriteInt32(9, dest);
 				}
-				else if (instance2 == SYPHZGame.eSYPHZHuType.GangShangHua)
+				else if (instance2 == SYPHZGame.eSYPHZHuType.DAHONGHU)
 				{
 					ProtoWriter.WriteInt32(10, dest);
 				}
@@ -740,52 +740,52 @@ public sealed partial class ProtobufSerializer : TypeModel
 																		}
 																		else
 																		{
-																			syphzhuType = SYPHZGame.eSYPHZHuType.GangShangHua;
+																			syphzhuType = SYPHZGame.eSYPHZHuType.DAHONGHU;
 																		}
 																	}
 																	else
 																	{
-																		syphzhuType = SYPHZGame.eSYPHZHuType.GangShangPao;
+																		syphzhuType = SYPHZGame.eSYPHZHuType.HUANGZHUANG;
 																	}
 																}
 																else
 																{
-																	syphzhuType = SYPHZGame.eSYPHZHuType.QiangGangHu;
+																	syphzhuType = SYPHZGame.eSYPHZHuType.ZIMOHU;
 																}
 															}
 															else
 															{
-																syphzhuType = SYPHZGame.eSYPHZHuType.Hei7;
+																syphzhuType = SYPHZGame.eSYPHZHuType.FANGPAOHU;
 															}
 														}
 														else
 														{
-															syphzhuType = SYPHZGame.eSYPHZHuType.Hong7;
+															syphzhuType = SYPHZGame.eSYPHZHuType.PINGHU;
 														}
 													}
 													else
 													{
-														syphzhuType = SYPHZGame.eSYPHZHuType.ChunTian;
+														syphzhuType = SYPHZGame.eSYPHZHuType.YIDIANHONG;
 													}
 												}
 												else
 												{
-													syphzhuType = SYPHZGame.eSYPHZHuType.DianPao;
+													syphzhuType = SYPHZGame.eSYPHZHuType.HONGHU;
 												}
 											}
 											else
 											{
-												syphzhuType = SYPHZGame.eSYPHZHuType.Ping;
+												syphzhuType = SYPHZGame.eSYPHZHuType.HEIHU;
 											}
 										}
 										else
 										{
-											syphzhuType = SYPHZGame.eSYPHZHuType.Hu;
+											syphzhuType = SYPHZGame.eSYPHZHuType.DITU;
 										}
 									}
 									else
 									{
-										syphzhuType = SYPHZGame.eSYPHZHuType.None;
+										syphzhuType = SYPHZGame.eSYPHZHuType.TIANHU;
 									}
 									list2.Add(syphzhuType);
 								}
@@ -826,52 +826,52 @@ public sealed partial class ProtobufSerializer : TypeModel
 																		}
 																		else
 																		{
-																			syphzhuType2 = SYPHZGame.eSYPHZHuType.GangShangHua;
+																			syphzhuType2 = SYPHZGame.eSYPHZHuType.DAHONGHU;
 																		}
 																	}
 																	else
 																	{
-																		syphzhuType2 = SYPHZGame.eSYPHZHuType.GangShangPao;
+																		syphzhuType2 = SYPHZGame.eSYPHZHuType.HUANGZHUANG;
 																	}
 																}
 																else
 																{
-																	syphzhuType2 = SYPHZGame.eSYPHZHuType.QiangGangHu;
+																	syphzhuType2 = SYPHZGame.eSYPHZHuType.ZIMOHU;
 																}
 															}
 															else
 															{
-																syphzhuType2 = SYPHZGame.eSYPHZHuType.Hei7;
+																syphzhuType2 = SYPHZGame.eSYPHZHuType.FANGPAOHU;
 															}
 														}
 														else
 														{
-															syphzhuType2 = SYPHZGame.eSYPHZHuType.Hong7;
+															syphzhuType2 = SYPHZGame.eSYPHZHuType.PINGHU;
 														}
 													}
 													else
 													{
-														syphzhuType2 = SYPHZGame.eSYPHZHuType.ChunTian;
+														syphzhuType2 = SYPHZGame.eSYPHZHuType.YIDIANHONG;
 													}
 												}
 												else
 												{
-													syphzhuType2 = SYPHZGame.eSYPHZHuType.DianPao;
+													syphzhuType2 = SYPHZGame.eSYPHZHuType.HONGHU;
 												}
 											}
 											else
 											{
-												syphzhuType2 = SYPHZGame.eSYPHZHuType.Ping;
+												syphzhuType2 = SYPHZGame.eSYPHZHuType.HEIHU;
 											}
 										}
 										else
 										{
-											syphzhuType2 = SYPHZGame.eSYPHZHuType.Hu;
+											syphzhuType2 = SYPHZGame.eSYPHZHuType.DITU;
 										}
 									}
 									else
 									{
-										syphzhuType2 = SYPHZGame.eSYPHZHuType.None;
+										syphzhuType2 = SYPHZGame.eSYPHZHuType.TIANHU;
 									}
 									list4.Add(syphzhuType2);
 								}

@@ -1,5 +1,5 @@
 using Proto;
-using Proto.SYPHZGame;
+using static Proto.SYPHZGame;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -59,20 +59,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		// WENeng is the zero value and is omitted like any other default, so the WENeng case in
 		// the switch below is never reached from here.
 		Proto.gameResultType resultType = obj.@resultType;
-		if (resultType != Proto.gameResultType.WENeng) {
+		if (resultType != Proto.gameResultType.Normal) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			// Enum members are mapped to explicit wire numbers, so reordering the enum declaration
 			// does not change the encoding.
 			switch (resultType) {
-				case Proto.gameResultType.WENeng: {
+				case Proto.gameResultType.Normal: {
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 					break;
 				}
-				case Proto.gameResultType.HandFinish: {
+				case Proto.gameResultType.Huangzhuang: {
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case Proto.gameResultType.TimeUp: {
+				case Proto.gameResultType.JieSan: {
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
@@ -218,15 +218,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					Proto.gameResultType resultType;
 					switch (rawType) {
 						case 0: {
-							resultType = Proto.gameResultType.WENeng;
+							resultType = Proto.gameResultType.Normal;
 							break;
 						}
 						case 1: {
-							resultType = Proto.gameResultType.HandFinish;
+							resultType = Proto.gameResultType.Huangzhuang;
 							break;
 						}
 						case 2: {
-							resultType = Proto.gameResultType.TimeUp;
+							resultType = Proto.gameResultType.JieSan;
 							break;
 						}
 						default: {

@@ -27,17 +27,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // Chi is the zero value and is never written. A reader that sees no field 2
                     // leaves type as it was. The numbers 0 to 7 here must stay equal to the
                     // reader's switch below, or values will change meaning on the wire.
-                    if (num != Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Chi)
+                    if (num != Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); switch (num)
                         {
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Chi: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Peng: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_TuoGang: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_BuGang: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_AnGang: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_MingGang: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_WeiQiang: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Catch: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
                             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, num); break;
                         }
                     }
@@ -54,12 +54,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         Proto.SYPHZGame.SYPHZWord.ePaoType num2 = myType.paoType;
                     // ePAO_NULL is the zero value and is skipped, like Chi. The numbers 0 to 2
                     // must match both Read methods for ePaoType.
-                    if (num2 != Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_NULL)
+                    if (num2 != Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); switch (num2)
                         {
-                            case Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_NULL: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_ZHUNDUANG: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_HUANGZHUANG: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
                             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, num2); break;
                         }
                     }
@@ -123,14 +123,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     int num2 = reader.ReadInt32();
                         switch (num2)
                         {
-                            case 0: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Chi; break;
-                            case 1: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Peng; break;
-                            case 2: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_TuoGang; break;
-                            case 3: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_BuGang; break;
-                            case 4: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_AnGang; break;
-                            case 5: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_MingGang; break;
-                            case 6: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_WeiQiang; break;
-                            case 7: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Catch; break;
+                            case 0: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi; break;
+                            case 1: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng; break;
+                            case 2: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan; break;
+                            case 3: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei; break;
+                            case 4: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei; break;
+                            case 5: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao; break;
+                            case 6: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti; break;
+                            case 7: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi; break;
                             // An int outside 0 to 7 throws instead of becoming an unnamed enum
                             // value.
                             default: reader.ThrowEnumException(typeof(Proto.SYPHZGame.SYPHZWord.syphzWordType), num2); break;
@@ -147,9 +147,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     int num3 = reader.ReadInt32();
                         switch (num3)
                         {
-                            case 0: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_NULL; break;
-                            case 1: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_ZHUNDUANG; break;
-                            case 2: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_HUANGZHUANG; break;
+                            case 0: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao; break;
+                            case 1: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao; break;
+                            case 2: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao; break;
                             // Only 0, 1 and 2 are valid. Any other int throws, even though the
                             // field is otherwise optional.
                             default: reader.ThrowEnumException(typeof(Proto.SYPHZGame.SYPHZWord.ePaoType), num3); break;
@@ -183,9 +183,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (myType)
         {
-            case Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_NULL: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_ZHUNDUANG: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_HUANGZHUANG: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, myType); break;
         }
     }
@@ -199,9 +199,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int num = reader.ReadInt32();
             switch (num)
             {
-                case 0: val = Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_NULL; break;
-                case 1: val = Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_ZHUNDUANG; break;
-                case 2: val = Proto.SYPHZGame.SYPHZWord.ePaoType.ePAO_HUANGZHUANG; break;
+                case 0: val = Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao; break;
+                case 1: val = Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao; break;
+                case 2: val = Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao; break;
                 default: reader.ThrowEnumException(typeof(Proto.SYPHZGame.SYPHZWord.ePaoType), num); break;
             }
         return val;
@@ -214,14 +214,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (myType)
         {
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Chi: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Peng: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_TuoGang: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_BuGang: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_AnGang: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_MingGang: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_WeiQiang: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Catch: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, myType); break;
         }
     }
@@ -234,14 +234,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             int num = reader.ReadInt32();
             switch (num)
             {
-                case 0: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Chi; break;
-                case 1: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Peng; break;
-                case 2: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_TuoGang; break;
-                case 3: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_BuGang; break;
-                case 4: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_AnGang; break;
-                case 5: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_MingGang; break;
-                case 6: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_WeiQiang; break;
-                case 7: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.syphzWordType_Catch; break;
+                case 0: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi; break;
+                case 1: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng; break;
+                case 2: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan; break;
+                case 3: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei; break;
+                case 4: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei; break;
+                case 5: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao; break;
+                case 6: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti; break;
+                case 7: val = Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi; break;
                 default: reader.ThrowEnumException(typeof(Proto.SYPHZGame.SYPHZWord.syphzWordType), num); break;
             }
         return val;
@@ -493,25 +493,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (myType)
         {
-            case Proto.WHZGame.eWHZHuType.WHZHuType_Zi: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_Yu: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_Bian: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_Qian: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_Ding: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_Hei: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_Hu: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_XiaoHuZi: ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_DaHuZi: ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_HaoQu: ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_YiSe: ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_QingYiSe: ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_ShuangHong: ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_ShuangZha: ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_PengPengHonag: ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_QingPengPeng: ProtoBuf.ProtoWriter.WriteInt32((int)(16), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_CaiPiao: ProtoBuf.ProtoWriter.WriteInt32((int)(17), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_QiXiaoDui: ProtoBuf.ProtoWriter.WriteInt32((int)(18), writer); break;
-            case Proto.WHZGame.eWHZHuType.WHZHuType_JinGouDiao: ProtoBuf.ProtoWriter.WriteInt32((int)(19), writer); break;
+            case Proto.WHZGame.eWHZHuType.jiudui: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
+            case Proto.WHZGame.eWHZHuType.xiangxiangxu: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+            case Proto.WHZGame.eWHZHuType.heihu: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
+            case Proto.WHZGame.eWHZHuType.honghu: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
+            case Proto.WHZGame.eWHZHuType.yidianhong: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
+            case Proto.WHZGame.eWHZHuType.quanpenghu: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
+            case Proto.WHZGame.eWHZHuType.waifei: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+            case Proto.WHZGame.eWHZHuType.pengfei: ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
+            case Proto.WHZGame.eWHZHuType.tianhu: ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
+            case Proto.WHZGame.eWHZHuType.dihu: ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
+            case Proto.WHZGame.eWHZHuType.yijuhong: ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
+            case Proto.WHZGame.eWHZHuType.liangjuhong: ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
+            case Proto.WHZGame.eWHZHuType.yijuhongyidianhong: ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
+            case Proto.WHZGame.eWHZHuType.daidihu: ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
+            case Proto.WHZGame.eWHZHuType.pinghu: ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
+            case Proto.WHZGame.eWHZHuType.huangzhuang: ProtoBuf.ProtoWriter.WriteInt32((int)(16), writer); break;
+            case Proto.WHZGame.eWHZHuType.dazihu: ProtoBuf.ProtoWriter.WriteInt32((int)(17), writer); break;
+            case Proto.WHZGame.eWHZHuType.xiaozihu: ProtoBuf.ProtoWriter.WriteInt32((int)(18), writer); break;
+            case Proto.WHZGame.eWHZHuType.huahu: ProtoBuf.ProtoWriter.WriteInt32((int)(19), writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, myType); break;
         }
     }

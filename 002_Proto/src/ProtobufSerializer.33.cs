@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 
-using Proto.WHZGame;
+using static Proto.WHZGame;
 
 public sealed partial class ProtobufSerializer : TypeModel {
 	/// <summary>

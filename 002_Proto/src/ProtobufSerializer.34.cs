@@ -88,13 +88,13 @@
 					switch (rawResultType)
 					{
 						case 0:
-							resultType = Proto.gameResultType.gameResultType_DISMISS;
+							resultType = Proto.gameResultType.Normal;
 							break;
 						case 1:
-							resultType = Proto.gameResultType.gameResultType_TIMEOUT;
+							resultType = Proto.gameResultType.Huangzhuang;
 							break;
 						case 2:
-							resultType = Proto.gameResultType.gameResultType_FINISH;
+							resultType = Proto.gameResultType.JieSan;
 							break;
 						default:
 							source.ThrowEnumException(typeof(Proto.gameResultType), rawResultType);
@@ -591,27 +591,27 @@
 			// finds no field 2 treats the word as CHI. Wire numbers are mapped one by one rather
 			// than cast from the enum: PENG is 1 and PAO is 3, and no member is written as 2.
 			// Reordering the C# enum therefore cannot change what goes on the wire.
-			if (type != Proto.WHZGame.WHZWord.whzWordType.whzWordType_CHI)
+			if (type != Proto.WHZGame.WHZWord.whzWordType.Chi)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				switch (type)
 				{
-					case Proto.WHZGame.WHZWord.whzWordType.whzWordType_CHI:
+					case Proto.WHZGame.WHZWord.whzWordType.Chi:
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
-					case Proto.WHZGame.WHZWord.whzWordType.whzWordType_PENG:
+					case Proto.WHZGame.WHZWord.whzWordType.Peng:
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
-					case Proto.WHZGame.WHZWord.whzWordType.whzWordType_PAO:
+					case Proto.WHZGame.WHZWord.whzWordType.Wai:
 						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
-					case Proto.WHZGame.WHZWord.whzWordType.whzWordType_TI:
+					case Proto.WHZGame.WHZWord.whzWordType.ChouWai:
 						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
-					case Proto.WHZGame.WHZWord.whzWordType.whzWordType_WEI:
+					case Proto.WHZGame.WHZWord.whzWordType.Piao:
 						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
-					case Proto.WHZGame.WHZWord.whzWordType.whzWordType_PIAO:
+					case Proto.WHZGame.WHZWord.whzWordType.Qin:
 						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
 					default:
@@ -631,15 +631,15 @@
 			Proto.WHZGame.WHZWord.ePiaoTypeNW piaoTypeNW = instance.piaoTypeNW;
 			// PIAOTYPE_NW_ZHENGPHAO is the zero value and is omitted. JIA is the only other member
 			// that can be written; anything else throws.
-			if (piaoTypeNW != Proto.WHZGame.WHZWord.ePiaoTypeNW.PIAOTYPE_NW_ZHENGPHAO)
+			if (piaoTypeNW != Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				switch (piaoTypeNW)
 				{
-					case Proto.WHZGame.WHZWord.ePiaoTypeNW.PIAOTYPE_NW_ZHENGPHAO:
+					case Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao:
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
-					case Proto.WHZGame.WHZWord.ePiaoTypeNW.PIAOTYPE_NW_JIA:
+					case Proto.WHZGame.WHZWord.ePiaoTypeNW.WaiPiao:
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
@@ -650,15 +650,15 @@
 			Proto.WHZGame.WHZWord.ePiaoTypePS piaoTypePS = instance.piaoTypePS;
 			// PIAOTYPE_PS_DA is the zero value and is omitted. XIAO is written as 1; anything else
 			// throws.
-			if (piaoTypePS != Proto.WHZGame.WHZWord.ePiaoTypePS.PIAOTYPE_PS_DA)
+			if (piaoTypePS != Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				switch (piaoTypePS)
 				{
-					case Proto.WHZGame.WHZWord.ePiaoTypePS.PIAOTYPE_PS_DA:
+					case Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao:
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
-					case Proto.WHZGame.WHZWord.ePiaoTypePS.PIAOTYPE_PS_XIAO:
+					case Proto.WHZGame.WHZWord.ePiaoTypePS.ShouPiao:
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:

@@ -91,19 +91,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                                 break;
 
                             case 3:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Gang;
+                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Wai;
                                 break;
 
                             case 4:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Piao;
+                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.ChouWai;
                                 break;
 
                             case 5:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Kan;
+                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Piao;
                                 break;
 
                             case 6:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Wei;
+                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Qin;
                                 break;
 
                             default:
@@ -137,11 +137,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         switch (proto_6_value)
                         {
                             case 0:
-                                proto_4_C_piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.piaoNW;
+                                proto_4_C_piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao;
                                 break;
 
                             case 1:
-                                proto_4_C_piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.tiNW;
+                                proto_4_C_piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.WaiPiao;
                                 break;
 
                             default:
@@ -164,11 +164,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         switch (proto_7_value)
                         {
                             case 0:
-                                proto_5_C_piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.piaoPS;
+                                proto_5_C_piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao;
                                 break;
 
                             case 1:
-                                proto_5_C_piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.zhaPS;
+                                proto_5_C_piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.ShouPiao;
                                 break;
 
                             default:
@@ -226,11 +226,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
         switch (union)
         {
-            case Proto.WHZGame.WHZWord.ePiaoTypeNW.piaoNW:
+            case Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao:
                 ProtoBuf.ProtoWriter.WriteInt32(0, sink);
                 break;
 
-            case Proto.WHZGame.WHZWord.ePiaoTypeNW.tiNW:
+            case Proto.WHZGame.WHZWord.ePiaoTypeNW.WaiPiao:
                 ProtoBuf.ProtoWriter.WriteInt32(1, sink);
                 break;
 
@@ -251,11 +251,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (source_value)
         {
             case 0:
-                value = Proto.WHZGame.WHZWord.ePiaoTypeNW.piaoNW;
+                value = Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao;
                 break;
 
             case 1:
-                value = Proto.WHZGame.WHZWord.ePiaoTypeNW.tiNW;
+                value = Proto.WHZGame.WHZWord.ePiaoTypeNW.WaiPiao;
                 break;
 
             default:
@@ -278,11 +278,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
         switch (union)
         {
-            case Proto.WHZGame.WHZWord.ePiaoTypePS.piaoPS:
+            case Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao:
                 ProtoBuf.ProtoWriter.WriteInt32(0, sink);
                 break;
 
-            case Proto.WHZGame.WHZWord.ePiaoTypePS.zhaPS:
+            case Proto.WHZGame.WHZWord.ePiaoTypePS.ShouPiao:
                 ProtoBuf.ProtoWriter.WriteInt32(1, sink);
                 break;
 
@@ -299,11 +299,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (source_value)
         {
             case 0:
-                value = Proto.WHZGame.WHZWord.ePiaoTypePS.piaoPS;
+                value = Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao;
                 break;
 
             case 1:
-                value = Proto.WHZGame.WHZWord.ePiaoTypePS.zhaPS;
+                value = Proto.WHZGame.WHZWord.ePiaoTypePS.ShouPiao;
                 break;
 
             default:
@@ -335,19 +335,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(1, sink);
                 break;
 
-            case Proto.WHZGame.WHZWord.whzWordType.Gang:
+            case Proto.WHZGame.WHZWord.whzWordType.Wai:
                 ProtoBuf.ProtoWriter.WriteInt32(3, sink);
                 break;
 
-            case Proto.WHZGame.WHZWord.whzWordType.Piao:
+            case Proto.WHZGame.WHZWord.whzWordType.ChouWai:
                 ProtoBuf.ProtoWriter.WriteInt32(4, sink);
                 break;
 
-            case Proto.WHZGame.WHZWord.whzWordType.Kan:
+            case Proto.WHZGame.WHZWord.whzWordType.Piao:
                 ProtoBuf.ProtoWriter.WriteInt32(5, sink);
                 break;
 
-            case Proto.WHZGame.WHZWord.whzWordType.Wei:
+            case Proto.WHZGame.WHZWord.whzWordType.Qin:
                 ProtoBuf.ProtoWriter.WriteInt32(6, sink);
                 break;
 
@@ -376,19 +376,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 break;
 
             case 3:
-                value = Proto.WHZGame.WHZWord.whzWordType.Gang;
+                value = Proto.WHZGame.WHZWord.whzWordType.Wai;
                 break;
 
             case 4:
-                value = Proto.WHZGame.WHZWord.whzWordType.Piao;
+                value = Proto.WHZGame.WHZWord.whzWordType.ChouWai;
                 break;
 
             case 5:
-                value = Proto.WHZGame.WHZWord.whzWordType.Kan;
+                value = Proto.WHZGame.WHZWord.whzWordType.Piao;
                 break;
 
             case 6:
-                value = Proto.WHZGame.WHZWord.whzWordType.Wei;
+                value = Proto.WHZGame.WHZWord.whzWordType.Qin;
                 break;
 
             default:
@@ -755,11 +755,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
         switch (union)
         {
-            case Proto.XTPHZGame.eXTPHZHuType.piao:
+            case Proto.XTPHZGame.eXTPHZHuType.PINGHU:
                 ProtoBuf.ProtoWriter.WriteInt32(1, sink);
                 break;
 
-            case Proto.XTPHZGame.eXTPHZHuType.zimo:
+            case Proto.XTPHZGame.eXTPHZHuType.SANSHIFANFANHU:
                 ProtoBuf.ProtoWriter.WriteInt32(2, sink);
                 break;
 
@@ -776,11 +776,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (source_value)
         {
             case 1:
-                value = Proto.XTPHZGame.eXTPHZHuType.piao;
+                value = Proto.XTPHZGame.eXTPHZHuType.PINGHU;
                 break;
 
             case 2:
-                value = Proto.XTPHZGame.eXTPHZHuType.zimo;
+                value = Proto.XTPHZGame.eXTPHZHuType.SANSHIFANFANHU;
                 break;
 
             default:

@@ -293,17 +293,17 @@ default:
             Proto.gameResultType val = obj.resultType;
             // NORMAL is skipped to match the field's initial value and DefaultValue. 1 and 2 are
             // sent, and any other value throws.
-            if (val != Proto.gameResultType.RESULT_TYPE_NORMAL) {
+            if (val != Proto.gameResultType.Normal) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 switch (val)
                 {
-                case Proto.gameResultType.RESULT_TYPE_NORMAL:
+                case Proto.gameResultType.Normal:
                     ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case Proto.gameResultType.RESULT_TYPE_ALREADYPLAY:
+                case Proto.gameResultType.Huangzhuang:
                     ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case Proto.gameResultType.RESULT_TYPE_NOYIPAO:
+                case Proto.gameResultType.JieSan:
                     ProtoWriter.WriteInt32((int)2, writer);
                     break;
                 default:
@@ -463,13 +463,13 @@ int nv_ = reader.ReadInt32();
 switch(nv_)
 {
 case 0:
-    nvval_ = Proto.gameResultType.RESULT_TYPE_NORMAL;
+    nvval_ = Proto.gameResultType.Normal;
     break;
 case 1:
-    nvval_ = Proto.gameResultType.RESULT_TYPE_ALREADYPLAY;
+    nvval_ = Proto.gameResultType.Huangzhuang;
     break;
 case 2:
-    nvval_ = Proto.gameResultType.RESULT_TYPE_NOYIPAO;
+    nvval_ = Proto.gameResultType.JieSan;
     break;
 default:
     reader.ThrowEnumException(typeof(Proto.gameResultType), nv_);

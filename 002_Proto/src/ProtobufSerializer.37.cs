@@ -275,7 +275,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		global::Proto.XTPHZGame.XTPHZWord.xtphzWordType type = value.type;
 		// The zero member is omitted, as with the other default values. A reader that sees no
 		// field 2 keeps whatever type the object was constructed with.
-		if (type != global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting)
+		if (type != global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi)
 		{
 			g::ProtoWriter.WriteFieldHeader(2, g::WireType.Variant, dest);
 			// Write emits literal numbers 0 to 7, while Read matches on (int) casts of the same
@@ -283,28 +283,28 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 			// changes the meld type.
 			switch (type)
 			{
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi:
 				g::ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng:
 				g::ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan:
 				g::ProtoWriter.WriteInt32(2, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei:
 				g::ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei:
 				g::ProtoWriter.WriteInt32(4, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao:
 				g::ProtoWriter.WriteInt32(5, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti:
 				g::ProtoWriter.WriteInt32(6, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
+			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi:
 				g::ProtoWriter.WriteInt32(7, dest);
 				break;
 			default:
@@ -333,18 +333,18 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		}
 		global::Proto.XTPHZGame.XTPHZWord.ePaoType paoType = value.paoType;
 		// The def member (0) is omitted; an absent field 4 leaves paoType as constructed.
-		if (paoType != global::Proto.XTPHZGame.XTPHZWord.ePaoType.def)
+		if (paoType != global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao)
 		{
 			g::ProtoWriter.WriteFieldHeader(4, g::WireType.Variant, dest);
 			switch (paoType)
 			{
-			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
+			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao:
 				g::ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
+			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao:
 				g::ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
+			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao:
 				g::ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -422,29 +422,29 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				int enumValue = source.ReadInt32();
 				switch (enumValue)
 				{
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
-					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi:
+					value.type = global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi;
 					break;
 				default:
 					// An enum number not listed here throws, so a message carrying a newer type
@@ -480,14 +480,14 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				int enumValue = source.ReadInt32();
 				switch (enumValue)
 				{
-				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
-					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.def;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao:
+					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
-					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao:
+					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao;
 					break;
-				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
-					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti;
+				case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao:
+					value.paoType = global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao;
 					break;
 				default:
 					source.ThrowEnumException(typeof(global::Proto.XTPHZGame.XTPHZWord.ePaoType), enumValue);
@@ -532,13 +532,13 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
 		switch (value)
 		{
-		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
+		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao:
 			g::ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
+		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao:
 			g::ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
+		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao:
 			g::ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -551,12 +551,12 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		int enumValue = source.ReadInt32();
 		switch (enumValue)
 		{
-		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.def:
-			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.def;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao:
-			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.pao;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti:
-			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.ti;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao:
+			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao:
+			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao:
+			return global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao;
 		default:
 			source.ThrowEnumException(typeof(global::Proto.XTPHZGame.XTPHZWord.ePaoType), enumValue);
 			// ThrowEnumException throws; the return only satisfies the compiler.
@@ -572,28 +572,28 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
 		switch (value)
 		{
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi:
 			g::ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng:
 			g::ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan:
 			g::ProtoWriter.WriteInt32(2, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei:
 			g::ProtoWriter.WriteInt32(3, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei:
 			g::ProtoWriter.WriteInt32(4, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao:
 			g::ProtoWriter.WriteInt32(5, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti:
 			g::ProtoWriter.WriteInt32(6, dest);
 			break;
-		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
+		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi:
 			g::ProtoWriter.WriteInt32(7, dest);
 			break;
 		default:
@@ -606,22 +606,22 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		int enumValue = source.ReadInt32();
 		switch (enumValue)
 		{
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_ting;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_heihu;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_diamula;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_tianhu;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai1;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shuanghai2;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_shisanhong;
-		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu:
-			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.xtphz_dahu;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti;
+		case (int)global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi:
+			return global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi;
 		default:
 			source.ThrowEnumException(typeof(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType), enumValue);
 			return default(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType);

@@ -14,37 +14,37 @@ public sealed partial class ProtobufSerializer : TypeModel
         // the cases throws rather than writing a number the reader cannot map.
         switch (obj)
         {
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_zimo:
+            case Proto.XXGHZGame.eXXGHZHuType.TIANHU:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_dianpao:
+            case Proto.XXGHZGame.eXXGHZHuType.DITU:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_peng:
+            case Proto.XXGHZGame.eXXGHZHuType.HEIHU:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_gang:
+            case Proto.XXGHZGame.eXXGHZHuType.HONGHU:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_moGuiWin:
+            case Proto.XXGHZGame.eXXGHZHuType.HONGWU:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_guibian:
+            case Proto.XXGHZGame.eXXGHZHuType.PINGHU:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_qingyise:
+            case Proto.XXGHZGame.eXXGHZHuType.FANGPAOHU:
                 ProtoWriter.WriteInt32(7, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_longqidui:
+            case Proto.XXGHZGame.eXXGHZHuType.ZIMOHU:
                 ProtoWriter.WriteInt32(8, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_qiandaweng:
+            case Proto.XXGHZGame.eXXGHZHuType.HUANGZHUANG:
                 ProtoWriter.WriteInt32(9, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_gangshanghua:
+            case Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXI:
                 ProtoWriter.WriteInt32(10, dest);
                 break;
-            case Proto.XXGHZGame.eXXGHZHuType.EHT_ganghou:
+            case Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXISHIHONG:
                 ProtoWriter.WriteInt32(11, dest);
                 break;
             default:
@@ -61,37 +61,37 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (num)
         {
             case 1:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_zimo;
+                val = Proto.XXGHZGame.eXXGHZHuType.TIANHU;
                 break;
             case 2:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_dianpao;
+                val = Proto.XXGHZGame.eXXGHZHuType.DITU;
                 break;
             case 3:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_peng;
+                val = Proto.XXGHZGame.eXXGHZHuType.HEIHU;
                 break;
             case 4:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_gang;
+                val = Proto.XXGHZGame.eXXGHZHuType.HONGHU;
                 break;
             case 5:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_moGuiWin;
+                val = Proto.XXGHZGame.eXXGHZHuType.HONGWU;
                 break;
             case 6:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_guibian;
+                val = Proto.XXGHZGame.eXXGHZHuType.PINGHU;
                 break;
             case 7:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_qingyise;
+                val = Proto.XXGHZGame.eXXGHZHuType.FANGPAOHU;
                 break;
             case 8:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_longqidui;
+                val = Proto.XXGHZGame.eXXGHZHuType.ZIMOHU;
                 break;
             case 9:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_qiandaweng;
+                val = Proto.XXGHZGame.eXXGHZHuType.HUANGZHUANG;
                 break;
             case 10:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_gangshanghua;
+                val = Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXI;
                 break;
             case 11:
-                val = Proto.XXGHZGame.eXXGHZHuType.EHT_ganghou;
+                val = Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXISHIHONG;
                 break;
             default:
                 source.ThrowEnumException(typeof(Proto.XXGHZGame.eXXGHZHuType), num);
@@ -430,37 +430,37 @@ public sealed partial class ProtobufSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 switch (obj2)
                 {
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_zimo:
+                    case Proto.XXGHZGame.eXXGHZHuType.TIANHU:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_dianpao:
+                    case Proto.XXGHZGame.eXXGHZHuType.DITU:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_peng:
+                    case Proto.XXGHZGame.eXXGHZHuType.HEIHU:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_gang:
+                    case Proto.XXGHZGame.eXXGHZHuType.HONGHU:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_moGuiWin:
+                    case Proto.XXGHZGame.eXXGHZHuType.HONGWU:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_guibian:
+                    case Proto.XXGHZGame.eXXGHZHuType.PINGHU:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_qingyise:
+                    case Proto.XXGHZGame.eXXGHZHuType.FANGPAOHU:
                         ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_longqidui:
+                    case Proto.XXGHZGame.eXXGHZHuType.ZIMOHU:
                         ProtoWriter.WriteInt32(8, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_qiandaweng:
+                    case Proto.XXGHZGame.eXXGHZHuType.HUANGZHUANG:
                         ProtoWriter.WriteInt32(9, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_gangshanghua:
+                    case Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXI:
                         ProtoWriter.WriteInt32(10, dest);
                         break;
-                    case Proto.XXGHZGame.eXXGHZHuType.EHT_ganghou:
+                    case Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXISHIHONG:
                         ProtoWriter.WriteInt32(11, dest);
                         break;
                     default:
@@ -523,37 +523,37 @@ public sealed partial class ProtobufSerializer : TypeModel
                                     switch (raw)
                                     {
                                         case 1:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_zimo;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.TIANHU;
                                             break;
                                         case 2:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_dianpao;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.DITU;
                                             break;
                                         case 3:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_peng;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HEIHU;
                                             break;
                                         case 4:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_gang;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HONGHU;
                                             break;
                                         case 5:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_moGuiWin;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HONGWU;
                                             break;
                                         case 6:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_guibian;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.PINGHU;
                                             break;
                                         case 7:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_qingyise;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.FANGPAOHU;
                                             break;
                                         case 8:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_longqidui;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.ZIMOHU;
                                             break;
                                         case 9:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_qiandaweng;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HUANGZHUANG;
                                             break;
                                         case 10:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_gangshanghua;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXI;
                                             break;
                                         case 11:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_ganghou;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXISHIHONG;
                                             break;
                                         default:
                                             source.ThrowEnumException(typeof(Proto.XXGHZGame.eXXGHZHuType), raw);
@@ -574,37 +574,37 @@ public sealed partial class ProtobufSerializer : TypeModel
                                     switch (raw2)
                                     {
                                         case 1:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_zimo;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.TIANHU;
                                             break;
                                         case 2:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_dianpao;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.DITU;
                                             break;
                                         case 3:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_peng;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HEIHU;
                                             break;
                                         case 4:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_gang;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HONGHU;
                                             break;
                                         case 5:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_moGuiWin;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HONGWU;
                                             break;
                                         case 6:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_guibian;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.PINGHU;
                                             break;
                                         case 7:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_qingyise;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.FANGPAOHU;
                                             break;
                                         case 8:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_longqidui;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.ZIMOHU;
                                             break;
                                         case 9:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_qiandaweng;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.HUANGZHUANG;
                                             break;
                                         case 10:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_gangshanghua;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXI;
                                             break;
                                         case 11:
-                                            value = Proto.XXGHZGame.eXXGHZHuType.EHT_ganghou;
+                                            value = Proto.XXGHZGame.eXXGHZHuType.SANSHIHUXISHIHONG;
                                             break;
                                         default:
                                             source.ThrowEnumException(typeof(Proto.XXGHZGame.eXXGHZHuType), raw2);
@@ -727,18 +727,18 @@ public sealed partial class ProtobufSerializer : TypeModel
         Proto.gameResultType resultType = obj.resultType;
         // GRT_normal is the wire default (0) and is omitted. Only GRT_huPai (1) and GRT_hunama (2)
         // produce field 6.
-        if (resultType != Proto.gameResultType.GRT_normal)
+        if (resultType != Proto.gameResultType.Normal)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             switch (resultType)
             {
-                case Proto.gameResultType.GRT_normal:
+                case Proto.gameResultType.Normal:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Proto.gameResultType.GRT_huPai:
+                case Proto.gameResultType.Huangzhuang:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Proto.gameResultType.GRT_hunama:
+                case Proto.gameResultType.JieSan:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 // Any other enum value throws, even though the field 6 header has already been

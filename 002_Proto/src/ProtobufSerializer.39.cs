@@ -134,13 +134,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            resultType = gameResultType.NORMAL;
+                            resultType = gameResultType.Normal;
                             break;
                         case 1:
-                            resultType = gameResultType.ROBBONANZA;
+                            resultType = gameResultType.Huangzhuang;
                             break;
                         case 2:
-                            resultType = gameResultType.BIGHUANG;
+                            resultType = gameResultType.JieSan;
                             break;
                         default:
                             source.ThrowEnumException(typeof(gameResultType), num2);
@@ -723,7 +723,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // A type that is AW0 is left off the wire entirely, so a reader gets the default for this
         // field. Every other member is mapped explicitly to wire numbers 1 to 8, and these numbers
         // must stay aligned with the peer.
-        if (type != XXGHZWord.ghzWordType.AW0)
+        if (type != XXGHZWord.ghzWordType.Chi)
         {
             // The field header is written before the value is checked. If the switch below throws,
             // dest has already received a header with no value.
@@ -731,31 +731,31 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             XXGHZWord.ghzWordType num2 = type;
             switch (num2)
             {
-                case XXGHZWord.ghzWordType.AW0:
+                case XXGHZWord.ghzWordType.Chi:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case XXGHZWord.ghzWordType.EW3:
+                case XXGHZWord.ghzWordType.Peng:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case XXGHZWord.ghzWordType.IW6:
+                case XXGHZWord.ghzWordType.Kan:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case XXGHZWord.ghzWordType.XW9:
+                case XXGHZWord.ghzWordType.Wei:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case XXGHZWord.ghzWordType.RW12:
+                case XXGHZWord.ghzWordType.ChouWei:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case XXGHZWord.ghzWordType.LW15:
+                case XXGHZWord.ghzWordType.Pao:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case XXGHZWord.ghzWordType.TW18:
+                case XXGHZWord.ghzWordType.Ti:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case XXGHZWord.ghzWordType.PW21:
+                case XXGHZWord.ghzWordType.Bi:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case XXGHZWord.ghzWordType.GW24:
+                case XXGHZWord.ghzWordType.ReadyTi:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 // Any value outside the listed members throws, for example an int cast to
@@ -777,19 +777,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         XXGHZWord.ePaoType paoType = instance.paoType;
         // NONE is not written. HAVE and DIANPAO go out as 1 and 2, and any other value throws
         // after the header is already written.
-        if (paoType != XXGHZWord.ePaoType.NONE)
+        if (paoType != XXGHZWord.ePaoType.HandPao)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             XXGHZWord.ePaoType num3 = paoType;
             switch (num3)
             {
-                case XXGHZWord.ePaoType.NONE:
+                case XXGHZWord.ePaoType.HandPao:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case XXGHZWord.ePaoType.HAVE:
+                case XXGHZWord.ePaoType.WeiPao:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case XXGHZWord.ePaoType.DIANPAO:
+                case XXGHZWord.ePaoType.PengPao:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:

@@ -1,10 +1,10 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Proto.PHZGame;
-using Proto.SYPHZGame;
-using Proto.WHZGame;
-using Proto.XTPHZGame;
+using static Proto.PHZGame;
+using static Proto.SYPHZGame;
+using static Proto.WHZGame;
+using static Proto.XTPHZGame;
 
 public sealed partial class ProtobufSerializer : TypeModel
 {
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = seat != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(seat, dest);
 		}
 		bool daniao = instance.daniao;
@@ -160,7 +160,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// Only true is written. daniao = true encodes as 0x10 0x01: header (2<<3)|0, then 1.
 		if (flag3)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(daniao, dest);
 		}
 		// Extension data always goes after the known fields. Fields kept from an earlier read
@@ -236,7 +236,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -407,7 +407,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		global::Proto.SYPHZGame.SYPHZWord word = instance.word;
@@ -569,7 +569,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -623,7 +623,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -680,7 +680,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		global::Proto.WHZGame.WHZWord word = instance.word;
@@ -769,7 +769,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -823,7 +823,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -877,7 +877,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -935,7 +935,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		if (flag2)
 		{
 			// alarm = true encodes as 0x08 0x01.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(alarm, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -997,7 +997,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		bool flag2 = card != 0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		global::Proto.XTPHZGame.XTPHZWord word = instance.word;

@@ -224,23 +224,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		if ((gameType = instance.gametype) != default(Proto.gameType)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 			switch (gameType) {
-				case Proto.gameType.phz:
+				case Proto.gameType.PENGHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case Proto.gameType.whz:
+				case Proto.gameType.WAIHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case Proto.gameType.lhq:
+				case Proto.gameType.LIUHUQIANG:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case Proto.gameType.zzmj:
+				case Proto.gameType.GOAHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case Proto.gameType.fzmj:
+				case Proto.gameType.XTPAOHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-				case Proto.gameType.czmj:
+				case Proto.gameType.SYPAOHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-				case Proto.gameType.csmj:
+				case Proto.gameType.ZHUANZHUAN:
 					ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-				case Proto.gameType.xtphz:
+				case Proto.gameType.HONGZHONG:
 					ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-				case Proto.gameType.syphz:
+				case Proto.gameType.CHANGSHA:
 					ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, gameType); break;
@@ -259,11 +259,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		if ((state = instance.state) != default(Proto.onlineState)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 			switch (state) {
-				case Proto.onlineState.sit:
+				case Proto.onlineState.Unknown:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case Proto.onlineState.ready:
+				case Proto.onlineState.Online:
 					ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case Proto.onlineState.playing:
+				case Proto.onlineState.Offline:
 					ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, state); break;

@@ -16,7 +16,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 foreach (var card in tmp)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(card, dest);
                 }
             }
@@ -25,7 +25,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // keeps whatever type the object already holds.
         if (obj.type != global::Proto.ZZMJGame.ZZMJWord.eWordType.zimo)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (obj.type)
             {
                 case global::Proto.ZZMJGame.ZZMJWord.eWordType.zimo:
@@ -47,7 +47,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // none is omitted. The reader maps it to 0, so a record with no kong writes no field 4.
         if (obj.gangType != global::Proto.ZZMJGame.ZZMJWord.eGangType.none)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             switch (obj.gangType)
             {
                 case global::Proto.ZZMJGame.ZZMJWord.eGangType.none:
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         int num = obj.fangpenggangseat;
         if (num != (int)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
         }
         // Unknown fields kept from an earlier read are written after the known ones. This lets
@@ -98,7 +98,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         if (source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 list.Add(source.ReadInt32());
                             }
@@ -197,7 +197,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::Proto.ZZMJGame.ZZMJWord.eGangType obj, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case global::Proto.ZZMJGame.ZZMJWord.eGangType.none:
@@ -242,7 +242,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::Proto.ZZMJGame.ZZMJWord.eWordType obj, global::ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case global::Proto.ZZMJGame.ZZMJWord.eWordType.zimo:
@@ -288,7 +288,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // object already holds.
             if (tmp != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -296,7 +296,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.peoplecount;
             if (tmp != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -304,7 +304,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.dianpaohu;
             if (tmp != (bool)false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -312,7 +312,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.zimohu;
             if (tmp != (bool)false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -320,7 +320,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.qidui;
             if (tmp != (bool)false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -328,7 +328,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.zhuangxian;
             if (tmp != (bool)false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -338,7 +338,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.zaniaocount;
             if (tmp != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -346,7 +346,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.quanzhongfanbei;
             if (tmp != (bool)false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -354,7 +354,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.hongzhong;
             if (tmp != (bool)false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }

@@ -7,7 +7,7 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
     /// layout of the type its key names. dest is handed on unchanged, and only the chosen overload
     /// writes to it.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // There is no default branch. A key outside 0 to 251 falls through the switch, writes
         // nothing and raises no error, so a type missing from this table is silently dropped from

@@ -6,7 +6,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// for a different type. That reader's cast of value then throws InvalidCastException, unless
     /// value is null. value is the instance to read into, or null when there is none.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         // Keys run from 0 to 251 with no gaps. Cases are ordered by type name, compared without
         // regard to case, and each nested type follows its containing type. For example, dicCode

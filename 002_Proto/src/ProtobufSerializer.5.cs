@@ -120,7 +120,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // A card of 0 is not written, so on the wire 0 and an absent card look the same.
         if (val37 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val37, dest);
         }
         // Unknown fields kept by Read are written after the known ones.
@@ -169,7 +169,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val38 = obj.card;
         if (val38 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val38, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -218,7 +218,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val39 = obj.card;
         if (val39 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val39, dest);
         }
         Proto.XXGHZGame.XXGHZWord tmp8 = obj.word;
@@ -352,7 +352,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Only true is written, so false and absent are the same on the wire.
         if (boolValue)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(boolValue, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -398,7 +398,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val42 = obj.card;
         if (val42 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val42, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -443,7 +443,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val43 = obj.card;
         if (val43 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val43, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -656,7 +656,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val45 = obj.seat;
         if (val45 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val45, dest);
         }
         System.Collections.Generic.List<Proto.CSMJGame.CSMJWord> tmp23 = obj.fangzis;
@@ -747,42 +747,42 @@ public sealed partial class ProtobufSerializer : TypeModel
         int val46 = obj.score;
         if (val46 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val46, dest);
         }
         int val47 = obj.hucard;
         if (val47 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val47, dest);
         }
         Proto.CSMJGame.eCSMJHuType val48 = obj.huType;
         // huType is written only when it differs from JIPINGHU, which counts as the default, so
         // JIPINGHU never reaches the wire and field 3 is absent for it.
-        if (val48 != Proto.CSMJGame.eCSMJHuType.JIPINGHU)
+        if (val48 != Proto.CSMJGame.eCSMJHuType.PINGHU)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             // Each member's wire number is fixed here rather than taken from the C# enum's own
             // value, so renumbering or reordering the enum does not change the stream. A member
             // not listed in this chain throws rather than writing a guessed number.
             Proto.CSMJGame.eCSMJHuType tmp27 = val48;
-            if (tmp27 == Proto.CSMJGame.eCSMJHuType.JIPINGHU) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PINGHU) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QIDUI) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.LONGQIDUI) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PENGPENGHU) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QINGYISE) ProtoBuf.ProtoWriter.WriteInt32(6, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.SHAOBING) ProtoBuf.ProtoWriter.WriteInt32(7, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.DADIAO) ProtoBuf.ProtoWriter.WriteInt32(8, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QINGDADIAO) ProtoBuf.ProtoWriter.WriteInt32(9, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PIAOHU) ProtoBuf.ProtoWriter.WriteInt32(10, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.ZIMOPIAOHU) ProtoBuf.ProtoWriter.WriteInt32(11, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QIXIAODUI) ProtoBuf.ProtoWriter.WriteInt32(12, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.SINGLE) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.Zimo) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.Jiepao) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.Dianpao) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.Qiangganghu) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+            if (tmp27 == Proto.CSMJGame.eCSMJHuType.PINGHU) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.TianHu) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.DiHu) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QingYiSe) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PengPengHu) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.Men) ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.KaShouBianZhang) ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QianBianZhang) ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.Dan) ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.GangKaiHu) ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QiangGangHu) ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.qiDui) ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PINGHU) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.TianHu) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.DiHu) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QingYiSe) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PengPengHu) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             else ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp27);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -21,7 +21,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // nothing, and the reader cannot tell the two apart.
             foreach (int card in cards)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(card, writer);
             }
         }
@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // reached from here. A reader that sees no field 2 leaves the type at its default.
         if (word.type != Proto.CSMJGame.CSMJWord.eWordType.UnUse)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             Proto.CSMJGame.CSMJWord.eWordType wordType = word.type;
             // Wire numbers are fixed and not contiguous: UnUse=0, Bu=1, ZhuaNiao=5. They must
             // match the Read mapping below, and renaming or reordering the enum must not change
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         if (word.gangType != Proto.CSMJGame.CSMJWord.eGangType.UnUse)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             Proto.CSMJGame.CSMJWord.eGangType gangType = word.gangType;
             if (gangType == Proto.CSMJGame.CSMJWord.eGangType.UnUse)
             {
@@ -94,7 +94,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // the wire.
         if ((seat != 0))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(seat, writer);
         }
 
@@ -146,7 +146,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						// Packed form: read Varints until the length-delimited block is exhausted,
 						// then close it so the outer loop resumes at the right position.
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while ((ProtoReader.HasSubValue(WireType.Varint, reader)))
+						while ((ProtoReader.HasSubValue(WireType.Variant, reader)))
 						{
 							cards.Add(reader.ReadInt32());
 						}
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(Proto.CSMJGame.CSMJWord.eGangType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (value == Proto.CSMJGame.CSMJWord.eGangType.UnUse)
         {
             ProtoWriter.WriteInt32(0, writer);
@@ -321,7 +321,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(Proto.CSMJGame.CSMJWord.eWordType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (value == Proto.CSMJGame.CSMJWord.eWordType.UnUse)
         {
             ProtoWriter.WriteInt32(0, writer);
@@ -372,8 +372,8 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(Proto.CSMJGame.eCSMJHuType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == Proto.CSMJGame.eCSMJHuType.JiangJiang)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == Proto.CSMJGame.eCSMJHuType.PINGHU)
         {
             ProtoWriter.WriteInt32(1, writer);
         }
@@ -436,7 +436,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			// 0 and anything above 12 fall through to the exception.
 			if (rawValue == 1)
 			{
-				result = Proto.CSMJGame.eCSMJHuType.JiangJiang;
+				result = Proto.CSMJGame.eCSMJHuType.PINGHU;
 			}
 			else if (rawValue == 2)
 			{
@@ -504,14 +504,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         int rounds = option.rounds;
         if ((rounds != 0))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rounds, writer);
         }
 
         int peopleCount = option.peoplecount;
         if ((peopleCount != 0))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(peopleCount, writer);
         }
 
@@ -519,7 +519,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // the field at its initial value.
         if (option.zhuangxian)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(option.zhuangxian, writer);
         }
 
@@ -528,13 +528,13 @@ public sealed partial class ProtobufSerializer : TypeModel
         int zaNiaoCount = option.zaniaocount;
         if ((zaNiaoCount != 0))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(zaNiaoCount, writer);
         }
 
         if (option.yizhihua)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(option.yizhihua, writer);
         }
 
@@ -542,14 +542,14 @@ public sealed partial class ProtobufSerializer : TypeModel
         int suanFenType = option.suanfentype;
         if ((suanFenType != 0))
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(suanFenType, writer);
         }
 
         int fengDingZhi = option.fengdingzhi;
         if ((fengDingZhi != 0))
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(fengDingZhi, writer);
         }
 
@@ -668,16 +668,16 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(Proto.dicCode value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == Proto.dicCode.MJ)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == Proto.dicCode.GID)
         {
             ProtoWriter.WriteInt32(101, writer);
         }
-        else if (value == Proto.dicCode.UPC)
+        else if (value == Proto.dicCode.Function)
         {
             ProtoWriter.WriteInt32(102, writer);
         }
-        else if (value == Proto.dicCode.Animation)
+        else if (value == Proto.dicCode.Hint)
         {
             ProtoWriter.WriteInt32(103, writer);
         }
@@ -696,15 +696,15 @@ public sealed partial class ProtobufSerializer : TypeModel
 			// Any value other than 101, 102 or 103 throws.
 			if (rawValue == 101)
 			{
-				result = Proto.dicCode.MJ;
+				result = Proto.dicCode.GID;
 			}
 			else if (rawValue == 102)
 			{
-				result = Proto.dicCode.UPC;
+				result = Proto.dicCode.Function;
 			}
 			else if (rawValue == 103)
 			{
-				result = Proto.dicCode.Animation;
+				result = Proto.dicCode.Hint;
 			}
 			else
 			{
@@ -720,138 +720,138 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(Proto.eActionType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-        if (value == Proto.eActionType.GangShangGangPaoAction)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (value == Proto.eActionType.ActionTurnSeat)
         {
             ProtoWriter.WriteInt32(5, writer);
         }
-        else if (value == Proto.eActionType.BuAction)
+        else if (value == Proto.eActionType.ActionTakeCard)
         {
             ProtoWriter.WriteInt32(6, writer);
         }
-        else if (value == Proto.eActionType.AnGang)
+        else if (value == Proto.eActionType.ActionOutCard)
         {
             ProtoWriter.WriteInt32(7, writer);
         }
-        else if (value == Proto.eActionType.BaGang)
+        else if (value == Proto.eActionType.ActionPeng)
         {
             ProtoWriter.WriteInt32(8, writer);
         }
-        else if (value == Proto.eActionType.QiangGang)
+        else if (value == Proto.eActionType.ActionSao)
         {
             ProtoWriter.WriteInt32(9, writer);
         }
-        else if (value == Proto.eActionType.GangKaiPao)
+        else if (value == Proto.eActionType.ActionPao)
         {
             ProtoWriter.WriteInt32(10, writer);
         }
-        else if (value == Proto.eActionType.QiangGangPao)
+        else if (value == Proto.eActionType.ActionTi)
         {
             ProtoWriter.WriteInt32(11, writer);
         }
-        else if (value == Proto.eActionType.QiDuiPao)
+        else if (value == Proto.eActionType.ActionHu)
         {
             ProtoWriter.WriteInt32(12, writer);
         }
-        else if (value == Proto.eActionType.PlayerOneWord)
+        else if (value == Proto.eActionType.ActionTingCard)
         {
             // PlayerOneWord through PlayerFourWord take 17 through 20 in order, which keeps each
             // seat's number one above the previous one.
             ProtoWriter.WriteInt32(17, writer);
         }
-        else if (value == Proto.eActionType.PlayerTwoWord)
+        else if (value == Proto.eActionType.ActionHuangZhuang)
         {
             ProtoWriter.WriteInt32(18, writer);
         }
-        else if (value == Proto.eActionType.PlayerThreeWord)
+        else if (value == Proto.eActionType.ActionShowBattle)
         {
             ProtoWriter.WriteInt32(19, writer);
         }
-        else if (value == Proto.eActionType.PlayerFourWord)
+        else if (value == Proto.eActionType.ActionShowTotal)
         {
             ProtoWriter.WriteInt32(20, writer);
         }
-        else if (value == Proto.eActionType.HuaZhuNotice)
+        else if (value == Proto.eActionType.ActionPengPaoHuTip)
         {
             ProtoWriter.WriteInt32(21, writer);
         }
-        else if (value == Proto.eActionType.TingCardNotice)
+        else if (value == Proto.eActionType.ActionBegin)
         {
             ProtoWriter.WriteInt32(22, writer);
         }
-        else if (value == Proto.eActionType.NextBankerNotice)
+        else if (value == Proto.eActionType.ActionSendCards)
         {
             ProtoWriter.WriteInt32(23, writer);
         }
-        else if (value == Proto.eActionType.NoticeAllIsAuto)
+        else if (value == Proto.eActionType.ActionAPPPeng)
         {
             ProtoWriter.WriteInt32(24, writer);
         }
-        else if (value == Proto.eActionType.GangAnimation)
+        else if (value == Proto.eActionType.ActionAPPChi)
         {
             ProtoWriter.WriteInt32(25, writer);
         }
-        else if (value == Proto.eActionType.HuAnimation)
+        else if (value == Proto.eActionType.ActionAPPWei)
         {
             ProtoWriter.WriteInt32(26, writer);
         }
-        else if (value == Proto.eActionType.ZhuaNiao)
+        else if (value == Proto.eActionType.ActionAPPPao)
         {
             ProtoWriter.WriteInt32(27, writer);
         }
-        else if (value == Proto.eActionType.DaJiao)
+        else if (value == Proto.eActionType.ActionAPPTi)
         {
             ProtoWriter.WriteInt32(28, writer);
         }
-        else if (value == Proto.eActionType.DaJiaoAnimation)
+        else if (value == Proto.eActionType.ActionAPPHu)
         {
             ProtoWriter.WriteInt32(29, writer);
         }
-        else if (value == Proto.eActionType.AutoNotice)
+        else if (value == Proto.eActionType.ActionAPPCancel)
         {
             ProtoWriter.WriteInt32(30, writer);
         }
-        else if (value == Proto.eActionType.AniPengGangHU)
+        else if (value == Proto.eActionType.ActionAPPDismiss)
         {
             ProtoWriter.WriteInt32(31, writer);
         }
-        else if (value == Proto.eActionType.ModifyFengNotice)
+        else if (value == Proto.eActionType.ActionDismiss)
         {
             ProtoWriter.WriteInt32(32, writer);
         }
-        else if (value == Proto.eActionType.XYHuaZhu)
+        else if (value == Proto.eActionType.ActionAPPKaoPao)
         {
             ProtoWriter.WriteInt32(33, writer);
         }
-        else if (value == Proto.eActionType.PlayyOwnWord)
+        else if (value == Proto.eActionType.ActionAPPWuHu)
         {
             ProtoWriter.WriteInt32(34, writer);
         }
-        else if (value == Proto.eActionType.NoticePlayerIsReadyForGame)
+        else if (value == Proto.eActionType.ActionWuHu)
         {
             ProtoWriter.WriteInt32(35, writer);
         }
-        else if (value == Proto.eActionType.UIClickStatus)
+        else if (value == Proto.eActionType.ActionLiangZhang)
         {
             ProtoWriter.WriteInt32(36, writer);
         }
-        else if (value == Proto.eActionType.MaJiangType)
+        else if (value == Proto.eActionType.ActionDingShen)
         {
             ProtoWriter.WriteInt32(37, writer);
         }
-        else if (value == Proto.eActionType.Exchangethree)
+        else if (value == Proto.eActionType.ActionZhongShen)
         {
             ProtoWriter.WriteInt32(38, writer);
         }
-        else if (value == Proto.eActionType.ExchangeReturn)
+        else if (value == Proto.eActionType.ActionKaiPao)
         {
             ProtoWriter.WriteInt32(39, writer);
         }
-        else if (value == Proto.eActionType.NoticeExchangeSuccess)
+        else if (value == Proto.eActionType.ActionChi)
         {
             ProtoWriter.WriteInt32(40, writer);
         }
-        else if (value == Proto.eActionType.OwnExchange)
+        else if (value == Proto.eActionType.ActionDaTuo)
         {
             ProtoWriter.WriteInt32(41, writer);
         }

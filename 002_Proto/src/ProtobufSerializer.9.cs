@@ -264,58 +264,58 @@ public sealed partial class ProtobufSerializer : TypeModel
 		Proto.CSMJGame.eCSMJHuType huCardType = message.huCardType;
 		// unknow is treated as the default and not written at all. The reader then never sees
 		// field 4 and leaves huCardType untouched.
-		if (huCardType != Proto.CSMJGame.eCSMJHuType.unknow)
+		if (huCardType != Proto.CSMJGame.eCSMJHuType.PINGHU)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			// Each named member is written as its own integer value.
 			switch (huCardType)
 			{
-			case Proto.CSMJGame.eCSMJHuType.unknow:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.unknow, writer);
+			case Proto.CSMJGame.eCSMJHuType.PINGHU:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.PINGHU, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.zimo:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.zimo, writer);
+			case Proto.CSMJGame.eCSMJHuType.TianHu:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.TianHu, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.dianpao:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.dianpao, writer);
+			case Proto.CSMJGame.eCSMJHuType.DiHu:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.DiHu, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.qgdianpao:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.qgdianpao, writer);
+			case Proto.CSMJGame.eCSMJHuType.QingYiSe:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.QingYiSe, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.zimokou:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.zimokou, writer);
+			case Proto.CSMJGame.eCSMJHuType.PengPengHu:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.PengPengHu, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.xkhu:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.xkhu, writer);
+			case Proto.CSMJGame.eCSMJHuType.Men:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.Men, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.zimogen:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.zimogen, writer);
+			case Proto.CSMJGame.eCSMJHuType.KaShouBianZhang:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.KaShouBianZhang, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.gpyh:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.gpyh, writer);
+			case Proto.CSMJGame.eCSMJHuType.QianBianZhang:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.QianBianZhang, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.qyh:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.qyh, writer);
+			case Proto.CSMJGame.eCSMJHuType.Dan:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.Dan, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.dpyh:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.dpyh, writer);
+			case Proto.CSMJGame.eCSMJHuType.GangKaiHu:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.GangKaiHu, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.qgh:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.qgh, writer);
+			case Proto.CSMJGame.eCSMJHuType.QiangGangHu:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.QiangGangHu, writer);
 				break;
 
-			case Proto.CSMJGame.eCSMJHuType.twodianpao:
-				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.twodianpao, writer);
+			case Proto.CSMJGame.eCSMJHuType.qiDui:
+				ProtoWriter.WriteInt32((int)Proto.CSMJGame.eCSMJHuType.qiDui, writer);
 				break;
 
 			// Any value outside the named members, e.g. one produced by casting an arbitrary int,
@@ -400,51 +400,51 @@ public sealed partial class ProtobufSerializer : TypeModel
 				switch (value)
 				{
 				case 1:
-					huCardType = Proto.CSMJGame.eCSMJHuType.unknow;
+					huCardType = Proto.CSMJGame.eCSMJHuType.PINGHU;
 					break;
 
 				case 2:
-					huCardType = Proto.CSMJGame.eCSMJHuType.zimo;
+					huCardType = Proto.CSMJGame.eCSMJHuType.TianHu;
 					break;
 
 				case 3:
-					huCardType = Proto.CSMJGame.eCSMJHuType.dianpao;
+					huCardType = Proto.CSMJGame.eCSMJHuType.DiHu;
 					break;
 
 				case 4:
-					huCardType = Proto.CSMJGame.eCSMJHuType.qgdianpao;
+					huCardType = Proto.CSMJGame.eCSMJHuType.QingYiSe;
 					break;
 
 				case 5:
-					huCardType = Proto.CSMJGame.eCSMJHuType.zimokou;
+					huCardType = Proto.CSMJGame.eCSMJHuType.PengPengHu;
 					break;
 
 				case 6:
-					huCardType = Proto.CSMJGame.eCSMJHuType.xkhu;
+					huCardType = Proto.CSMJGame.eCSMJHuType.Men;
 					break;
 
 				case 7:
-					huCardType = Proto.CSMJGame.eCSMJHuType.zimogen;
+					huCardType = Proto.CSMJGame.eCSMJHuType.KaShouBianZhang;
 					break;
 
 				case 8:
-					huCardType = Proto.CSMJGame.eCSMJHuType.gpyh;
+					huCardType = Proto.CSMJGame.eCSMJHuType.QianBianZhang;
 					break;
 
 				case 9:
-					huCardType = Proto.CSMJGame.eCSMJHuType.qyh;
+					huCardType = Proto.CSMJGame.eCSMJHuType.Dan;
 					break;
 
 				case 10:
-					huCardType = Proto.CSMJGame.eCSMJHuType.dpyh;
+					huCardType = Proto.CSMJGame.eCSMJHuType.GangKaiHu;
 					break;
 
 				case 11:
-					huCardType = Proto.CSMJGame.eCSMJHuType.qgh;
+					huCardType = Proto.CSMJGame.eCSMJHuType.QiangGangHu;
 					break;
 
 				case 12:
-					huCardType = Proto.CSMJGame.eCSMJHuType.twodianpao;
+					huCardType = Proto.CSMJGame.eCSMJHuType.qiDui;
 					break;
 
 				// Any other value, including 0, throws, so an invalid hu type fails the whole

@@ -8,6 +8,265 @@ using System.Collections.Generic;
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     static readonly Dictionary<Type, int> knownTypes;
+    static ProtobufSerializer()
+    {
+        // Each type's key is its case in the Serialize and Deserialize switches.
+        knownTypes = new Dictionary<Type, int>
+        {
+            { typeof(global::Proto.Battle), 0 },
+            { typeof(global::Proto.BattleAction), 1 },
+            { typeof(global::Proto.BattleResult), 2 },
+            { typeof(global::Proto.C2SBattleDetail), 3 },
+            { typeof(global::Proto.C2SBattleResult), 4 },
+            { typeof(global::Proto.C2SBattleVideo), 5 },
+            { typeof(global::Proto.C2SCreateHall), 6 },
+            { typeof(global::Proto.C2SCreateRoom), 7 },
+            { typeof(global::Proto.C2SDeleteHall), 8 },
+            { typeof(global::Proto.C2SDeskBreak), 9 },
+            { typeof(global::Proto.C2SInteraction), 10 },
+            { typeof(global::Proto.C2SJoinHall), 11 },
+            { typeof(global::Proto.C2SJoinRoom), 12 },
+            { typeof(global::Proto.C2SLHQChiGroup), 13 },
+            { typeof(global::Proto.C2SLHQKaiPao), 14 },
+            { typeof(global::Proto.C2SLHQOutCard), 15 },
+            { typeof(global::Proto.C2SLogin), 16 },
+            { typeof(global::Proto.C2SLogin.SexType), 17 },
+            { typeof(global::Proto.C2SMJOutCard), 18 },
+            { typeof(global::Proto.C2SPHZChiGroup), 19 },
+            { typeof(global::Proto.C2SPHZDaNiao), 20 },
+            { typeof(global::Proto.C2SPHZOutCard), 21 },
+            { typeof(global::Proto.C2SSendLocation), 22 },
+            { typeof(global::Proto.C2SSYPHZChiGroup), 23 },
+            { typeof(global::Proto.C2SSYPHZKaiPao), 24 },
+            { typeof(global::Proto.C2SSYPHZOutCard), 25 },
+            { typeof(global::Proto.C2SWHZChiGroup), 26 },
+            { typeof(global::Proto.C2SWHZOutCard), 27 },
+            { typeof(global::Proto.C2SWHZPiao), 28 },
+            { typeof(global::Proto.C2SWHZQin), 29 },
+            { typeof(global::Proto.C2SWUFUTip), 30 },
+            { typeof(global::Proto.C2SXTPHZChiGroup), 31 },
+            { typeof(global::Proto.C2SXTPHZKaiPao), 32 },
+            { typeof(global::Proto.C2SXTPHZOutCard), 33 },
+            { typeof(global::Proto.C2SXXGHZChiGroup), 34 },
+            { typeof(global::Proto.C2SXXGHZDaTuo), 35 },
+            { typeof(global::Proto.C2SXXGHZKaiPao), 36 },
+            { typeof(global::Proto.C2SXXGHZOutCard), 37 },
+            { typeof(global::Proto.CSMJGame), 38 },
+            { typeof(global::Proto.CSMJGame.CSMJChiWords), 39 },
+            { typeof(global::Proto.CSMJGame.CSMJFangZi), 40 },
+            { typeof(global::Proto.CSMJGame.CSMJHuData), 41 },
+            { typeof(global::Proto.CSMJGame.CSMJOutCards), 42 },
+            { typeof(global::Proto.CSMJGame.CSMJResult), 43 },
+            { typeof(global::Proto.CSMJGame.CSMJResultPlayer), 44 },
+            { typeof(global::Proto.CSMJGame.CSMJWord), 45 },
+            { typeof(global::Proto.CSMJGame.CSMJWord.eGangType), 46 },
+            { typeof(global::Proto.CSMJGame.CSMJWord.eWordType), 47 },
+            { typeof(global::Proto.CSMJGame.eCSMJHuType), 48 },
+            { typeof(global::Proto.CSMJOption), 49 },
+            { typeof(global::Proto.dicCode), 50 },
+            { typeof(global::Proto.eActionType), 51 },
+            { typeof(global::Proto.eInterActionType), 52 },
+            { typeof(global::Proto.evCode), 53 },
+            { typeof(global::Proto.EventBuZhang), 54 },
+            { typeof(global::Proto.EventCSMJChiCard), 55 },
+            { typeof(global::Proto.EventCSMJGang), 56 },
+            { typeof(global::Proto.EventCSMJHuCard), 57 },
+            { typeof(global::Proto.EventCSMJPengCard), 58 },
+            { typeof(global::Proto.EventCSMJPengGangTip), 59 },
+            { typeof(global::Proto.EventDeskBreak), 60 },
+            { typeof(global::Proto.EventDingShen), 61 },
+            { typeof(global::Proto.EventDistanceTip), 62 },
+            { typeof(global::Proto.EventInteraction), 63 },
+            { typeof(global::Proto.EventLHQBadCard), 64 },
+            { typeof(global::Proto.EventLHQChiCard), 65 },
+            { typeof(global::Proto.EventLHQHuCard), 66 },
+            { typeof(global::Proto.EventLHQPao), 67 },
+            { typeof(global::Proto.EventLHQPengCard), 68 },
+            { typeof(global::Proto.EventLHQPengChiTip), 69 },
+            { typeof(global::Proto.EventLHQTi), 70 },
+            { typeof(global::Proto.EventLHQWei), 71 },
+            { typeof(global::Proto.EventLiangZhang), 72 },
+            { typeof(global::Proto.EventMessage), 73 },
+            { typeof(global::Proto.EventOutCard), 74 },
+            { typeof(global::Proto.EventOutHint), 75 },
+            { typeof(global::Proto.EventPHZBadCard), 76 },
+            { typeof(global::Proto.EventPHZChiCard), 77 },
+            { typeof(global::Proto.EventPHZDaNiao), 78 },
+            { typeof(global::Proto.EventPHZHuCard), 79 },
+            { typeof(global::Proto.EventPHZPao), 80 },
+            { typeof(global::Proto.EventPHZPengCard), 81 },
+            { typeof(global::Proto.EventPHZPengChiTip), 82 },
+            { typeof(global::Proto.EventPHZTi), 83 },
+            { typeof(global::Proto.EventPHZWei), 84 },
+            { typeof(global::Proto.EventPlayerEnter), 85 },
+            { typeof(global::Proto.EventPlayerLeave), 86 },
+            { typeof(global::Proto.EventPlayerReady), 87 },
+            { typeof(global::Proto.EventPlayerState), 88 },
+            { typeof(global::Proto.EventRefreshCard), 89 },
+            { typeof(global::Proto.EventSameIP), 90 },
+            { typeof(global::Proto.EventSendCards), 91 },
+            { typeof(global::Proto.EventSYPHZBadCard), 92 },
+            { typeof(global::Proto.EventSYPHZChiCard), 93 },
+            { typeof(global::Proto.EventSYPHZHuCard), 94 },
+            { typeof(global::Proto.EventSYPHZPao), 95 },
+            { typeof(global::Proto.EventSYPHZPengCard), 96 },
+            { typeof(global::Proto.EventSYPHZPengChiHuTip), 97 },
+            { typeof(global::Proto.EventSYPHZTi), 98 },
+            { typeof(global::Proto.EventSYPHZWei), 99 },
+            { typeof(global::Proto.EventTakeCard), 100 },
+            { typeof(global::Proto.EventTingCards), 101 },
+            { typeof(global::Proto.EventTip), 102 },
+            { typeof(global::Proto.EventTurn), 103 },
+            { typeof(global::Proto.EventWHZBadCard), 104 },
+            { typeof(global::Proto.EventWHZChiCard), 105 },
+            { typeof(global::Proto.EventWHZHuCard), 106 },
+            { typeof(global::Proto.EventWHZPengCard), 107 },
+            { typeof(global::Proto.EventWHZPiao), 108 },
+            { typeof(global::Proto.EventWHZQin), 109 },
+            { typeof(global::Proto.EventWHZWai), 110 },
+            { typeof(global::Proto.EventWUFUTip), 111 },
+            { typeof(global::Proto.EventXTPHZBadCard), 112 },
+            { typeof(global::Proto.EventXTPHZChiCard), 113 },
+            { typeof(global::Proto.EventXTPHZHuCard), 114 },
+            { typeof(global::Proto.EventXTPHZPao), 115 },
+            { typeof(global::Proto.EventXTPHZPengCard), 116 },
+            { typeof(global::Proto.EventXTPHZPengChiHuTip), 117 },
+            { typeof(global::Proto.EventXTPHZTi), 118 },
+            { typeof(global::Proto.EventXTPHZWei), 119 },
+            { typeof(global::Proto.EventXXGHZBadCard), 120 },
+            { typeof(global::Proto.EventXXGHZChiCard), 121 },
+            { typeof(global::Proto.EventXXGHZDaTuo), 122 },
+            { typeof(global::Proto.EventXXGHZHuCard), 123 },
+            { typeof(global::Proto.EventXXGHZLiangZhang), 124 },
+            { typeof(global::Proto.EventXXGHZPao), 125 },
+            { typeof(global::Proto.EventXXGHZPengCard), 126 },
+            { typeof(global::Proto.EventXXGHZPengChiHuTip), 127 },
+            { typeof(global::Proto.EventXXGHZReadyTi), 128 },
+            { typeof(global::Proto.EventXXGHZTi), 129 },
+            { typeof(global::Proto.EventXXGHZWei), 130 },
+            { typeof(global::Proto.EventZhongShen), 131 },
+            { typeof(global::Proto.EventZPResult), 132 },
+            { typeof(global::Proto.EventZZMJGang), 133 },
+            { typeof(global::Proto.EventZZMJHuCard), 134 },
+            { typeof(global::Proto.EventZZMJPengCard), 135 },
+            { typeof(global::Proto.EventZZMJPengGangHuTip), 136 },
+            { typeof(global::Proto.gameResultType), 137 },
+            { typeof(global::Proto.gameType), 138 },
+            { typeof(global::Proto.Hall), 139 },
+            { typeof(global::Proto.Hall.HallRecord), 140 },
+            { typeof(global::Proto.Hall.HallRecord.PlayerBattleInfo), 141 },
+            { typeof(global::Proto.LHQGame), 142 },
+            { typeof(global::Proto.LHQGame.eLHQHuType), 143 },
+            { typeof(global::Proto.LHQGame.LHQBadCards), 144 },
+            { typeof(global::Proto.LHQGame.LHQChiWords), 145 },
+            { typeof(global::Proto.LHQGame.LHQFangZi), 146 },
+            { typeof(global::Proto.LHQGame.LHQHuData), 147 },
+            { typeof(global::Proto.LHQGame.LHQResult), 148 },
+            { typeof(global::Proto.LHQGame.LHQResultPlayer), 149 },
+            { typeof(global::Proto.LHQGame.LHQWord), 150 },
+            { typeof(global::Proto.LHQGame.LHQWord.ePaoType), 151 },
+            { typeof(global::Proto.LHQGame.LHQWord.lhqWordType), 152 },
+            { typeof(global::Proto.LHQHuxi), 153 },
+            { typeof(global::Proto.LHQOption), 154 },
+            { typeof(global::Proto.MJScore), 155 },
+            { typeof(global::Proto.onlineState), 156 },
+            { typeof(global::Proto.opCode), 157 },
+            { typeof(global::Proto.PHZGame), 158 },
+            { typeof(global::Proto.PHZGame.ePHZHuType), 159 },
+            { typeof(global::Proto.PHZGame.PHZBadCards), 160 },
+            { typeof(global::Proto.PHZGame.PHZChiWords), 161 },
+            { typeof(global::Proto.PHZGame.PHZFangZi), 162 },
+            { typeof(global::Proto.PHZGame.PHZHuData), 163 },
+            { typeof(global::Proto.PHZGame.PHZLogicTip), 164 },
+            { typeof(global::Proto.PHZGame.PHZResult), 165 },
+            { typeof(global::Proto.PHZGame.PHZResultPlayer), 166 },
+            { typeof(global::Proto.PHZGame.PHZWord), 167 },
+            { typeof(global::Proto.PHZGame.PHZWord.ePaoType), 168 },
+            { typeof(global::Proto.PHZGame.PHZWord.phzWordType), 169 },
+            { typeof(global::Proto.PHZHuxi), 170 },
+            { typeof(global::Proto.PHZOption), 171 },
+            { typeof(global::Proto.PlayerScore), 172 },
+            { typeof(global::Proto.RoundBack), 173 },
+            { typeof(global::Proto.S2CBattleDetail), 174 },
+            { typeof(global::Proto.S2CBattleResult), 175 },
+            { typeof(global::Proto.S2CBattles), 176 },
+            { typeof(global::Proto.S2CBattleVideo), 177 },
+            { typeof(global::Proto.S2CCreateHall), 178 },
+            { typeof(global::Proto.S2CCreateRoom), 179 },
+            { typeof(global::Proto.S2CJoinHall), 180 },
+            { typeof(global::Proto.S2CJoinRoom), 181 },
+            { typeof(global::Proto.S2CLogin), 182 },
+            { typeof(global::Proto.S2CQueryHall), 183 },
+            { typeof(global::Proto.S2CSystemMessage), 184 },
+            { typeof(global::Proto.SYPHZGame), 185 },
+            { typeof(global::Proto.SYPHZGame.eSYPHZHuType), 186 },
+            { typeof(global::Proto.SYPHZGame.SYPHZBadCards), 187 },
+            { typeof(global::Proto.SYPHZGame.SYPHZChiWords), 188 },
+            { typeof(global::Proto.SYPHZGame.SYPHZFangZi), 189 },
+            { typeof(global::Proto.SYPHZGame.SYPHZHuData), 190 },
+            { typeof(global::Proto.SYPHZGame.SYPHZResult), 191 },
+            { typeof(global::Proto.SYPHZGame.SYPHZResultPlayer), 192 },
+            { typeof(global::Proto.SYPHZGame.SYPHZWord), 193 },
+            { typeof(global::Proto.SYPHZGame.SYPHZWord.ePaoType), 194 },
+            { typeof(global::Proto.SYPHZGame.SYPHZWord.syphzWordType), 195 },
+            { typeof(global::Proto.SYPHZHuxi), 196 },
+            { typeof(global::Proto.SYPHZOption), 197 },
+            { typeof(global::Proto.WHZGame), 198 },
+            { typeof(global::Proto.WHZGame.eWHZHuType), 199 },
+            { typeof(global::Proto.WHZGame.WHZBadCards), 200 },
+            { typeof(global::Proto.WHZGame.WHZChiWords), 201 },
+            { typeof(global::Proto.WHZGame.WHZFangZi), 202 },
+            { typeof(global::Proto.WHZGame.WHZHuData), 203 },
+            { typeof(global::Proto.WHZGame.WHZResult), 204 },
+            { typeof(global::Proto.WHZGame.WHZResultPlayer), 205 },
+            { typeof(global::Proto.WHZGame.WHZWord), 206 },
+            { typeof(global::Proto.WHZGame.WHZWord.ePiaoTypeNW), 207 },
+            { typeof(global::Proto.WHZGame.WHZWord.ePiaoTypePS), 208 },
+            { typeof(global::Proto.WHZGame.WHZWord.whzWordType), 209 },
+            { typeof(global::Proto.WHZHuxi), 210 },
+            { typeof(global::Proto.WHZOption), 211 },
+            { typeof(global::Proto.XTPHZGame), 212 },
+            { typeof(global::Proto.XTPHZGame.eXTPHZHuType), 213 },
+            { typeof(global::Proto.XTPHZGame.XTPHZBadCards), 214 },
+            { typeof(global::Proto.XTPHZGame.XTPHZChiWords), 215 },
+            { typeof(global::Proto.XTPHZGame.XTPHZFangZi), 216 },
+            { typeof(global::Proto.XTPHZGame.XTPHZHuData), 217 },
+            { typeof(global::Proto.XTPHZGame.XTPHZResult), 218 },
+            { typeof(global::Proto.XTPHZGame.XTPHZResultPlayer), 219 },
+            { typeof(global::Proto.XTPHZGame.XTPHZWord), 220 },
+            { typeof(global::Proto.XTPHZGame.XTPHZWord.ePaoType), 221 },
+            { typeof(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType), 222 },
+            { typeof(global::Proto.XTPHZHuxi), 223 },
+            { typeof(global::Proto.XTPHZOption), 224 },
+            { typeof(global::Proto.XXGHZGame), 225 },
+            { typeof(global::Proto.XXGHZGame.eXXGHZHuType), 226 },
+            { typeof(global::Proto.XXGHZGame.XXGHZBadCards), 227 },
+            { typeof(global::Proto.XXGHZGame.XXGHZChiWords), 228 },
+            { typeof(global::Proto.XXGHZGame.XXGHZFangZi), 229 },
+            { typeof(global::Proto.XXGHZGame.XXGHZHuData), 230 },
+            { typeof(global::Proto.XXGHZGame.XXGHZResult), 231 },
+            { typeof(global::Proto.XXGHZGame.XXGHZResultPlayer), 232 },
+            { typeof(global::Proto.XXGHZGame.XXGHZWord), 233 },
+            { typeof(global::Proto.XXGHZGame.XXGHZWord.ePaoType), 234 },
+            { typeof(global::Proto.XXGHZGame.XXGHZWord.ghzWordType), 235 },
+            { typeof(global::Proto.XXGHZHuxi), 236 },
+            { typeof(global::Proto.XXGHZOption), 237 },
+            { typeof(global::Proto.ZPDesk), 238 },
+            { typeof(global::Proto.ZPDesk.DeskBreak), 239 },
+            { typeof(global::Proto.ZPPlayer), 240 },
+            { typeof(global::Proto.ZZMJGame), 241 },
+            { typeof(global::Proto.ZZMJGame.eZZMJHuType), 242 },
+            { typeof(global::Proto.ZZMJGame.ZZMJFangZi), 243 },
+            { typeof(global::Proto.ZZMJGame.ZZMJHuData), 244 },
+            { typeof(global::Proto.ZZMJGame.ZZMJOutCards), 245 },
+            { typeof(global::Proto.ZZMJGame.ZZMJResult), 246 },
+            { typeof(global::Proto.ZZMJGame.ZZMJResultPlayer), 247 },
+            { typeof(global::Proto.ZZMJGame.ZZMJWord), 248 },
+            { typeof(global::Proto.ZZMJGame.ZZMJWord.eGangType), 249 },
+            { typeof(global::Proto.ZZMJGame.ZZMJWord.eWordType), 250 },
+            { typeof(global::Proto.ZZMJOption), 251 },
+        };
+    }
         
     static void Write(global::Proto.Battle obj, ProtoWriter writer)
     {
@@ -22,7 +281,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // object already holds.
             var value = obj.roomname; if (!EqualityComparer<int>.Default.Equals(value, default(int)))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -40,7 +299,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             var value = obj.round; if (!EqualityComparer<int>.Default.Equals(value, default(int)))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -74,29 +333,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // as its wire number, even when that number is 0.
             var value = obj.gameType; if (value != (default(global::Proto.gameType)))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 switch(value)
                 {
                     // These wire numbers (0 to 5, then 11 to 13) must match the switch in Read.
                     // Changing one side alone makes records read back as a different game or
                     // throw.
-                    case global::Proto.gameType.ZZMJ:
+                    case global::Proto.gameType.PENGHUZI:
                         ProtoWriter.WriteInt32((int)0, writer);                                         break;
-                    case global::Proto.gameType.CSMJ:
+                    case global::Proto.gameType.WAIHUZI:
                         ProtoWriter.WriteInt32((int)1, writer);                                         break;
-                    case global::Proto.gameType.PHZ:
+                    case global::Proto.gameType.LIUHUQIANG:
                         ProtoWriter.WriteInt32((int)2, writer);                                         break;
-                    case global::Proto.gameType.WHZ:
+                    case global::Proto.gameType.GOAHUZI:
                         ProtoWriter.WriteInt32((int)3, writer);                                         break;
-                    case global::Proto.gameType.LHQ:
+                    case global::Proto.gameType.XTPAOHUZI:
                         ProtoWriter.WriteInt32((int)4, writer);                                         break;
-                    case global::Proto.gameType.XTPHZ:
+                    case global::Proto.gameType.SYPAOHUZI:
                         ProtoWriter.WriteInt32((int)5, writer);                                         break;
-                    case global::Proto.gameType.QDPHZ:
+                    case global::Proto.gameType.ZHUANZHUAN:
                         ProtoWriter.WriteInt32((int)11, writer);                                          break;
-                    case global::Proto.gameType.SYPHZ:
+                    case global::Proto.gameType.HONGZHONG:
                         ProtoWriter.WriteInt32((int)12, writer);                                          break;
-                    case global::Proto.gameType.XXGHZ:
+                    case global::Proto.gameType.CHANGSHA:
                         ProtoWriter.WriteInt32((int)13, writer);                                          break;
                     default:
                         // A member with no mapped number throws. An undefined number is never
@@ -162,15 +421,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     int num6 = reader.ReadInt32();
                     switch (num6)
                     {
-                        case 0: obj.gameType = global::Proto.gameType.ZZMJ; break;
-                        case 1: obj.gameType = global::Proto.gameType.CSMJ; break;
-                        case 2: obj.gameType = global::Proto.gameType.PHZ; break;
-                        case 3: obj.gameType = global::Proto.gameType.WHZ; break;
-                        case 4: obj.gameType = global::Proto.gameType.LHQ; break;
-                        case 5: obj.gameType = global::Proto.gameType.XTPHZ; break;
-                        case 11: obj.gameType = global::Proto.gameType.QDPHZ; break;
-                        case 12: obj.gameType = global::Proto.gameType.SYPHZ; break;
-                        case 13: obj.gameType = global::Proto.gameType.XXGHZ; break;
+                        case 0: obj.gameType = global::Proto.gameType.PENGHUZI; break;
+                        case 1: obj.gameType = global::Proto.gameType.WAIHUZI; break;
+                        case 2: obj.gameType = global::Proto.gameType.LIUHUQIANG; break;
+                        case 3: obj.gameType = global::Proto.gameType.GOAHUZI; break;
+                        case 4: obj.gameType = global::Proto.gameType.XTPAOHUZI; break;
+                        case 5: obj.gameType = global::Proto.gameType.SYPAOHUZI; break;
+                        case 11: obj.gameType = global::Proto.gameType.ZHUANZHUAN; break;
+                        case 12: obj.gameType = global::Proto.gameType.HONGZHONG; break;
+                        case 13: obj.gameType = global::Proto.gameType.CHANGSHA; break;
                         default:
                             // Numbers with no mapping, such as 6 to 10, throw here rather than
                             // leaving gameType unchanged.
@@ -203,7 +462,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // A seat of 0 is omitted like any other zero int.
             var value = obj.curSeat; if (!EqualityComparer<int>.Default.Equals(value, default(int)))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -225,7 +484,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // A card value of 0 is not written, so it cannot be told apart from an absent card.
             var value = obj.actionCard; if (!EqualityComparer<int>.Default.Equals(value, default(int)))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -233,110 +492,110 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             // Play, not the enum's zero value, is the value left off the wire. So Play never
             // reaches the switch below, and its case writing 5 is not hit from this method.
-            var value = obj.actionType; if (value != (global::Proto.eActionType.Play))
+            var value = obj.actionType; if (value != (global::Proto.eActionType.ActionTurnSeat))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // Wire numbers run 5 to 12, then 17 to 41. Numbers 13 to 16 are never produced.
                 // Any reader must use the same table.
                 switch(value)
                 {
-                    case global::Proto.eActionType.Play:
+                    case global::Proto.eActionType.ActionTurnSeat:
                         ProtoWriter.WriteInt32((int)5,  writer);
                         break;
-                    case global::Proto.eActionType.Grab:
+                    case global::Proto.eActionType.ActionTakeCard:
                         ProtoWriter.WriteInt32((int)6,  writer);
                         break;
-                    case global::Proto.eActionType.Chi:
+                    case global::Proto.eActionType.ActionOutCard:
                         ProtoWriter.WriteInt32((int)7,  writer);
                         break;
-                    case global::Proto.eActionType.Peng:
+                    case global::Proto.eActionType.ActionPeng:
                         ProtoWriter.WriteInt32((int)8,  writer);
                         break;
-                    case global::Proto.eActionType.Gang:
+                    case global::Proto.eActionType.ActionSao:
                         ProtoWriter.WriteInt32((int)9,  writer);
                         break;
-                    case global::Proto.eActionType.MingGang:
+                    case global::Proto.eActionType.ActionPao:
                         ProtoWriter.WriteInt32((int)10, writer);
                         break;
-                    case global::Proto.eActionType.AnGang:
+                    case global::Proto.eActionType.ActionTi:
                         ProtoWriter.WriteInt32((int)11, writer);
                         break;
-                    case global::Proto.eActionType.WanGang:
+                    case global::Proto.eActionType.ActionHu:
                         ProtoWriter.WriteInt32((int)12, writer);
                         break;
-                    case global::Proto.eActionType.Ting:
+                    case global::Proto.eActionType.ActionTingCard:
                         ProtoWriter.WriteInt32((int)17, writer);
                         break;
-                    case global::Proto.eActionType.BuTing:
+                    case global::Proto.eActionType.ActionHuangZhuang:
                         ProtoWriter.WriteInt32((int)18, writer);
                         break;
-                    case global::Proto.eActionType.ChuePai:
+                    case global::Proto.eActionType.ActionShowBattle:
                         ProtoWriter.WriteInt32((int)19, writer);
                         break;
-                    case global::Proto.eActionType.ZiMo:
+                    case global::Proto.eActionType.ActionShowTotal:
                         ProtoWriter.WriteInt32((int)20, writer);
                         break;
-                    case global::Proto.eActionType.Hu:
+                    case global::Proto.eActionType.ActionPengPaoHuTip:
                         ProtoWriter.WriteInt32((int)21, writer);
                         break;
-                    case global::Proto.eActionType.DianPao:
+                    case global::Proto.eActionType.ActionBegin:
                         ProtoWriter.WriteInt32((int)22, writer);
                         break;
-                    case global::Proto.eActionType.QiangGang:
+                    case global::Proto.eActionType.ActionSendCards:
                         ProtoWriter.WriteInt32((int)23, writer);
                         break;
-                    case global::Proto.eActionType.QiangWanGang:
+                    case global::Proto.eActionType.ActionAPPPeng:
                         ProtoWriter.WriteInt32((int)24, writer);
                         break;
-                    case global::Proto.eActionType.GiveUpHu:
+                    case global::Proto.eActionType.ActionAPPChi:
                         ProtoWriter.WriteInt32((int)25, writer);
                         break;
-                    case global::Proto.eActionType.HuPai:
+                    case global::Proto.eActionType.ActionAPPWei:
                         ProtoWriter.WriteInt32((int)26, writer);
                         break;
-                    case global::Proto.eActionType.ChaHuaZhu:
+                    case global::Proto.eActionType.ActionAPPPao:
                         ProtoWriter.WriteInt32((int)27, writer);
                         break;
-                    case global::Proto.eActionType.ChaJiao:
+                    case global::Proto.eActionType.ActionAPPTi:
                         ProtoWriter.WriteInt32((int)28, writer);
                         break;
-                    case global::Proto.eActionType.ChaDaJiao:
+                    case global::Proto.eActionType.ActionAPPHu:
                         ProtoWriter.WriteInt32((int)29, writer);
                         break;
-                    case global::Proto.eActionType.TuiDaoHu:
+                    case global::Proto.eActionType.ActionAPPCancel:
                         ProtoWriter.WriteInt32((int)30, writer);
                         break;
-                    case global::Proto.eActionType.Hai_Di_Lao_Yue:
+                    case global::Proto.eActionType.ActionAPPDismiss:
                         ProtoWriter.WriteInt32((int)31, writer);
                         break;
-                    case global::Proto.eActionType.Gang_Shang_Hua:
+                    case global::Proto.eActionType.ActionDismiss:
                         ProtoWriter.WriteInt32((int)32, writer);
                         break;
-                    case global::Proto.eActionType.AnLong:
+                    case global::Proto.eActionType.ActionAPPKaoPao:
                         ProtoWriter.WriteInt32((int)33, writer);
                         break;
-                    case global::Proto.eActionType.LaZi:
+                    case global::Proto.eActionType.ActionAPPWuHu:
                         ProtoWriter.WriteInt32((int)34, writer);
                         break;
-                    case global::Proto.eActionType.XTPHZ_CDL:
+                    case global::Proto.eActionType.ActionWuHu:
                         ProtoWriter.WriteInt32((int)35, writer);
                         break;
-                    case global::Proto.eActionType.HH_Point:
+                    case global::Proto.eActionType.ActionLiangZhang:
                         ProtoWriter.WriteInt32((int)36, writer);
                         break;
-                    case global::Proto.eActionType.HH_CreatePeng:
+                    case global::Proto.eActionType.ActionDingShen:
                         ProtoWriter.WriteInt32((int)37, writer);
                         break;
-                    case global::Proto.eActionType.HH_JieSuanQi_Dian:
+                    case global::Proto.eActionType.ActionZhongShen:
                         ProtoWriter.WriteInt32((int)38, writer);
                         break;
-                    case global::Proto.eActionType.HH_JieSuanLiuju:
+                    case global::Proto.eActionType.ActionKaiPao:
                         ProtoWriter.WriteInt32((int)39, writer);
                         break;
-                    case global::Proto.eActionType.HH_JieSuanXQiangGang:
+                    case global::Proto.eActionType.ActionChi:
                         ProtoWriter.WriteInt32((int)40, writer);
                         break;
-                    case global::Proto.eActionType.XTPHZ_Ting:
+                    case global::Proto.eActionType.ActionDaTuo:
                         ProtoWriter.WriteInt32((int)41, writer);
                         break;
                     default:
@@ -350,7 +609,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // Zero is omitted.
             var value = obj.lefts; if (!EqualityComparer<int>.Default.Equals(value, default(int)))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }

@@ -9,32 +9,32 @@ private static void Write(global::Proto.C2SCreateHall obj, global::ProtoBuf.Prot
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj.gameType)
         {
-            case global::Proto.gameType.GameLaoPai:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoPai, dest);
+            case global::Proto.gameType.PENGHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.PENGHUZI, dest);
                 break;
-            case global::Proto.gameType.GamePingHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GamePingHuZi, dest);
+            case global::Proto.gameType.WAIHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.WAIHUZI, dest);
                 break;
-            case global::Proto.gameType.GameWeiHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameWeiHuZi, dest);
+            case global::Proto.gameType.LIUHUQIANG:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.LIUHUQIANG, dest);
                 break;
-            case global::Proto.gameType.GameLaoHangWei:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoHangWei, dest);
+            case global::Proto.gameType.GOAHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GOAHUZI, dest);
                 break;
-            case global::Proto.gameType.GameZhuanZhuanMaJiang:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameZhuanZhuanMaJiang, dest);
+            case global::Proto.gameType.XTPAOHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.XTPAOHUZI, dest);
                 break;
-            case global::Proto.gameType.GameChangShaMaJiang:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameChangShaMaJiang, dest);
+            case global::Proto.gameType.SYPAOHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.SYPAOHUZI, dest);
                 break;
-            case global::Proto.gameType.GameXiangTanPianHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangTanPianHuZi, dest);
+            case global::Proto.gameType.ZHUANZHUAN:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.ZHUANZHUAN, dest);
                 break;
-            case global::Proto.gameType.GameShaoYaoPianHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameShaoYaoPianHuZi, dest);
+            case global::Proto.gameType.HONGZHONG:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.HONGZHONG, dest);
                 break;
-            case global::Proto.gameType.GameXiangXiangGuaiHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangXiangGuaiHuZi, dest);
+            case global::Proto.gameType.CHANGSHA:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.CHANGSHA, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.gameType);
@@ -124,32 +124,32 @@ private static global::Proto.C2SCreateHall Read(global::Proto.C2SCreateHall obj,
 					int val = source.ReadInt32();
 					switch (val)
 					{
-						case (int)global::Proto.gameType.GameLaoPai:
-							obj.gameType = global::Proto.gameType.GameLaoPai;
+						case (int)global::Proto.gameType.PENGHUZI:
+							obj.gameType = global::Proto.gameType.PENGHUZI;
 							break;
-						case (int)global::Proto.gameType.GamePingHuZi:
-							obj.gameType = global::Proto.gameType.GamePingHuZi;
+						case (int)global::Proto.gameType.WAIHUZI:
+							obj.gameType = global::Proto.gameType.WAIHUZI;
 							break;
-						case (int)global::Proto.gameType.GameWeiHuZi:
-							obj.gameType = global::Proto.gameType.GameWeiHuZi;
+						case (int)global::Proto.gameType.LIUHUQIANG:
+							obj.gameType = global::Proto.gameType.LIUHUQIANG;
 							break;
-						case (int)global::Proto.gameType.GameLaoHangWei:
-							obj.gameType = global::Proto.gameType.GameLaoHangWei;
+						case (int)global::Proto.gameType.GOAHUZI:
+							obj.gameType = global::Proto.gameType.GOAHUZI;
 							break;
-						case (int)global::Proto.gameType.GameZhuanZhuanMaJiang:
-							obj.gameType = global::Proto.gameType.GameZhuanZhuanMaJiang;
+						case (int)global::Proto.gameType.XTPAOHUZI:
+							obj.gameType = global::Proto.gameType.XTPAOHUZI;
 							break;
-						case (int)global::Proto.gameType.GameChangShaMaJiang:
-							obj.gameType = global::Proto.gameType.GameChangShaMaJiang;
+						case (int)global::Proto.gameType.SYPAOHUZI:
+							obj.gameType = global::Proto.gameType.SYPAOHUZI;
 							break;
-						case (int)global::Proto.gameType.GameXiangTanPianHuZi:
-							obj.gameType = global::Proto.gameType.GameXiangTanPianHuZi;
+						case (int)global::Proto.gameType.ZHUANZHUAN:
+							obj.gameType = global::Proto.gameType.ZHUANZHUAN;
 							break;
-						case (int)global::Proto.gameType.GameShaoYaoPianHuZi:
-							obj.gameType = global::Proto.gameType.GameShaoYaoPianHuZi;
+						case (int)global::Proto.gameType.HONGZHONG:
+							obj.gameType = global::Proto.gameType.HONGZHONG;
 							break;
-						case (int)global::Proto.gameType.GameXiangXiangGuaiHuZi:
-							obj.gameType = global::Proto.gameType.GameXiangXiangGuaiHuZi;
+						case (int)global::Proto.gameType.CHANGSHA:
+							obj.gameType = global::Proto.gameType.CHANGSHA;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::Proto.gameType), val);
@@ -261,32 +261,32 @@ private static void Write(global::Proto.C2SCreateRoom obj, global::ProtoBuf.Prot
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj.gameType)
         {
-            case global::Proto.gameType.GameLaoPai:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoPai, dest);
+            case global::Proto.gameType.PENGHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.PENGHUZI, dest);
                 break;
-            case global::Proto.gameType.GamePingHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GamePingHuZi, dest);
+            case global::Proto.gameType.WAIHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.WAIHUZI, dest);
                 break;
-            case global::Proto.gameType.GameWeiHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameWeiHuZi, dest);
+            case global::Proto.gameType.LIUHUQIANG:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.LIUHUQIANG, dest);
                 break;
-            case global::Proto.gameType.GameLaoHangWei:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameLaoHangWei, dest);
+            case global::Proto.gameType.GOAHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GOAHUZI, dest);
                 break;
-            case global::Proto.gameType.GameZhuanZhuanMaJiang:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameZhuanZhuanMaJiang, dest);
+            case global::Proto.gameType.XTPAOHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.XTPAOHUZI, dest);
                 break;
-            case global::Proto.gameType.GameChangShaMaJiang:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameChangShaMaJiang, dest);
+            case global::Proto.gameType.SYPAOHUZI:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.SYPAOHUZI, dest);
                 break;
-            case global::Proto.gameType.GameXiangTanPianHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangTanPianHuZi, dest);
+            case global::Proto.gameType.ZHUANZHUAN:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.ZHUANZHUAN, dest);
                 break;
-            case global::Proto.gameType.GameShaoYaoPianHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameShaoYaoPianHuZi, dest);
+            case global::Proto.gameType.HONGZHONG:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.HONGZHONG, dest);
                 break;
-            case global::Proto.gameType.GameXiangXiangGuaiHuZi:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.GameXiangXiangGuaiHuZi, dest);
+            case global::Proto.gameType.CHANGSHA:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Proto.gameType.CHANGSHA, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.gameType);
@@ -376,32 +376,32 @@ private static global::Proto.C2SCreateRoom Read(global::Proto.C2SCreateRoom obj,
 					int val = source.ReadInt32();
 					switch (val)
 					{
-						case (int)global::Proto.gameType.GameLaoPai:
-							obj.gameType = global::Proto.gameType.GameLaoPai;
+						case (int)global::Proto.gameType.PENGHUZI:
+							obj.gameType = global::Proto.gameType.PENGHUZI;
 							break;
-						case (int)global::Proto.gameType.GamePingHuZi:
-							obj.gameType = global::Proto.gameType.GamePingHuZi;
+						case (int)global::Proto.gameType.WAIHUZI:
+							obj.gameType = global::Proto.gameType.WAIHUZI;
 							break;
-						case (int)global::Proto.gameType.GameWeiHuZi:
-							obj.gameType = global::Proto.gameType.GameWeiHuZi;
+						case (int)global::Proto.gameType.LIUHUQIANG:
+							obj.gameType = global::Proto.gameType.LIUHUQIANG;
 							break;
-						case (int)global::Proto.gameType.GameLaoHangWei:
-							obj.gameType = global::Proto.gameType.GameLaoHangWei;
+						case (int)global::Proto.gameType.GOAHUZI:
+							obj.gameType = global::Proto.gameType.GOAHUZI;
 							break;
-						case (int)global::Proto.gameType.GameZhuanZhuanMaJiang:
-							obj.gameType = global::Proto.gameType.GameZhuanZhuanMaJiang;
+						case (int)global::Proto.gameType.XTPAOHUZI:
+							obj.gameType = global::Proto.gameType.XTPAOHUZI;
 							break;
-						case (int)global::Proto.gameType.GameChangShaMaJiang:
-							obj.gameType = global::Proto.gameType.GameChangShaMaJiang;
+						case (int)global::Proto.gameType.SYPAOHUZI:
+							obj.gameType = global::Proto.gameType.SYPAOHUZI;
 							break;
-						case (int)global::Proto.gameType.GameXiangTanPianHuZi:
-							obj.gameType = global::Proto.gameType.GameXiangTanPianHuZi;
+						case (int)global::Proto.gameType.ZHUANZHUAN:
+							obj.gameType = global::Proto.gameType.ZHUANZHUAN;
 							break;
-						case (int)global::Proto.gameType.GameShaoYaoPianHuZi:
-							obj.gameType = global::Proto.gameType.GameShaoYaoPianHuZi;
+						case (int)global::Proto.gameType.HONGZHONG:
+							obj.gameType = global::Proto.gameType.HONGZHONG;
 							break;
-						case (int)global::Proto.gameType.GameXiangXiangGuaiHuZi:
-							obj.gameType = global::Proto.gameType.GameXiangXiangGuaiHuZi;
+						case (int)global::Proto.gameType.CHANGSHA:
+							obj.gameType = global::Proto.gameType.CHANGSHA;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::Proto.gameType), val);

@@ -60,31 +60,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				switch (x3)
 				{
 					case 0:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_PengHu;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi;
 						break;
 					case 1:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_LouHu;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng;
 						break;
 					case 2:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_KanHu;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan;
 						break;
 					case 3:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_WEIHU;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei;
 						break;
 					case 4:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SHIZHONGHU;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei;
 						break;
 					case 5:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_CHARONG;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao;
 						break;
 					case 6:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XUEZHAN;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti;
 						break;
 					case 7:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XING;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi;
 						break;
 					case 8:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SAO;
+						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi;
 						break;
 					default:
 						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), x3);
@@ -113,13 +113,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				switch (x4)
 				{
 					case 0:
-						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.noPaoCard;
+						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao;
 						break;
 					case 1:
-						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasBaipao;
+						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao;
 						break;
 					case 2:
-						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasDaipao;
+						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao;
 						break;
 					default:
 						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), x4);
@@ -165,13 +165,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-			case Proto.XXGHZGame.XXGHZWord.ePaoType.noPaoCard:
+			case Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao:
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ePaoType.hasBaipao:
+			case Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao:
 				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ePaoType.hasDaipao:
+			case Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao:
 				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 				break;
 			default:
@@ -191,13 +191,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		switch (x1)
 		{
 			case 0:
-				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.noPaoCard;
+				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao;
 				break;
 			case 1:
-				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasBaipao;
+				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao;
 				break;
 			case 2:
-				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.hasDaipao;
+				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao;
 				break;
 			default:
 				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), x1);
@@ -211,31 +211,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_PengHu:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi:
 				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_LouHu:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng:
 				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_KanHu:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan:
 				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_WEIHU:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei:
 				ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SHIZHONGHU:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei:
 				ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_CHARONG:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao:
 				ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XUEZHAN:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti:
 				ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XING:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi:
 				ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 				break;
-			case Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SAO:
+			case Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi:
 				ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 				break;
 			default:
@@ -251,31 +251,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		switch (x1)
 		{
 			case 0:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_PengHu;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi;
 				break;
 			case 1:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_LouHu;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng;
 				break;
 			case 2:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_KanHu;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan;
 				break;
 			case 3:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_WEIHU;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei;
 				break;
 			case 4:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SHIZHONGHU;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei;
 				break;
 			case 5:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_CHARONG;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao;
 				break;
 			case 6:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XUEZHAN;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti;
 				break;
 			case 7:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_XING;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi;
 				break;
 			case 8:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.GHZ_SAO;
+				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi;
 				break;
 			default:
 				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), x1);
@@ -473,38 +473,38 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		var x9 = value.gameType;
 		// PHZPHZ is the default and is never written, so the PHZPHZ case below never runs from
 		// this path.
-		if (x9 != Proto.gameType.PHZPHZ)
+		if (x9 != Proto.gameType.PENGHUZI)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			switch (x9)
 			{
-				case Proto.gameType.PHZPHZ:
+				case Proto.gameType.PENGHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case Proto.gameType.XTPHZPHZ:
+				case Proto.gameType.WAIHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case Proto.gameType.ZPFZMJ:
+				case Proto.gameType.LIUHUQIANG:
 					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case Proto.gameType.ZPCSMJ:
+				case Proto.gameType.GOAHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case Proto.gameType.ZPZZMJ:
+				case Proto.gameType.XTPAOHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case Proto.gameType.ZPLHQMJ:
+				case Proto.gameType.SYPAOHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 					break;
 				// Wire numbers jump from 5 to 11. These three members encode as 11, 12 and 13, not
 				// 6 to 8, and must match the peer's decoder exactly.
-				case Proto.gameType.CSMJZPMJ:
+				case Proto.gameType.ZHUANZHUAN:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 					break;
-				case Proto.gameType.XTPHZZPMJ:
+				case Proto.gameType.HONGZHONG:
 					ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 					break;
-				case Proto.gameType.SYPHZZPMJ:
+				case Proto.gameType.CHANGSHA:
 					ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
 					break;
 				default:

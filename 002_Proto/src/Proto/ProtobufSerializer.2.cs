@@ -1,4 +1,4 @@
-namespace Proto {
+using Proto;
   using System;
   using ProtoBuf;
   using System.Collections.Generic;
@@ -916,4 +916,4 @@ namespace Proto {
       return obj;
     }
   }
-}
+

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Proto
-{
+using Proto;
     public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
@@ -733,4 +732,4 @@ namespace Proto
             return a;
         }
     }
-}
+

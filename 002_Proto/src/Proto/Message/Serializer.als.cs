@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Proto.Message
-{
+using Proto;
 
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -507,7 +506,6 @@ namespace Proto.Message
         // Extension data is appended after the known fields, as in the other writers.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-}
 }
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
