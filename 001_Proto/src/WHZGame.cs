@@ -55,11 +55,10 @@ namespace Proto
       /// </summary>
       private readonly List<int> _cards = new List<int>();
       /// <summary>
-      /// ZigZag maps signed ints to small unsigned ones: 0→0, -1→1, 1→2, -2→3. A small negative
-      /// value therefore costs one byte instead of the ten a plain varint uses. IsPacked is not
-      /// set, so each card is written as its own tagged entry, and an empty list writes nothing.
+      /// Plain varints, as in the other games' words, so a negative value costs ten bytes. IsPacked
+      /// is not set, so each card is written as its own tagged entry, and an empty list writes nothing.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(1, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> cards
       {
         get { return _cards; }
@@ -71,7 +70,7 @@ namespace Proto
       /// initializer. A Chi meld is sent as no bytes and decodes as Chi only because both say Chi.
       /// </summary>
       private WHZGame.WHZWord.whzWordType _type = WHZGame.WHZWord.whzWordType.Chi;
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(WHZGame.WHZWord.whzWordType.Chi)]
       public WHZGame.WHZWord.whzWordType type
       {
@@ -80,7 +79,7 @@ namespace Proto
       }
 
       private int _mark = default(int);
-      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"mark", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"mark", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int mark
       {
@@ -92,7 +91,7 @@ namespace Proto
       /// Same default rule as type: ZiPiao is value 0, matches DefaultValue and is never written.
       /// </summary>
       private WHZGame.WHZWord.ePiaoTypeNW _piaoTypeNW = WHZGame.WHZWord.ePiaoTypeNW.ZiPiao;
-      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"piaoTypeNW", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"piaoTypeNW", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(WHZGame.WHZWord.ePiaoTypeNW.ZiPiao)]
       public WHZGame.WHZWord.ePiaoTypeNW piaoTypeNW
       {
@@ -104,7 +103,7 @@ namespace Proto
       /// PengPiao is value 0 and the default, so only ShouPiao appears on the wire.
       /// </summary>
       private WHZGame.WHZWord.ePiaoTypePS _piaoTypePS = WHZGame.WHZWord.ePiaoTypePS.PengPiao;
-      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"piaoTypePS", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"piaoTypePS", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(WHZGame.WHZWord.ePiaoTypePS.PengPiao)]
       public WHZGame.WHZWord.ePiaoTypePS piaoTypePS
       {
@@ -117,7 +116,7 @@ namespace Proto
       /// the same either way.
       /// </summary>
       private int _huxi = default(int);
-      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"huxi", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"huxi", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int huxi
       {
@@ -199,7 +198,7 @@ namespace Proto
       /// seat look the same.
       /// </summary>
       private int _seat = default(int);
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"seat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"seat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int seat
       {
@@ -215,7 +214,7 @@ namespace Proto
     public class WHZBadCards : global::ProtoBuf.IExtensible
     {
       private int _seat = default(int);
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int seat
       {
@@ -224,7 +223,7 @@ namespace Proto
       }
 
       private readonly List<int> _cards = new List<int>();
-      [global::ProtoBuf.ProtoMember(2, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> cards
       {
         get { return _cards; }
@@ -249,14 +248,14 @@ namespace Proto
     }
   
     /// <summary>
-    /// Winning-hand data. Every int here uses ZigZag with 0 as the unsent default, so a zero score,
+    /// Winning-hand data. Every int here is a plain varint with 0 as the unsent default, so a zero score,
     /// multiplier or base is indistinguishable from an absent one.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WHZHuData")]
     public class WHZHuData : global::ProtoBuf.IExtensible
     {
       private int _score = default(int);
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int score
       {
@@ -265,7 +264,7 @@ namespace Proto
       }
 
       private int _hucard = default(int);
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"hucard", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"hucard", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int hucard
       {
@@ -274,7 +273,7 @@ namespace Proto
       }
 
       private int _hucardtype = default(int);
-      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"hucardtype", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"hucardtype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int hucardtype
       {
@@ -283,14 +282,14 @@ namespace Proto
       }
 
       private readonly List<WHZGame.eWHZHuType> _huType = new List<WHZGame.eWHZHuType>();
-      [global::ProtoBuf.ProtoMember(4, Name = @"huType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(4, Name = @"huType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<WHZGame.eWHZHuType> huType
       {
         get { return _huType; }
       }
 
       private int _beishu = default(int);
-      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"beishu", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"beishu", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int beishu
       {
@@ -299,7 +298,7 @@ namespace Proto
       }
 
       private int _difen = default(int);
-      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"difen", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"difen", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int difen
       {
@@ -319,7 +318,7 @@ namespace Proto
     public class WHZResultPlayer : global::ProtoBuf.IExtensible
     {
       private int _seat = default(int);
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int seat
       {
@@ -335,7 +334,7 @@ namespace Proto
       }
 
       private readonly List<int> _cards = new List<int>();
-      [global::ProtoBuf.ProtoMember(3, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(3, Name = @"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> cards
       {
         get { return _cards; }
@@ -355,7 +354,7 @@ namespace Proto
       }
 
       private int _id = default(int);
-      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int id
       {
@@ -373,7 +372,7 @@ namespace Proto
       }
 
       private int _sex = default(int);
-      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"sex", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"sex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int sex
       {
@@ -382,7 +381,7 @@ namespace Proto
       }
 
       private int _shencount = default(int);
-      [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"shencount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"shencount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int shencount
       {
@@ -391,7 +390,7 @@ namespace Proto
       }
 
       private int _huocount = default(int);
-      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"huocount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"huocount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int huocount
       {
@@ -400,21 +399,21 @@ namespace Proto
       }
 
       private readonly List<int> _waiyuan = new List<int>();
-      [global::ProtoBuf.ProtoMember(10, Name = @"waiyuan", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(10, Name = @"waiyuan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> waiyuan
       {
         get { return _waiyuan; }
       }
 
       private readonly List<int> _neiyuan = new List<int>();
-      [global::ProtoBuf.ProtoMember(11, Name = @"neiyuan", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(11, Name = @"neiyuan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> neiyuan
       {
         get { return _neiyuan; }
       }
 
       private int _hupaicount = default(int);
-      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"hupaicount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"hupaicount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int hupaicount
       {
@@ -423,7 +422,7 @@ namespace Proto
       }
 
       private int _totalscore = default(int);
-      [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"totalscore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"totalscore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int totalscore
       {
@@ -444,7 +443,7 @@ namespace Proto
       }
 
       private int _localScore = default(int);
-      [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"localScore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"localScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int localScore
       {
@@ -486,7 +485,7 @@ namespace Proto
     public class WHZResult : global::ProtoBuf.IExtensible
     {
       private int _id = default(int);
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int id
       {
@@ -495,7 +494,7 @@ namespace Proto
       }
 
       private int _owner = default(int);
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"owner", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"owner", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int owner
       {
@@ -504,7 +503,7 @@ namespace Proto
       }
 
       private readonly List<int> _leftcards = new List<int>();
-      [global::ProtoBuf.ProtoMember(3, Name = @"leftcards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(3, Name = @"leftcards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> leftcards
       {
         get { return _leftcards; }
@@ -531,7 +530,7 @@ namespace Proto
       /// WHZWord.type.
       /// </summary>
       private Proto.gameResultType _resultType = gameResultType.Normal;
-      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"resultType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"resultType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(gameResultType.Normal)]
       public Proto.gameResultType resultType
       {
@@ -545,7 +544,7 @@ namespace Proto
       /// and 8 are not assigned in this class. Data that arrives under those numbers goes into
       /// extensionObject, and giving either number to a new member would read that data into it.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"thisround", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"thisround", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int thisround
       {
@@ -554,7 +553,7 @@ namespace Proto
       }
 
       private int _totalround = default(int);
-      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"totalround", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"totalround", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int totalround
       {
@@ -567,7 +566,7 @@ namespace Proto
       /// set.
       /// </summary>
       private int _hupaiseat = default(int);
-      [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"hupaiseat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"hupaiseat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int hupaiseat
       {
@@ -579,7 +578,7 @@ namespace Proto
       /// Same as hupaiseat: seat 0 and an unset fangpaoseat decode alike.
       /// </summary>
       private int _fangpaoseat = default(int);
-      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"fangpaoseat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"fangpaoseat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int fangpaoseat
       {
@@ -601,7 +600,7 @@ namespace Proto
       }
 
       private int _hallid = default(int);
-      [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"hallid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"hallid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int hallid
       {

@@ -70,11 +70,10 @@ namespace Proto {
       /// </summary>
       private readonly List<int> _cards = new List<int>();
       /// <summary>
-      /// ZigZag changes how each int is encoded. A peer using a plain varint would misread every
-      /// value, so both sides must use the same DataFormat. It also keeps small negative numbers
-      /// short: -1 is encoded as 1 and 1 as 2.
+      /// Plain varints, as in the other games' words. Both sides must use the same DataFormat, or
+      /// every value is misread.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(1, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> cards
       {
         get { return _cards; }
@@ -85,7 +84,7 @@ namespace Proto {
       /// not as "unset".
       /// </summary>
       private XXGHZGame.XXGHZWord.ghzWordType _type = XXGHZGame.XXGHZWord.ghzWordType.Chi;
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(XXGHZGame.XXGHZWord.ghzWordType.Chi)]
       public XXGHZGame.XXGHZWord.ghzWordType type
       {
@@ -111,7 +110,7 @@ namespace Proto {
       /// unless the sender sets it.
       /// </summary>
       private XXGHZGame.XXGHZWord.ePaoType _paoType = XXGHZGame.XXGHZWord.ePaoType.HandPao;
-      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"paoType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"paoType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(XXGHZGame.XXGHZWord.ePaoType.HandPao)]
       public XXGHZGame.XXGHZWord.ePaoType paoType
       {
@@ -123,7 +122,7 @@ namespace Proto {
       /// A zero huxi is left off the wire and reads back as 0.
       /// </summary>
       private int _huxi = 0;
-      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"huxi", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"huxi", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int huxi
       {
@@ -206,7 +205,7 @@ namespace Proto {
       /// no seat set.
       /// </summary>
       private int _seat = 0;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int seat
       {
@@ -237,7 +236,7 @@ namespace Proto {
       }
     
       private int _seat = 0;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int seat
       {
@@ -246,7 +245,7 @@ namespace Proto {
       }
     
       private readonly List<int> _cards = new List<int>();
-      [global::ProtoBuf.ProtoMember(2, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> cards
       {
         get { return _cards; }
@@ -332,7 +331,7 @@ namespace Proto {
       }
     
       private int _score = 0;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int score
       {
@@ -341,7 +340,7 @@ namespace Proto {
       }
     
       private int _hucard = 0;
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"hucard", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"hucard", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int hucard
       {
@@ -353,7 +352,7 @@ namespace Proto {
       /// This is a plain int, not an enum, so any value passes through without being checked.
       /// </summary>
       private int _hucardtype = 0;
-      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"hucardtype", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"hucardtype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int hucardtype
       {
@@ -362,11 +361,11 @@ namespace Proto {
       }
       
       /// <summary>
-      /// A hand can carry several win types at once, and they are sent as repeated ZigZag-encoded
+      /// A hand can carry several win types at once, and they are sent as repeated plain varint
       /// enum numbers. For example, a HONGHU plus ZIMOHU win sends 4 and 8.
       /// </summary>
       private readonly List<XXGHZGame.eXXGHZHuType> _huType = new List<XXGHZGame.eXXGHZHuType>();
-      [global::ProtoBuf.ProtoMember(4, Name=@"huType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(4, Name=@"huType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<XXGHZGame.eXXGHZHuType> huType
       {
         get { return _huType; }
@@ -401,7 +400,7 @@ namespace Proto {
       }
     
       private int _seat = 0;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"seat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int seat
       {
@@ -417,7 +416,7 @@ namespace Proto {
       }
     
       private readonly List<int> _cards = new List<int>();
-      [global::ProtoBuf.ProtoMember(3, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(3, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> cards
       {
         get { return _cards; }
@@ -433,7 +432,7 @@ namespace Proto {
       }
     
       private int _id = 0;
-      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int id
       {
@@ -451,7 +450,7 @@ namespace Proto {
       }
     
       private int _sex = 0;
-      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"sex", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"sex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int sex
       {
@@ -464,7 +463,7 @@ namespace Proto {
       /// stays free.
       /// </summary>
       private int _hupaicount = 0;
-      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"hupaicount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"hupaicount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int hupaicount
       {
@@ -473,7 +472,7 @@ namespace Proto {
       }
     
       private int _dianpaocount = 0;
-      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"dianpaocount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"dianpaocount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int dianpaocount
       {
@@ -482,11 +481,10 @@ namespace Proto {
       }
     
       /// <summary>
-      /// This is a signed score. ZigZag keeps negative totals small on the wire, where a plain
-      /// varint would spend ten bytes on any negative int.
+      /// This is a signed score, sent as a plain varint: any negative total takes ten bytes.
       /// </summary>
       private int _totalscore = 0;
-      [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"totalscore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"totalscore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int totalscore
       {
@@ -510,7 +508,7 @@ namespace Proto {
       /// Signed like totalscore, and it defaults to 0 when absent.
       /// </summary>
       private int _localScore = 0;
-      [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"localScore", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"localScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int localScore
       {
@@ -519,7 +517,7 @@ namespace Proto {
       }
       
       private int _jiafancount = 0;
-      [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"jiafancount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"jiafancount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int jiafancount
       {
@@ -528,7 +526,7 @@ namespace Proto {
       }
     
       private int _zimocount = 0;
-      [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"zimocount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"zimocount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int zimocount
       {
@@ -537,7 +535,7 @@ namespace Proto {
       }
     
       private int _jiepaocount = 0;
-      [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"jiepaocount", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"jiepaocount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int jiepaocount
       {
@@ -594,7 +592,7 @@ namespace Proto {
       }
     
       private int _id = 0;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int id
       {
@@ -603,7 +601,7 @@ namespace Proto {
       }
     
       private int _owner = 0;
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"owner", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"owner", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int owner
       {
@@ -612,11 +610,11 @@ namespace Proto {
       }
     
       /// <summary>
-      /// Card values, ZigZag-encoded like every other card list in this file. An empty list sends
+      /// Card values, plain varints like every other card list in this file. An empty list sends
       /// nothing.
       /// </summary>
       private readonly List<int> _leftcards = new List<int>();
-      [global::ProtoBuf.ProtoMember(3, Name=@"leftcards", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(3, Name=@"leftcards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public List<int> leftcards
       {
         get { return _leftcards; }
@@ -649,7 +647,7 @@ namespace Proto {
       /// Normal is the default and is not sent. Only other result types appear on the wire.
       /// </summary>
       private gameResultType _resultType = gameResultType.Normal;
-      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"resultType", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"resultType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(gameResultType.Normal)]
       public gameResultType resultType
       {
@@ -658,7 +656,7 @@ namespace Proto {
       }
       
       private int _thisround = 0;
-      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"thisround", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"thisround", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int thisround
       {
@@ -667,7 +665,7 @@ namespace Proto {
       }
     
       private int _totalround = 0;
-      [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"totalround", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"totalround", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int totalround
       {
@@ -676,7 +674,7 @@ namespace Proto {
       }
     
       private int _hupaiseat = 0;
-      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"hupaiseat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"hupaiseat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int hupaiseat
       {
@@ -685,7 +683,7 @@ namespace Proto {
       }
     
       private int _fangpaoseat = 0;
-      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"fangpaoseat", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"fangpaoseat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int fangpaoseat
       {
@@ -707,7 +705,7 @@ namespace Proto {
       }
       
       private int _hallid = 0;
-      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"hallid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+      [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"hallid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(0)]
       public int hallid
       {

@@ -1036,4 +1036,157 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
+
+	/// <summary>Reads an EventPHZChiCard; the three words and fangzi merge into existing objects, hand cards accept packed and unpacked.</summary>
+	private static Proto.EventPHZChiCard Read(Proto.EventPHZChiCard value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				value.seat = reader.ReadInt32();
+				continue;
+			case 2:
+				if (value == null)
+				{
+					Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				value.card = reader.ReadInt32();
+				continue;
+			case 3:
+			{
+				if (value == null)
+				{
+					Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Proto.PHZGame.PHZWord chiword = value.chiword;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				Proto.PHZGame.PHZWord readChiword = Read(chiword, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				Proto.PHZGame.PHZWord result = readChiword;
+				if (result != null)
+				{
+					value.chiword = result;
+				}
+				continue;
+			}
+			case 4:
+			{
+				if (value == null)
+				{
+					Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Proto.PHZGame.PHZWord fangzi1 = value.fangzi1;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				Proto.PHZGame.PHZWord readFangzi1 = Read(fangzi1, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				Proto.PHZGame.PHZWord result = readFangzi1;
+				if (result != null)
+				{
+					value.fangzi1 = result;
+				}
+				continue;
+			}
+			case 5:
+			{
+				if (value == null)
+				{
+					Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Proto.PHZGame.PHZWord fangzi2 = value.fagnzi2;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				Proto.PHZGame.PHZWord readFangzi2 = Read(fangzi2, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				Proto.PHZGame.PHZWord result = readFangzi2;
+				if (result != null)
+				{
+					value.fagnzi2 = result;
+				}
+				continue;
+			}
+			case 6:
+			{
+				if (value == null)
+				{
+					Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				System.Collections.Generic.List<int> list;
+				if ((list = value.handCards) == null)
+				{
+					list = new System.Collections.Generic.List<int>();
+				}
+				if (reader.WireType != ProtoBuf.WireType.String)
+				{
+					int fieldNumber = reader.FieldNumber;
+					do
+					{
+						list.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber));
+				}
+				else
+				{
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
+					{
+						list.Add(reader.ReadInt32());
+					}
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				}
+				continue;
+			}
+			case 7:
+			{
+				if (value == null)
+				{
+					Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					value = created;
+				}
+				Proto.PHZGame.PHZFangZi fangZi = value.fangzi;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				Proto.PHZGame.PHZFangZi readFangZi = Read(fangZi, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				Proto.PHZGame.PHZFangZi result = readFangZi;
+				if (result != null)
+				{
+					value.fangzi = result;
+				}
+				continue;
+			}
+			}
+			if (value == null)
+			{
+				Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				value = created;
+			}
+			reader.AppendExtensionData(value);
+		}
+		if (value == null)
+		{
+			Proto.EventPHZChiCard created = new Proto.EventPHZChiCard();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			value = created;
+		}
+		return value;
+	}
 }

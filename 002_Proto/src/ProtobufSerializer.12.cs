@@ -1,5 +1,37 @@
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 {
+  /// <summary>Writes seat, word, the per-seat huxi lists, hand cards, fangzi, badcards and leftcount in field order.</summary>
+  private static void Write(global::Proto.EventPHZWei obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPHZWei)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPHZWei), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    global::Proto.PHZGame.PHZWord tmp = obj.word;
+    if(tmp != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      Write(tmp, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l = obj.localHuxi; if (__l != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l2 = obj.totalhuxi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<int> __l3 = obj.handCards; if (__l3 != null) { global::System.Collections.Generic.List<int> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l4 = obj.fangzi; if (__l4 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l4; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l5 = obj.badcards; if (__l5 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l5; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    int val2 = obj.leftcount;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+
   /// <summary>
   /// Reads fields in any order; fields 3, 4, 6 and 7 are repeated sub-messages and field 5 is a
   /// repeated int list in packed or unpacked form.
@@ -586,5 +618,592 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+
+  /// <summary>seat in field 1 and daniao in field 2, each left off at its default, as C2SPHZDaNiao.</summary>
+  private static void Write(global::Proto.EventPHZDaNiao obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPHZDaNiao)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPHZDaNiao), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    bool val2 = obj.daniao;
+    if(val2 != (default(bool)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(val2, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>Reads EventPHZDaNiao; unknown fields are kept as extension data.</summary>
+  private static global::Proto.EventPHZDaNiao Read(global::Proto.EventPHZDaNiao obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            bool val = reader.ReadBoolean(); obj.daniao = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  /// <summary>seat, card, hutype, the per-seat PHZHuxi lists in fields 4 and 5, and fangpaoseat, as EventWHZHuCard.</summary>
+  private static void Write(global::Proto.EventPHZHuCard obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPHZHuCard)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPHZHuCard), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    int val2 = obj.card;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    int val3 = obj.hutype;
+    if(val3 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+    }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l = obj.localHuxi; if (__l != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l2 = obj.totalhuxi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    int val4 = obj.fangpaoseat;
+    if(val4 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>Reads EventPHZHuCard; unknown fields are kept as extension data.</summary>
+  private static global::Proto.EventPHZHuCard Read(global::Proto.EventPHZHuCard obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.card = val;
+            break;
+          }
+        case 3:
+          {
+            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.hutype = val;
+            break;
+          }
+        case 4:
+          {
+            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.localHuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 5:
+          {
+            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.totalhuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 6:
+          {
+            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.fangpaoseat = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  /// <summary>Same layout as EventLHQPao with PHZGame types: paoseat, word, huxi, hand cards, fangzi, badcards, leftcount, fromseat.</summary>
+  private static void Write(global::Proto.EventPHZPao obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPHZPao)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPHZPao), obj.GetType());
+    int val = obj.paoseat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    global::Proto.PHZGame.PHZWord tmp = obj.word;
+    if(tmp != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      Write(tmp, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    int val2 = obj.localHuxi;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    int val3 = obj.totalhuxi;
+    if(val3 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+    }
+    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l2 = obj.fangzi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l3 = obj.badcards; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    int val4 = obj.leftcount;
+    if(val4 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+    }
+    int val5 = obj.fromseat;
+    if(val5 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>Reads EventPHZPao; unknown fields are kept as extension data.</summary>
+  private static global::Proto.EventPHZPao Read(global::Proto.EventPHZPao obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.paoseat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            break;
+          }
+        case 3:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.localHuxi = val;
+            break;
+          }
+        case 4:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.totalhuxi = val;
+            break;
+          }
+        case 5:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            if (reader.WireType == global::ProtoBuf.WireType.String)
+            {
+              __v = __v ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+            }
+            else {
+                __v = __v ?? new global::System.Collections.Generic.List<int>();
+                int __field = reader.FieldNumber;
+                do { __v.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(__field));
+            }
+            break;
+          }
+        case 6:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 7:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 8:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.leftcount = val;
+            break;
+          }
+        case 9:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.fromseat = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  /// <summary>Same layout as EventLHQPengCard with PHZGame types; pengtype is field 8.</summary>
+  private static void Write(global::Proto.EventPHZPengCard obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPHZPengCard)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPHZPengCard), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    global::Proto.PHZGame.PHZWord tmp = obj.word;
+    if(tmp != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      Write(tmp, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    int val2 = obj.localHuxi;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    int val3 = obj.totalhuxi;
+    if(val3 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+    }
+    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l2 = obj.fangzi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l3 = obj.badcards; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    int val4 = obj.pengtype;
+    if(val4 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+    }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>Reads EventPHZPengCard; unknown fields are kept as extension data.</summary>
+  private static global::Proto.EventPHZPengCard Read(global::Proto.EventPHZPengCard obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            break;
+          }
+        case 3:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.localHuxi = val;
+            break;
+          }
+        case 4:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.totalhuxi = val;
+            break;
+          }
+        case 5:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            if (reader.WireType == global::ProtoBuf.WireType.String)
+            {
+              __v = __v ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+            }
+            else {
+                __v = __v ?? new global::System.Collections.Generic.List<int>();
+                int __field = reader.FieldNumber;
+                do { __v.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(__field));
+            }
+            break;
+          }
+        case 6:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 7:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 8:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.pengtype = val;
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  /// <summary>seat, canChi, canpeng, then the repeated PHZWord lists chiword, fangwords1 and fangwords2, as EventLHQPengChiTip.</summary>
+  private static void Write(global::Proto.EventPHZPengChiTip obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPHZPengChiTip)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPHZPengChiTip), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    int val2 = obj.canChi;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    int val3 = obj.canpeng;
+    if(val3 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+    }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __l = obj.chiword; if (__l != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZWord __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __l2 = obj.fangwords1; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZWord __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __l3 = obj.fangwords2; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZWord __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>Reads EventPHZPengChiTip; unknown fields are kept as extension data.</summary>
+  private static global::Proto.EventPHZPengChiTip Read(global::Proto.EventPHZPengChiTip obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.canChi = val;
+            break;
+          }
+        case 3:
+          {
+            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.canpeng = val;
+            break;
+          }
+        case 4:
+          {
+            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = obj.chiword; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 5:
+          {
+            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = obj.fangwords1; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 6:
+          {
+            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = obj.fangwords2; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
+  }
+
+  /// <summary>Same layout as EventSYPHZTi/EventLHQTi with PHZGame types: seat, word, huxi, hand cards, fangzi, badcards.</summary>
+  private static void Write(global::Proto.EventPHZTi obj, global::ProtoBuf.ProtoWriter writer)
+  {
+    if (obj.GetType() != typeof(global::Proto.EventPHZTi)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventPHZTi), obj.GetType());
+    int val = obj.seat;
+    if(val != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    global::Proto.PHZGame.PHZWord tmp = obj.word;
+    if(tmp != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      Write(tmp, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+    }
+    int val2 = obj.localHuxi;
+    if(val2 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+    }
+    int val3 = obj.totalhuxi;
+    if(val3 != (default(int)))
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+    }
+    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l2 = obj.fangzi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l3 = obj.badcards; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+  }
+  /// <summary>Reads EventPHZTi; unknown fields are kept as extension data.</summary>
+  private static global::Proto.EventPHZTi Read(global::Proto.EventPHZTi obj, global::ProtoBuf.ProtoReader reader)
+  {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0)
+    {
+      switch (field)
+      {
+        case 1:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.seat = val;
+            break;
+          }
+        case 2:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            break;
+          }
+        case 3:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.localHuxi = val;
+            break;
+          }
+        case 4:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            int val = reader.ReadInt32(); obj.totalhuxi = val;
+            break;
+          }
+        case 5:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            if (reader.WireType == global::ProtoBuf.WireType.String)
+            {
+              __v = __v ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+            }
+            else {
+                __v = __v ?? new global::System.Collections.Generic.List<int>();
+                int __field = reader.FieldNumber;
+                do { __v.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(__field));
+            }
+            break;
+          }
+        case 6:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        case 7:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            break;
+          }
+        default:
+          {
+            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            reader.AppendExtensionData(obj);
+            break;
+          }
+      }
+    }
+    if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    return obj;
   }
 }

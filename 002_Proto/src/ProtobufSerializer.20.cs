@@ -595,7 +595,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				do {
 					List<Proto.MJScore> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					Proto.MJScore item = Read(null, reader);
+					Proto.MJScore item = Read((Proto.MJScore)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list2.Add(item);
 				}

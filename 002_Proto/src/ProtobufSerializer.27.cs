@@ -62,7 +62,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes every entry a fresh PHZWord instead of merging it
                         // into an earlier one.
-                        Proto.PHZGame.PHZWord item = Read(null, source);
+                        Proto.PHZGame.PHZWord item = Read((Proto.PHZGame.PHZWord)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list4.Add(item);
                     }
@@ -248,7 +248,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                     {
                         List<Proto.PHZGame.PHZWord> list5 = list;
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Proto.PHZGame.PHZWord word2 = Read(null, source);
+                        Proto.PHZGame.PHZWord word2 = Read((Proto.PHZGame.PHZWord)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list5.Add(word2);
                     }

@@ -166,6 +166,100 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		return instance;
 	}
 
+	/// <summary>Writes a DeskBreak field by field in field-number order, leaving defaults off.</summary>
+	private static void Write(Proto.ZPDesk.DeskBreak instance, ProtoBuf.ProtoWriter dest) {
+		if (instance.GetType() != typeof(Proto.ZPDesk.DeskBreak)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ZPDesk.DeskBreak), instance.GetType());
+		List<string> result;
+		if ((result = instance.result) != null)
+			foreach (string item in result) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(item, dest);
+			}
+		List<int> noselectedseat;
+		if ((noselectedseat = instance.noselectedseat) != null)
+			foreach (int item in noselectedseat) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+			}
+		int num;
+		if ((num = instance.time) != default(int)) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		string str;
+		if ((str = instance.title) != null && str != "") {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			ProtoBuf.ProtoWriter.WriteString(str, dest);
+		}
+		List<bool> yesorno;
+		if ((yesorno = instance.yesorno) != null)
+			foreach (bool item in yesorno) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteBoolean(item, dest);
+			}
+		if ((num = instance.applyseat) != default(int)) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+		}
+		Proto.PHZGame.PHZResult phzResult;
+		if ((phzResult = instance.phzResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(phzResult, dest);
+			Write(phzResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		Proto.WHZGame.WHZResult whzResult;
+		if ((whzResult = instance.whzResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(whzResult, dest);
+			Write(whzResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		Proto.LHQGame.LHQResult lhqResult;
+		if ((lhqResult = instance.lhqResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(lhqResult, dest);
+			Write(lhqResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		Proto.ZZMJGame.ZZMJResult zzmjResult;
+		if ((zzmjResult = instance.zzmjResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(zzmjResult, dest);
+			Write(zzmjResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		Proto.CSMJGame.CSMJResult csmjResult;
+		if ((csmjResult = instance.csmjResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(csmjResult, dest);
+			Write(csmjResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		Proto.XTPHZGame.XTPHZResult xtphzResult;
+		if ((xtphzResult = instance.xtphzResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(xtphzResult, dest);
+			Write(xtphzResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		Proto.SYPHZGame.SYPHZResult syphzResult;
+		if ((syphzResult = instance.syphzResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(syphzResult, dest);
+			Write(syphzResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		Proto.XXGHZGame.XXGHZResult xxghzResult;
+		if ((xxghzResult = instance.xxghzResult) != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(xxghzResult, dest);
+			Write(xxghzResult, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
 	/// <summary>
 	/// Writes a ZPPlayer field by field. The field numbers and wire types used here are what
 	/// readers decode, so changing any of them breaks existing readers.

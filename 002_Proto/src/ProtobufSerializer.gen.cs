@@ -744,4 +744,480 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// unchanged.
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
+
+	/// <summary>Reads a ZPDesk, merging into obj when given; an empty message still yields a new desk.</summary>
+	private static Proto.ZPDesk Read(Proto.ZPDesk obj, ProtoBuf.ProtoReader source)
+	{
+		Proto.gameType x0 = default(Proto.gameType);
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) switch (num)
+		{
+			case 1:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.id = source.ReadInt32();
+				break;
+			case 2:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.yourseat = source.ReadInt32();
+				break;
+			case 3:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.creator = source.ReadInt32();
+				break;
+			case 4:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				var x1 = obj.players;
+				if (x1 == null) x1 = new System.Collections.Generic.List<Proto.ZPPlayer>();
+				int x2 = source.FieldNumber;
+				do
+				{
+					global::ProtoBuf.SubItemToken x3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					Proto.ZPPlayer x4 = Read((Proto.ZPPlayer)null, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(x3, source);
+					x1.Add(x4);
+				}
+				while (source.TryReadFieldHeader(x2));
+				break;
+			case 5:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.hallid = source.ReadInt32();
+				break;
+			case 6:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.actionTurn = source.ReadInt32();
+				break;
+			case 7:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				int x5 = source.ReadInt32();
+				switch (x5)
+				{
+					case 0:
+						x0 = Proto.gameType.PENGHUZI;
+						break;
+					case 1:
+						x0 = Proto.gameType.WAIHUZI;
+						break;
+					case 2:
+						x0 = Proto.gameType.LIUHUQIANG;
+						break;
+					case 3:
+						x0 = Proto.gameType.GOAHUZI;
+						break;
+					case 4:
+						x0 = Proto.gameType.XTPAOHUZI;
+						break;
+					case 5:
+						x0 = Proto.gameType.SYPAOHUZI;
+						break;
+					case 11:
+						x0 = Proto.gameType.ZHUANZHUAN;
+						break;
+					case 12:
+						x0 = Proto.gameType.HONGZHONG;
+						break;
+					case 13:
+						x0 = Proto.gameType.CHANGSHA;
+						break;
+					default:
+						source.ThrowEnumException(typeof(Proto.gameType), x5);
+						break;
+				}
+				obj.gameType = x0;
+				break;
+			case 8:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.ZPDesk.DeskBreak x6 = obj.deskbreak;
+				global::ProtoBuf.SubItemToken x7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.ZPDesk.DeskBreak x8 = Read(x6, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x7, source);
+				if (x8 != null) obj.deskbreak = x8;
+				break;
+			case 9:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.PHZGame x9 = obj.phzGame;
+				global::ProtoBuf.SubItemToken x10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.PHZGame x11 = Read(x9, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x10, source);
+				if (x11 != null) obj.phzGame = x11;
+				break;
+			case 10:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.WHZGame x12 = obj.whzGame;
+				global::ProtoBuf.SubItemToken x13 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.WHZGame x14 = Read(x12, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x13, source);
+				if (x14 != null) obj.whzGame = x14;
+				break;
+			case 11:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.LHQGame x15 = obj.lhqGame;
+				global::ProtoBuf.SubItemToken x16 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.LHQGame x17 = Read(x15, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x16, source);
+				if (x17 != null) obj.lhqGame = x17;
+				break;
+			case 12:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.playercounts = source.ReadInt32();
+				break;
+			case 13:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.owner = source.ReadInt32();
+				break;
+			case 14:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.currentRound = source.ReadInt32();
+				break;
+			case 15:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.round = source.ReadInt32();
+				break;
+			case 16:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.leftCount = source.ReadInt32();
+				break;
+			case 17:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.outseat = source.ReadInt32();
+				break;
+			case 19:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.lastseat = source.ReadInt32();
+				break;
+			case 20:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.lastcard = source.ReadInt32();
+				break;
+			case 21:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.hucard = source.ReadInt32();
+				break;
+			case 22:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.turnseat = source.ReadInt32();
+				break;
+			case 23:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.lastpengpaochiseat = source.ReadInt32();
+				break;
+			case 24:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.mocard = source.ReadInt32();
+				break;
+			case 25:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.mocardseat = source.ReadInt32();
+				break;
+			case 26:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.liangzhangcard = source.ReadInt32();
+				break;
+			case 27:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.begin = source.ReadInt32();
+				break;
+			case 28:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				var x18 = obj.canhuseat;
+				if (x18 == null) x18 = new System.Collections.Generic.List<int>();
+				if (source.WireType != global::ProtoBuf.WireType.String)
+				{
+					int x19 = source.FieldNumber;
+					do
+					{
+						x18.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(x19));
+				}
+				else
+				{
+					global::ProtoBuf.SubItemToken x20 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+						x18.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(x20, source);
+				}
+				break;
+			case 29:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				var x21 = obj.canpengseat;
+				if (x21 == null) x21 = new System.Collections.Generic.List<int>();
+				if (source.WireType != global::ProtoBuf.WireType.String)
+				{
+					int x22 = source.FieldNumber;
+					do
+					{
+						x21.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(x22));
+				}
+				else
+				{
+					global::ProtoBuf.SubItemToken x23 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+						x21.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(x23, source);
+				}
+				break;
+			case 30:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				var x24 = obj.canchiseat;
+				if (x24 == null) x24 = new System.Collections.Generic.List<int>();
+				if (source.WireType != global::ProtoBuf.WireType.String)
+				{
+					int x25 = source.FieldNumber;
+					do
+					{
+						x24.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(x25));
+				}
+				else
+				{
+					global::ProtoBuf.SubItemToken x26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+						x24.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(x26, source);
+				}
+				break;
+			case 31:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				var x27 = obj.canpaoseat;
+				if (x27 == null) x27 = new System.Collections.Generic.List<int>();
+				if (source.WireType != global::ProtoBuf.WireType.String)
+				{
+					int x28 = source.FieldNumber;
+					do
+					{
+						x27.Add(source.ReadInt32());
+					}
+					while (source.TryReadFieldHeader(x28));
+				}
+				else
+				{
+					global::ProtoBuf.SubItemToken x29 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+						x27.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(x29, source);
+				}
+				break;
+			case 32:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.dingshen = source.ReadInt32();
+				break;
+			case 33:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.lastpenggangchiseat = source.ReadInt32();
+				break;
+			case 34:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.ZZMJGame x30 = obj.zzmjGame;
+				global::ProtoBuf.SubItemToken x31 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.ZZMJGame x32 = Read(x30, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x31, source);
+				if (x32 != null) obj.zzmjGame = x32;
+				break;
+			case 35:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.CSMJGame x33 = obj.csmjGame;
+				global::ProtoBuf.SubItemToken x34 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.CSMJGame x35 = Read(x33, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x34, source);
+				if (x35 != null) obj.csmjGame = x35;
+				break;
+			case 36:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.XTPHZGame x36 = obj.xtphzGame;
+				global::ProtoBuf.SubItemToken x37 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.XTPHZGame x38 = Read(x36, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x37, source);
+				if (x38 != null) obj.xtphzGame = x38;
+				break;
+			case 37:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.SYPHZGame x39 = obj.syphzGame;
+				global::ProtoBuf.SubItemToken x40 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.SYPHZGame x41 = Read(x39, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x40, source);
+				if (x41 != null) obj.syphzGame = x41;
+				break;
+			case 38:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				Proto.XXGHZGame x42 = obj.xxghzGame;
+				global::ProtoBuf.SubItemToken x43 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.XXGHZGame x44 = Read(x42, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(x43, source);
+				if (x44 != null) obj.xxghzGame = x44;
+				break;
+			case 41:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				obj.totalCard = source.ReadInt32();
+				break;
+			default:
+				if (obj == null)
+				{
+					obj = new Proto.ZPDesk();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+				}
+				source.AppendExtensionData(obj);
+				break;
+		}
+		if (obj == null)
+		{
+			obj = new Proto.ZPDesk();
+			ProtoBuf.ProtoReader.NoteObject(obj, source);
+		}
+		return obj;
+	}
 }

@@ -290,7 +290,7 @@ using Proto;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
                 // Passing null asks for a new WHZWord per entry rather than merging into the
                 // previous one.
-                global::Proto.WHZGame.WHZWord _obj_whzword = Read(null, source);
+                global::Proto.WHZGame.WHZWord _obj_whzword = Read((global::Proto.WHZGame.WHZWord)null, source);
                 // Each entry is length-prefixed, and EndSubItem must follow the nested Read before
                 // the next header is tried.
                 ProtoReader.EndSubItem(_token, source);
@@ -335,7 +335,7 @@ using Proto;
                 List<global::Proto.WHZGame.WHZWord> target = lst;
                 global::Proto.WHZGame.WHZWord subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
-                global::Proto.WHZGame.WHZWord _obj_whzword = Read(null, source);
+                global::Proto.WHZGame.WHZWord _obj_whzword = Read((global::Proto.WHZGame.WHZWord)null, source);
                 ProtoReader.EndSubItem(_token, source);
                 subItem = _obj_whzword;
                 target.Add(subItem);
@@ -378,7 +378,7 @@ using Proto;
                 List<global::Proto.WHZGame.WHZWord> target = lst;
                 global::Proto.WHZGame.WHZWord subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
-                global::Proto.WHZGame.WHZWord _obj_whzword = Read(null, source);
+                global::Proto.WHZGame.WHZWord _obj_whzword = Read((global::Proto.WHZGame.WHZWord)null, source);
                 ProtoReader.EndSubItem(_token, source);
                 subItem = _obj_whzword;
                 target.Add(subItem);
@@ -856,7 +856,7 @@ using Proto;
                 List<global::Proto.WHZHuxi> target = lst;
                 global::Proto.WHZHuxi subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
-                global::Proto.WHZHuxi _tis_whzhuxi = Read(null, source);
+                global::Proto.WHZHuxi _tis_whzhuxi = Read((global::Proto.WHZHuxi)null, source);
                 ProtoReader.EndSubItem(_token, source);
                 subItem = _tis_whzhuxi;
                 target.Add(subItem);
@@ -879,7 +879,7 @@ using Proto;
                 List<global::Proto.WHZHuxi> target = lst;
                 global::Proto.WHZHuxi subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
-                global::Proto.WHZHuxi _tis_whzhuxi = Read(null, source);
+                global::Proto.WHZHuxi _tis_whzhuxi = Read((global::Proto.WHZHuxi)null, source);
                 ProtoReader.EndSubItem(_token, source);
                 subItem = _tis_whzhuxi;
                 target.Add(subItem);

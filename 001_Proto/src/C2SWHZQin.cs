@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace Proto
+{
+  /// <summary>Asks to qin with a card.</summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SWHZQin")]
+  public partial class C2SWHZQin : global::ProtoBuf.IExtensible
+  {
+    private int _card = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"card", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int card
+    {
+      get { return _card; }
+      set { _card = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
