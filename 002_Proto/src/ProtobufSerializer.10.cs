@@ -188,7 +188,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (obj.GetType() != typeof(Proto.EventInteraction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventInteraction), obj.GetType());
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
-                // Emjo, wire value 0, is left off the wire like every zero scalar here. A reader
+                // SystemSound, wire value 0, is left off the wire like every zero scalar here. A reader
                 // that sees no field 2 leaves type as it was.
                 if (obj.type != Proto.eInterActionType.SystemSound) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 if (obj.type != Proto.eInterActionType.SystemSound) switch (obj.type)

@@ -272,7 +272,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       // written.
       switch(val)
       {
-        // This case is reached only when Normal is not the enum's zero value, because the zero
+        // This case is reached only when Unknown is not the enum's zero value, because the zero
         // value is skipped above.
         case global::Proto.onlineState.Unknown:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);

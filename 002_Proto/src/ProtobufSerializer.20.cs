@@ -487,7 +487,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
-		// HU_ZI_MO is treated as the default and is never written, so a reader that gets no field
+		// PAOHU is treated as the default and is never written, so a reader that gets no field
 		// 4 leaves huCardType at the type's default. HU_JIE_PAO goes on the wire as 2 and
 		// HU_DIAN_PAO as 3. Any other enum value throws instead of writing a number the reader
 		// could not map back.
@@ -625,7 +625,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				obj = obj9;
 			}
 			// Wire values 1, 2 and 3 map to the three hu types, and any other number throws. Value
-			// 1 is still accepted even though the writer never sends HU_ZI_MO.
+			// 1 is still accepted even though the writer never sends PAOHU.
 			int num = reader.ReadInt32();
 			switch (num) {
 			case 1:

@@ -141,7 +141,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Proto.gameResultType obj, ProtoWriter dest)
     {
         // The standalone enum goes out as field 1 with its number as the varint payload. For
-        // example, RESULT_MISS_CARD gives the bytes 0x08 0x02.
+        // example, JieSan gives the bytes 0x08 0x02.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         if (obj == Proto.gameResultType.Normal)
         {

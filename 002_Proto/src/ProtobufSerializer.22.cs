@@ -753,7 +753,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             continue;
           }
           // Packed form: one length-delimited block holding several varints. For a block with 1
-          // and 9, two values are decoded, Type_Zi_Mo and Type_YaoJiuOnly.
+          // and 9, two values are decoded, TIANHU and HUANGZHUANG.
           SubItemToken token = ProtoReader.StartSubItem(source);
           while (ProtoReader.HasSubValue(WireType.Variant, source))
           {

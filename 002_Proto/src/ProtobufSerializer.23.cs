@@ -582,7 +582,7 @@ default: ProtoWriter.ThrowEnumException(writer, val); break;
         }
         {
             Proto.LHQGame.LHQWord.ePaoType val = obj.paoType;
-            // NONE is the default and is never written, and SelfPao and OtherPao go out as 1 and
+            // HandPao is the default and is never written, and WeiPao and PengPao go out as 1 and
             // 2.
             if(val != default(Proto.LHQGame.LHQWord.ePaoType)) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 switch(val) {

@@ -65,7 +65,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     }
                     // Wire numbers map to enum members by explicit case, not by cast, so
                     // renumbering the C# enum must not change this table. Example: 2 on the wire
-                    // becomes ZiMo whatever ZiMo's underlying value is.
+                    // becomes DITU whatever DITU's underlying value is.
                     int num2 = reader.ReadInt32();
                     switch (num2)
                     {

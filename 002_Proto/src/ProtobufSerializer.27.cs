@@ -342,9 +342,9 @@ sealed public partial class ProtobufSerializer : TypeModel
             }
         }
         Proto.PHZGame.PHZWord.phzWordType type = instance.type;
-        // HU_XI_LESS is encoded as 0 and is left off the wire. A reader that sees no field 2
+        // Chi is encoded as 0 and is left off the wire. A reader that sees no field 2
         // leaves type as the constructor set it, so this round-trips only while that initial value
-        // is HU_XI_LESS.
+        // is Chi.
         if (type != Proto.PHZGame.PHZWord.phzWordType.Chi)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -393,7 +393,7 @@ sealed public partial class ProtobufSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteString(mark, dest);
         }
         Proto.PHZGame.PHZWord.ePaoType paoType = instance.paoType;
-        // DAB is encoded as 0 and is omitted, just as HU_XI_LESS is for field 2.
+        // HandPao is encoded as 0 and is omitted, just as Chi is for field 2.
         if (paoType != Proto.PHZGame.PHZWord.ePaoType.HandPao)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
@@ -625,7 +625,7 @@ sealed public partial class ProtobufSerializer : TypeModel
 
     /// <summary>
     /// Writes a bare phzWordType as field 1 with the same 0 to 7 numbering as PHZWord field 2.
-    /// Unlike in PHZWord, HU_XI_LESS is written here.
+    /// Unlike in PHZWord, Chi is written here.
     /// </summary>
     private static void Write(Proto.PHZGame.PHZWord.phzWordType value, ProtoBuf.ProtoWriter dest)
     {
@@ -664,7 +664,7 @@ sealed public partial class ProtobufSerializer : TypeModel
 
     /// <summary>
     /// The value parameter is never read. Numbers outside 0 to 7 throw rather than fall back to
-    /// HU_XI_LESS.
+    /// Chi.
     /// </summary>
     private static Proto.PHZGame.PHZWord.phzWordType Read(Proto.PHZGame.PHZWord.phzWordType value, ProtoBuf.ProtoReader source)
     {

@@ -568,7 +568,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             {
                 case global::Proto.gameType.PENGHUZI:
                     // The wire numbers come from this table, not from the enum's underlying
-                    // values. For example, BUDAIZI is sent as 11.
+                    // values. For example, ZHUANZHUAN is sent as 11.
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Proto.gameType.WAIHUZI:

@@ -170,7 +170,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	/// <summary>
 	/// Writes a hu type as a standalone value under field 1. Wire numbers 1 to 10 follow the member
-	/// order from None to GangShangHua. This table must match the one in Read and the one in the
+	/// order from TIANHU to DAHONGHU. This table must match the one in Read and the one in the
 	/// SYPHZHuData writer, or a value comes back as a different type.
 	/// </summary>
 	private static void Write(SYPHZGame.eSYPHZHuType instance, ProtoWriter dest)
@@ -225,7 +225,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Inverse of the table above: 1 gives None and 10 gives GangShangHua. Zero, a negative number
+	/// Inverse of the table above: 1 gives TIANHU and 10 gives DAHONGHU. Zero, a negative number
 	/// or a number above 10 throws.
 	/// </summary>
 	private static SYPHZGame.eSYPHZHuType Read(SYPHZGame.eSYPHZHuType instance, ProtoReader source)

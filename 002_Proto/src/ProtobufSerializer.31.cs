@@ -56,7 +56,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(showfinal, writer);
 		}
-		// WENeng is the zero value and is omitted like any other default, so the WENeng case in
+		// Normal is the zero value and is omitted like any other default, so the Normal case in
 		// the switch below is never reached from here.
 		Proto.gameResultType resultType = obj.@resultType;
 		if (resultType != Proto.gameResultType.Normal) {

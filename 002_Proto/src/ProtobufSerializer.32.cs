@@ -52,7 +52,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoWriter.WriteString(text2, writer);
                     }
         Proto.SYPHZGame.SYPHZWord.ePaoType num2 = myType.paoType;
-                    // ePAO_NULL is the zero value and is skipped, like Chi. The numbers 0 to 2
+                    // HandPao is the zero value and is skipped, like Chi. The numbers 0 to 2
                     // must match both Read methods for ePaoType.
                     if (num2 != Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); switch (num2)
@@ -177,7 +177,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// This is the writer used when the enum stands alone. It always writes field 1, even for
-    /// ePAO_NULL, unlike the member writer, which skips the zero value.
+    /// HandPao, unlike the member writer, which skips the zero value.
     /// </summary>
     private static void Write(Proto.SYPHZGame.SYPHZWord.ePaoType myType, ProtoBuf.ProtoWriter writer)
     {

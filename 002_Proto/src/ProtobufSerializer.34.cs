@@ -587,7 +587,7 @@
 				}
 			}
 			Proto.WHZGame.WHZWord.whzWordType type = instance.type;
-			// whzWordType_CHI is the wire default 0 and is left out entirely, so a reader that
+			// Chi is the wire default 0 and is left out entirely, so a reader that
 			// finds no field 2 treats the word as CHI. Wire numbers are mapped one by one rather
 			// than cast from the enum: PENG is 1 and PAO is 3, and no member is written as 2.
 			// Reordering the C# enum therefore cannot change what goes on the wire.
@@ -629,7 +629,7 @@
 				ProtoBuf.ProtoWriter.WriteInt32(mark, dest);
 			}
 			Proto.WHZGame.WHZWord.ePiaoTypeNW piaoTypeNW = instance.piaoTypeNW;
-			// PIAOTYPE_NW_ZHENGPHAO is the zero value and is omitted. JIA is the only other member
+			// ZiPiao is the zero value and is omitted. WaiPiao is the only other member
 			// that can be written; anything else throws.
 			if (piaoTypeNW != Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao)
 			{
@@ -648,7 +648,7 @@
 				}
 			}
 			Proto.WHZGame.WHZWord.ePiaoTypePS piaoTypePS = instance.piaoTypePS;
-			// PIAOTYPE_PS_DA is the zero value and is omitted. XIAO is written as 1; anything else
+			// PengPiao is the zero value and is omitted. ShouPiao is written as 1; anything else
 			// throws.
 			if (piaoTypePS != Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao)
 			{

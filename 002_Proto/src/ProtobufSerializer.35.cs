@@ -217,7 +217,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Writes the enum as a standalone value wrapped in field 1: piaoNW becomes 0x08 0x00 and tiNW
+    /// Writes the enum as a standalone value wrapped in field 1: ZiPiao becomes 0x08 0x00 and WaiPiao
     /// becomes 0x08 0x01. A member with no case below throws rather than emitting a number the
     /// reader would reject.
     /// </summary>
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Same layout as the ePiaoTypeNW writer: field 1 carries 0 for piaoPS and 1 for zhaPS. Any
+    /// Same layout as the ePiaoTypeNW writer: field 1 carries 0 for PengPiao and 1 for ShouPiao. Any
     /// other member throws.
     /// </summary>
     static void Write(Proto.WHZGame.WHZWord.ePiaoTypePS union, ProtoBuf.ProtoWriter sink)
@@ -318,7 +318,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// The wire numbers are 0, 1, 3, 4, 5 and 6, with 2 skipped, so Gang goes out as 3. With the
+    /// The wire numbers are 0, 1, 3, 4, 5 and 6, with 2 skipped, so Wai goes out as 3. With the
     /// field 1 header that is the bytes 0x08 0x03. Renumbering any member breaks every stream
     /// written before the change.
     /// </summary>
@@ -747,7 +747,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
                  
     /// <summary>
-    /// Hu type numbers start at 1: piao is 1 and zimo is 2. Zero has no member, so a reader fed 0
+    /// Hu type numbers start at 1: PINGHU is 1 and SANSHIFANFANHU is 2. Zero has no member, so a reader fed 0
     /// throws. The Read below must keep the same two numbers.
     /// </summary>
     static void Write(Proto.XTPHZGame.eXTPHZHuType union, ProtoBuf.ProtoWriter sink)

@@ -332,7 +332,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		{
 		}
 		global::Proto.XTPHZGame.XTPHZWord.ePaoType paoType = value.paoType;
-		// The def member (0) is omitted; an absent field 4 leaves paoType as constructed.
+		// The HandPao member (0) is omitted; an absent field 4 leaves paoType as constructed.
 		if (paoType != global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao)
 		{
 			g::ProtoWriter.WriteFieldHeader(4, g::WireType.Variant, dest);

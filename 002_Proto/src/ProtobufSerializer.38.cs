@@ -6,7 +6,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 {
     private static void Write(Proto.XXGHZGame.eXXGHZHuType obj, ProtoWriter dest)
     {
-        // The bare enum is wrapped as field 1. EHT_ganghou, for example, goes out as 08 0B: header
+        // The bare enum is wrapped as field 1. SANSHIHUXISHIHONG, for example, goes out as 08 0B: header
         // (1 << 3) | 0 = 8, then value 11.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Wire numbers 1 to 11 are the contract with the peer and must match Read and the copy of
@@ -725,7 +725,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         Proto.gameResultType resultType = obj.resultType;
-        // GRT_normal is the wire default (0) and is omitted. Only GRT_huPai (1) and GRT_hunama (2)
+        // Normal is the wire default (0) and is omitted. Only Huangzhuang (1) and JieSan (2)
         // produce field 6.
         if (resultType != Proto.gameResultType.Normal)
         {

@@ -720,7 +720,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         XXGHZWord.ghzWordType type = instance.type;
-        // A type that is AW0 is left off the wire entirely, so a reader gets the default for this
+        // A type that is Chi is left off the wire entirely, so a reader gets the default for this
         // field. Every other member is mapped explicitly to wire numbers 1 to 8, and these numbers
         // must stay aligned with the peer.
         if (type != XXGHZWord.ghzWordType.Chi)
@@ -775,7 +775,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         XXGHZWord.ePaoType paoType = instance.paoType;
-        // NONE is not written. HAVE and DIANPAO go out as 1 and 2, and any other value throws
+        // HandPao is not written. WeiPao and PengPao go out as 1 and 2, and any other value throws
         // after the header is already written.
         if (paoType != XXGHZWord.ePaoType.HandPao)
         {

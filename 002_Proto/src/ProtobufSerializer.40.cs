@@ -311,7 +311,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		Proto.gameType gameType;
 		// Each member's wire number is spelled out rather than cast, so these numbers are the
-		// contract, not the enum's C# values. 6 to 10 are skipped, and csmj goes out as 11. A
+		// contract, not the enum's C# values. 6 to 10 are skipped, and ZHUANZHUAN goes out as 11. A
 		// member without a case here throws instead of being written, so a new member needs its
 		// own case. A member whose underlying value is zero never reaches the switch and is left
 		// out of the message.

@@ -757,8 +757,8 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(val47, dest);
         }
         Proto.CSMJGame.eCSMJHuType val48 = obj.huType;
-        // huType is written only when it differs from JIPINGHU, which counts as the default, so
-        // JIPINGHU never reaches the wire and field 3 is absent for it.
+        // huType is written only when it differs from PINGHU, which counts as the default, so
+        // PINGHU never reaches the wire and field 3 is absent for it.
         if (val48 != Proto.CSMJGame.eCSMJHuType.PINGHU)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);

@@ -368,7 +368,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     /// <summary>
     /// No member maps to 0, so a wire value of 0 is rejected on read rather than taken as a
-    /// default. Mapping: JiangJiang=1 through qiDui=12.
+    /// default. Mapping: PINGHU=1 through qiDui=12.
     /// </summary>
     private static void Write(Proto.CSMJGame.eCSMJHuType value, ProtoWriter writer)
     {
@@ -663,7 +663,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		}
     }
     /// <summary>
-    /// Wire numbers start at 101 (MJ=101, UPC=102, Animation=103). They are not the enum's ordinal
+    /// Wire numbers start at 101 (GID=101, Function=102, Hint=103). They are not the enum's ordinal
     /// positions, so 0 or any other value is rejected on read.
     /// </summary>
     private static void Write(Proto.dicCode value, ProtoWriter writer)
@@ -755,7 +755,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         else if (value == Proto.eActionType.ActionTingCard)
         {
-            // PlayerOneWord through PlayerFourWord take 17 through 20 in order, which keeps each
+            // ActionTingCard through ActionShowTotal take 17 through 20 in order, which keeps each
             // seat's number one above the previous one.
             ProtoWriter.WriteInt32(17, writer);
         }

@@ -262,7 +262,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteInt32(huType, writer);
 		}
 		Proto.CSMJGame.eCSMJHuType huCardType = message.huCardType;
-		// unknow is treated as the default and not written at all. The reader then never sees
+		// PINGHU is treated as the default and not written at all. The reader then never sees
 		// field 4 and leaves huCardType untouched.
 		if (huCardType != Proto.CSMJGame.eCSMJHuType.PINGHU)
 		{

@@ -490,7 +490,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         // obj.actionType
         {
-            // Play, not the enum's zero value, is the value left off the wire. So Play never
+            // ActionTurnSeat, not the enum's zero value, is the value left off the wire. So ActionTurnSeat never
             // reaches the switch below, and its case writing 5 is not hit from this method.
             var value = obj.actionType; if (value != (global::Proto.eActionType.ActionTurnSeat))
             {

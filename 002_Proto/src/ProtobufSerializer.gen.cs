@@ -471,7 +471,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(x8, dest);
 		}
 		var x9 = value.gameType;
-		// PHZPHZ is the default and is never written, so the PHZPHZ case below never runs from
+		// PENGHUZI is the default and is never written, so the PENGHUZI case below never runs from
 		// this path.
 		if (x9 != Proto.gameType.PENGHUZI)
 		{

@@ -37,13 +37,45 @@ namespace Proto.Tests
             ((Dictionary<Type, int>)typeof(ProtobufSerializer).GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))
             .OrderBy(p => p.Value).Select(p => new object[] { p.Value, p.Key.FullName });
 
+        static Type TypeOf(string typeName) => typeof(ZPDesk).Assembly.GetType(typeName);
+
+        /// <summary>An empty and a filled instance, then each enum field at each declared number; an enum key at each of its numbers.</summary>
         [Theory]
         [MemberData(nameof(Keys))]
         public void EveryKeyWritesTheAttributeModelsBytes(int key, string typeName)
         {
-            var type = typeof(ZPDesk).Assembly.GetType(typeName);
+            var type = TypeOf(typeName);
             Assert.True(Model.IsDefined(type), $"{key} {typeName}");
+            if (type.IsEnum)
+            {
+                foreach (var value in Enum.GetValues(type))
+                    Assert.Equal(value, Same(value));
+                return;
+            }
+            Same(Activator.CreateInstance(type));
             Same(Fill.Make(type, 4, key));
+            foreach (var p in type.GetProperties().Where(p => p.GetCustomAttribute<ProtoMemberAttribute>() != null))
+            {
+                var list = p.PropertyType.IsGenericType;
+                var item = list ? p.PropertyType.GetGenericArguments()[0] : p.PropertyType;
+                if (!item.IsEnum) continue;
+                foreach (var value in Enum.GetValues(item))
+                {
+                    var obj = Fill.Make(type, 1, key);
+                    if (list) ((System.Collections.IList)p.GetValue(obj)).Insert(0, value); else p.SetValue(obj, value);
+                    Same(obj);
+                }
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(Keys))]
+        public void UnknownFieldsSurviveAReadAndAWrite(int key, string typeName)
+        {
+            var type = TypeOf(typeName);
+            if (type.IsEnum) return;
+            var bytes = Bytes(Model, Fill.Make(type, 2, key)).Concat(new byte[] { 0xF8, 0x06, 0x2A }).ToArray(); // field 111 = 42
+            Assert.Equal(bytes, Bytes(Model, Read(bytes, type)));
         }
 
         [Fact]
@@ -121,15 +153,6 @@ namespace Proto.Tests
             var clone = (ZPDesk)Model.DeepClone(desk);
             Assert.NotSame(desk, clone);
             Assert.Equal(Bytes(Model, desk), Bytes(Model, clone));
-        }
-
-        [Fact]
-        public void UnknownFieldsSurviveAReadAndAWrite()
-        {
-            var bytes = Bytes(Model, new C2SLogin { nickname = "ann" }).Concat(new byte[] { 0xF8, 0x06, 0x2A }).ToArray(); // field 111 = 42
-            var back = (C2SLogin)Read(bytes, typeof(C2SLogin));
-            Assert.Equal("ann", back.nickname);
-            Assert.Equal(bytes, Bytes(Model, back));
         }
 
         class SubPlayer : ZPPlayer { }
