@@ -23,13 +23,14 @@ namespace Proto.Tests
 
         static object Read(byte[] bytes, Type type, object into = null) => Model.Deserialize(new MemoryStream(bytes), into, type);
 
-        /// <summary>Writes obj with both models, expects the same bytes, reads them back and writes them again.</summary>
+        /// <summary>Writes obj with both models, expects the same bytes, and each model reads them back and writes them again.</summary>
         static T Same<T>(T obj)
         {
             var bytes = Bytes(Model, obj);
             Assert.Equal(Bytes(RuntimeTypeModel.Default, obj), bytes);
             var back = (T)Read(bytes, obj.GetType());
             Assert.Equal(bytes, Bytes(Model, back));
+            Assert.Equal(bytes, Bytes(RuntimeTypeModel.Default, RuntimeTypeModel.Default.Deserialize(new MemoryStream(bytes), null, obj.GetType())));
             return back;
         }
 
@@ -132,7 +133,7 @@ namespace Proto.Tests
         public void BareEnums()
         {
             var bytes = Bytes(Model, evCode.PlayerEnter);
-            Assert.Equal(Bytes(RuntimeTypeModel.Default, evCode.PlayerEnter), bytes);
+            Assert.Equal(new byte[] { 0x08, 0x04 }, bytes); // field 1, number 4
             Assert.Equal(evCode.PlayerEnter, Read(bytes, typeof(evCode)));
             Assert.Equal(gameType.HONGZHONG, Read(Bytes(Model, gameType.HONGZHONG), typeof(gameType)));
         }

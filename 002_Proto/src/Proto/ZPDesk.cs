@@ -61,13 +61,13 @@ namespace Proto
       set { _actionTurn = value; }
     }
     /// <summary>
-    /// The field initializer and the DefaultValue attribute must name the same member. PHZNormal is
-    /// never written, and a receiver that gets no field 7 keeps PHZNormal. If only one of the two
+    /// The field initializer and the DefaultValue attribute must name the same member. PENGHUZI is
+    /// never written, and a receiver that gets no field 7 keeps PENGHUZI. If only one of the two
     /// were changed, a sender would drop a value that the receiver then reads as something else.
     /// </summary>
-    private Proto.gameType _gameType = gameType.PHZNormal;
+    private Proto.gameType _gameType = gameType.PENGHUZI;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"gameType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(gameType.PHZNormal)]
+    [global::System.ComponentModel.DefaultValue(gameType.PENGHUZI)]
     public Proto.gameType gameType
     {
       get { return _gameType; }

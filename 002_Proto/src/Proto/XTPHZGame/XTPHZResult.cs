@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace Proto.XTPHZGame
 {
 	/// <summary>
-	/// Round summary. A field equal to its default (0, false, null or RESULT_TYPE_NORMAL) is left
+	/// Round summary. A field equal to its default (0, false, null or Normal) is left
 	/// off the wire, so a receiver cannot tell zero from absent.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"XTPHZResult")]
@@ -55,9 +55,9 @@ namespace Proto.XTPHZGame
 		/// This starting value must match the DefaultValue below and the writer's skip check. A
 		/// NORMAL result is never sent, so the receiver's starting value is what stands in for it.
 		/// </summary>
-		private Proto.gameResultType _resultType = Proto.gameResultType.RESULT_TYPE_NORMAL;
+		private Proto.gameResultType _resultType = Proto.gameResultType.Normal;
 		[ProtoMember(6, IsRequired = false, Name=@"resultType", DataFormat = DataFormat.TwosComplement)]
-		[System.ComponentModel.DefaultValue(Proto.gameResultType.RESULT_TYPE_NORMAL)]
+		[System.ComponentModel.DefaultValue(Proto.gameResultType.Normal)]
 		public Proto.gameResultType resultType
 		{
 			get { return _resultType; }
