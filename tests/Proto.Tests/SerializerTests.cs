@@ -14,7 +14,7 @@ namespace Proto.Tests
     {
         static readonly ProtobufSerializer Model = new ProtobufSerializer();
 
-        static byte[] Bytes(TypeModel model, object obj)
+        internal static byte[] Bytes(TypeModel model, object obj)
         {
             using var ms = new MemoryStream();
             model.Serialize(ms, obj);
@@ -24,7 +24,7 @@ namespace Proto.Tests
         static object Read(byte[] bytes, Type type, object into = null) => Model.Deserialize(new MemoryStream(bytes), into, type);
 
         /// <summary>Writes obj with both models, expects the same bytes, and each model reads them back and writes them again.</summary>
-        static T Same<T>(T obj)
+        internal static T Same<T>(T obj)
         {
             var bytes = Bytes(Model, obj);
             Assert.Equal(Bytes(RuntimeTypeModel.Default, obj), bytes);
