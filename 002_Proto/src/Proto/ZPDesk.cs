@@ -377,7 +377,7 @@ namespace Proto
         get { return _time; }
         set { _time = value; }
       }
-      private string _title = default(string);
+      private string _title = "";
       [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"title", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
       public string title
