@@ -229,13 +229,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 206: return Read((Proto.WHZGame.WHZWord)value, source);
             // These keys go to a separate helper instead of an inline Read. value is passed on
             // unchanged, null included, so any null handling is up to the helper.
-            case 207: return _207(value, source);
-            case 208: return _208(value, source);
-            case 209: return _209(value, source);
+            case 207: return ReadWHZPiaoTypeNW(value, source);
+            case 208: return ReadWHZPiaoTypePS(value, source);
+            case 209: return ReadWHZWordType(value, source);
             case 210: return Read((Proto.WHZHuxi)value, source);
             case 211: return Read((Proto.WHZOption)value, source);
             case 212: return Read((Proto.XTPHZGame)value, source);
-            case 213: return _213(value, source);
+            case 213: return ReadXTPHZHuType(value, source);
             case 214: return Read((Proto.XTPHZGame.XTPHZBadCards)value, source);
             case 215: return Read((Proto.XTPHZGame.XTPHZChiWords)value, source);
             case 216: return Read((Proto.XTPHZGame.XTPHZFangZi)value, source);
@@ -243,12 +243,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 218: return Read((Proto.XTPHZGame.XTPHZResult)value, source);
             case 219: return Read((Proto.XTPHZGame.XTPHZResultPlayer)value, source);
             case 220: return Read((Proto.XTPHZGame.XTPHZWord)value, source);
-            case 221: return _221(value, source);
-            case 222: return _222(value, source);
+            case 221: return ReadXTPHZPaoType(value, source);
+            case 222: return ReadXTPHZWordType(value, source);
             case 223: return Read((Proto.XTPHZHuxi)value, source);
             case 224: return Read((Proto.XTPHZOption)value, source);
             case 225: return Read((Proto.XXGHZGame)value, source);
-            case 226: return _226(value, source);
+            case 226: return ReadXXGHZHuType(value, source);
             case 227: return Read((Proto.XXGHZGame.XXGHZBadCards)value, source);
             case 228: return Read((Proto.XXGHZGame.XXGHZChiWords)value, source);
             case 229: return Read((Proto.XXGHZGame.XXGHZFangZi)value, source);
@@ -256,23 +256,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             case 231: return Read((Proto.XXGHZGame.XXGHZResult)value, source);
             case 232: return Read((Proto.XXGHZGame.XXGHZResultPlayer)value, source);
             case 233: return Read((Proto.XXGHZGame.XXGHZWord)value, source);
-            case 234: return _234(value, source);
-            case 235: return _235(value, source);
+            case 234: return ReadXXGHZPaoType(value, source);
+            case 235: return ReadXXGHZWordType(value, source);
             case 236: return Read((Proto.XXGHZHuxi)value, source);
             case 237: return Read((Proto.XXGHZOption)value, source);
             case 238: return Read((Proto.ZPDesk)value, source);
             case 239: return Read((Proto.ZPDesk.DeskBreak)value, source);
             case 240: return Read((Proto.ZPPlayer)value, source);
             case 241: return Read((Proto.ZZMJGame)value, source);
-            case 242: return _242(value, source);
+            case 242: return ReadZZMJHuType(value, source);
             case 243: return Read((Proto.ZZMJGame.ZZMJFangZi)value, source);
             case 244: return Read((Proto.ZZMJGame.ZZMJHuData)value, source);
             case 245: return Read((Proto.ZZMJGame.ZZMJOutCards)value, source);
             case 246: return Read((Proto.ZZMJGame.ZZMJResult)value, source);
             case 247: return Read((Proto.ZZMJGame.ZZMJResultPlayer)value, source);
             case 248: return Read((Proto.ZZMJGame.ZZMJWord)value, source);
-            case 249: return _249(value, source);
-            case 250: return _250(value, source);
+            case 249: return ReadZZMJGangType(value, source);
+            case 250: return ReadZZMJWordType(value, source);
             case 251: return Read((Proto.ZZMJOption)value, source);
             // Any key outside 0 to 251, negative ones included, ends here. It yields null rather
             // than throwing, so a null result means no reader matched the key.
