@@ -41,14 +41,14 @@ namespace Proto
         /// The value 0 is never written, so an unset member and an explicit 0 look the same to the
         /// reader.
         /// </summary>
-        private int _phtype = (int)0;
+        private int _phtype = 0;
         /// <summary>
         /// TwosComplement is the plain varint encoding. Small positive values take one or two
         /// bytes, but any negative value always takes ten. ZigZag would make negatives small, but
         /// switching this member to it would change the encoding peers expect.
         /// </summary>
         [ProtoMember(3, IsRequired = false, Name = @"phtype", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int phtype
         {
           get { return _phtype; }
@@ -97,29 +97,29 @@ namespace Proto
         /// A seat of 0 is omitted on the wire like any other default. A receiver gets 0 for that
         /// seat either way, so seat 0 still arrives correctly.
         /// </summary>
-        private int _seat = (int)0;
+        private int _seat = 0;
         [ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int seat
         {
           get { return _seat; }
           set { _seat = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int id
         {
           get { return _id; }
           set { _id = value; }
         }
-        private int _score = (int)0;
+        private int _score = 0;
         /// <summary>
         /// A score can be negative. Under TwosComplement each negative score costs ten bytes on the
         /// wire. It still decodes to the exact int value.
         /// </summary>
         [ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int score
         {
           get { return _score; }
@@ -143,9 +143,9 @@ namespace Proto
         /// Any int may arrive here. Nothing in this class checks the range, so callers must handle
         /// values they do not recognise.
         /// </summary>
-        private int _type = (int)0;
+        private int _type = 0;
         [ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int type
         {
           get { return _type; }
@@ -156,18 +156,18 @@ namespace Proto
         /// As with the other int members, 0 is not sent. A receiver sees 0 both when the value is 0
         /// and when it was never set.
         /// </summary>
-        private int _fengding = (int)0;
+        private int _fengding = 0;
         [ProtoMember(2, IsRequired = false, Name = @"fengding", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int fengding
         {
           get { return _fengding; }
           set { _fengding = value; }
         }
 
-        private int _hutype = (int)0;
+        private int _hutype = 0;
         [ProtoMember(3, IsRequired = false, Name = @"hutype", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int hutype
         {
           get { return _hutype; }
@@ -214,25 +214,25 @@ namespace Proto
     [Serializable, ProtoContract(Name = @"WHZHuxi")]
     public class WHZHuxi : IExtensible
     {
-        private int _seat = (int)0;
+        private int _seat = 0;
         [ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int seat
         {
           get { return _seat; }
           set { _seat = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int id
         {
           get { return _id; }
           set { _id = value; }
         }
-        private int _score = (int)0;
+        private int _score = 0;
         [ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int score
         {
           get { return _score; }
@@ -289,9 +289,9 @@ namespace Proto
         /// This is the only int member in this class. Keep it at tag 5 to preserve the matching
         /// layout with SYPHZOption.
         /// </summary>
-        private int _xingtype = (int)0;
+        private int _xingtype = 0;
         [ProtoMember(5, IsRequired = false, Name = @"xingtype", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int xingtype
         {
           get { return _xingtype; }
@@ -314,25 +314,25 @@ namespace Proto
     [Serializable, ProtoContract(Name = @"LHQHuxi")]
     public class LHQHuxi : IExtensible
     {
-        private int _seat = (int)0;
+        private int _seat = 0;
         [ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int seat
         {
           get { return _seat; }
           set { _seat = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int id
         {
           get { return _id; }
           set { _id = value; }
         }
-        private int _score = (int)0;
+        private int _score = 0;
         [ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int score
         {
           get { return _score; }
@@ -377,25 +377,25 @@ namespace Proto
     public class XTPHZHuxi : IExtensible
     {
 
-        private int _seat = (int)0;
+        private int _seat = 0;
         [ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int seat
         {
           get { return _seat; }
           set { _seat = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int id
         {
           get { return _id; }
           set { _id = value; }
         }
-        private int _score = (int)0;
+        private int _score = 0;
         [ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int score
         {
           get { return _score; }
@@ -439,25 +439,25 @@ namespace Proto
     [Serializable, ProtoContract(Name = @"XXGHZHuxi")]
     public class XXGHZHuxi : IExtensible
     {
-        private int _seat = (int)0;
+        private int _seat = 0;
         [ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int seat
         {
           get { return _seat; }
           set { _seat = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int id
         {
           get { return _id; }
           set { _id = value; }
         }
-        private int _score = (int)0;
+        private int _score = 0;
         [ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int score
         {
           get { return _score; }
@@ -508,9 +508,9 @@ namespace Proto
           get { return _hongheidian; }
           set { _hongheidian = value; }
         }
-        private int _xingtype = (int)0;
+        private int _xingtype = 0;
         [ProtoMember(5, IsRequired = false, Name = @"xingtype", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int xingtype
         {
           get { return _xingtype; }
@@ -528,9 +528,9 @@ namespace Proto
         /// Tag 7 here is an int while tag 7 in WHZOption is a bool. Both use varint wire type, so
         /// mixing up the two types decodes without error, but into the wrong meaning.
         /// </summary>
-        private int _qishouhuxi = (int)0;
+        private int _qishouhuxi = 0;
         [ProtoMember(7, IsRequired = false, Name = @"qishouhuxi", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int qishouhuxi
         {
           get { return _qishouhuxi; }
@@ -553,25 +553,25 @@ namespace Proto
     [Serializable, ProtoContract(Name = @"SYPHZHuxi")]
     public class SYPHZHuxi : IExtensible
     {
-        private int _seat = (int)0;
+        private int _seat = 0;
         [ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int seat
         {
           get { return _seat; }
           set { _seat = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int id
         {
           get { return _id; }
           set { _id = value; }
         }
-        private int _score = (int)0;
+        private int _score = 0;
         [ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int score
         {
           get { return _score; }
@@ -594,9 +594,9 @@ namespace Proto
         /// Any int value passes through unchecked, including 0, which is also what an unset member
         /// reads as.
         /// </summary>
-        private int _rounds = (int)0;
+        private int _rounds = 0;
         [ProtoMember(1, IsRequired = false, Name = @"rounds", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int rounds
         {
           get { return _rounds; }
@@ -606,9 +606,9 @@ namespace Proto
         /// 0 means either an explicit 0 or "not sent". Any code dividing by or looping on this
         /// value must handle 0.
         /// </summary>
-        private int _peoplecount = (int)0;
+        private int _peoplecount = 0;
         [ProtoMember(2, IsRequired = false, Name = @"peoplecount", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int peoplecount
         {
           get { return _peoplecount; }
@@ -649,9 +649,9 @@ namespace Proto
         /// <summary>
         /// This is an int count with no bounds enforced here, so a negative value decodes as is.
         /// </summary>
-        private int _zaniaocount = (int)0;
+        private int _zaniaocount = 0;
         [ProtoMember(7, IsRequired = false, Name = @"zaniaocount", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int zaniaocount
         {
           get { return _zaniaocount; }
@@ -682,17 +682,17 @@ namespace Proto
     [Serializable, ProtoContract(Name = @"CSMJOption")]
     public class CSMJOption : IExtensible
     {
-        private int _rounds = (int)0;
+        private int _rounds = 0;
         [ProtoMember(1, IsRequired = false, Name = @"rounds", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int rounds
         {
           get { return _rounds; }
           set { _rounds = value; }
         }
-        private int _peoplecount = (int)0;
+        private int _peoplecount = 0;
         [ProtoMember(2, IsRequired = false, Name = @"peoplecount", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int peoplecount
         {
           get { return _peoplecount; }
@@ -706,9 +706,9 @@ namespace Proto
           get { return _zhuangxian; }
           set { _zhuangxian = value; }
         }
-        private int _zaniaocount = (int)0;
+        private int _zaniaocount = 0;
         [ProtoMember(7, IsRequired = false, Name = @"zaniaocount", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int zaniaocount
         {
           get { return _zaniaocount; }
@@ -722,19 +722,19 @@ namespace Proto
           get { return _yizhihua; }
           set { _yizhihua = value; }
         }
-        private int _suanfentype = (int)0;
+        private int _suanfentype = 0;
         /// <summary>
         /// Tag 11 follows tag 10 with gaps below it. The gaps are not reserved in code, so leave
         /// them unused unless every peer agrees to use them.
         /// </summary>
         [ProtoMember(11, IsRequired = false, Name = @"suanfentype", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int suanfentype
         {
           get { return _suanfentype; }
           set { _suanfentype = value; }
         }
-        private int _fengdingzhi = (int)0;
+        private int _fengdingzhi = 0;
         /// <summary>
         /// Tags 3, 4, 5, 8 and 9 are deliberately absent here, so this type keeps the same numbers
         /// as ZZMJOption for the members the two share (rounds, peoplecount, zhuangxian,
@@ -742,7 +742,7 @@ namespace Proto
         /// an older peer will read the new data as a different member.
         /// </summary>
         [ProtoMember(12, IsRequired = false, Name = @"fengdingzhi", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int fengdingzhi
         {
           get { return _fengdingzhi; }
@@ -761,17 +761,17 @@ namespace Proto
     [Serializable, ProtoContract(Name = @"MJScore")]
     public class MJScore : IExtensible
     {
-        private int _seat = (int)0;
+        private int _seat = 0;
         [ProtoMember(1, IsRequired = false, Name = @"seat", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int seat
         {
           get { return _seat; }
           set { _seat = value; }
         }
-        private int _id = (int)0;
+        private int _id = 0;
         [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int id
         {
           get { return _id; }
@@ -781,9 +781,9 @@ namespace Proto
         /// A negative score encodes in ten bytes under TwosComplement and round-trips exactly. An
         /// overflow past int range cannot happen on decode for int32 fields.
         /// </summary>
-        private int _score = (int)0;
+        private int _score = 0;
         [ProtoMember(3, IsRequired = false, Name = @"score", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int score
         {
           get { return _score; }

@@ -574,17 +574,17 @@ namespace Proto
         private int _card = default(int);
 
         /// <summary>
-        /// The explicit (int)0 equals default(int), so behaviour is the same as for the other int
+        /// The explicit 0 equals default(int), so behaviour is the same as for the other int
         /// fields: 0 is not written.
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = @"hutype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int hutype
         {
             get { return _hutype; }
             set { _hutype = value; }
         }
-        private int _hutype = (int)0;
+        private int _hutype = 0;
 
         /// <summary>
         /// Both lists start empty and are only appended to while reading. Reusing one instance for

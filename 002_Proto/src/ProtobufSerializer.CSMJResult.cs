@@ -48,18 +48,18 @@ public sealed partial class ProtobufSerializer : TypeModel
                 var tmpEnum = source.ReadInt32();
             	switch(tmpEnum)
                 {
-                    case (int)1: format = Proto.CSMJGame.eCSMJHuType.PINGHU;break;
-                    case (int)2: format = Proto.CSMJGame.eCSMJHuType.TianHu;break;
-                    case (int)3: format = Proto.CSMJGame.eCSMJHuType.DiHu;break;
-                    case (int)4: format = Proto.CSMJGame.eCSMJHuType.QingYiSe;break;
-                    case (int)5: format = Proto.CSMJGame.eCSMJHuType.PengPengHu;break;
-                    case (int)6: format = Proto.CSMJGame.eCSMJHuType.Men;break;
-                    case (int)7: format = Proto.CSMJGame.eCSMJHuType.KaShouBianZhang;break;
-                    case (int)8: format = Proto.CSMJGame.eCSMJHuType.QianBianZhang;break;
-                    case (int)9: format = Proto.CSMJGame.eCSMJHuType.Dan;break;
-                    case (int)10: format = Proto.CSMJGame.eCSMJHuType.GangKaiHu;break;
-                    case (int)11: format = Proto.CSMJGame.eCSMJHuType.QiangGangHu;break;
-                    case (int)12: format = Proto.CSMJGame.eCSMJHuType.qiDui;break;
+                    case 1: format = Proto.CSMJGame.eCSMJHuType.PINGHU;break;
+                    case 2: format = Proto.CSMJGame.eCSMJHuType.TianHu;break;
+                    case 3: format = Proto.CSMJGame.eCSMJHuType.DiHu;break;
+                    case 4: format = Proto.CSMJGame.eCSMJHuType.QingYiSe;break;
+                    case 5: format = Proto.CSMJGame.eCSMJHuType.PengPengHu;break;
+                    case 6: format = Proto.CSMJGame.eCSMJHuType.Men;break;
+                    case 7: format = Proto.CSMJGame.eCSMJHuType.KaShouBianZhang;break;
+                    case 8: format = Proto.CSMJGame.eCSMJHuType.QianBianZhang;break;
+                    case 9: format = Proto.CSMJGame.eCSMJHuType.Dan;break;
+                    case 10: format = Proto.CSMJGame.eCSMJHuType.GangKaiHu;break;
+                    case 11: format = Proto.CSMJGame.eCSMJHuType.QiangGangHu;break;
+                    case 12: format = Proto.CSMJGame.eCSMJHuType.qiDui;break;
                     default: source.ThrowEnumException(typeof(Proto.CSMJGame.eCSMJHuType), tmpEnum);break;
                 }
                 value.huType = format;

@@ -18,7 +18,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto.C2SInteraction), extensionObject.GetType());
         }
         int field1 = extensionObject.seat;
-		if (field1 != (int)0) {
+		if (field1 != 0) {
 			// The header byte is (field << 3) | wire type, so seat 2 goes out as bytes 08 02. As a
 			// varint int32, a negative seat takes ten bytes.
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -34,16 +34,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoWriter.ThrowEnumException(dest, field2);
 					break;
 				case (Proto.eInterActionType)0:
-					ProtoWriter.WriteInt32((int)0, dest);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case (Proto.eInterActionType)1:
-					ProtoWriter.WriteInt32((int)1, dest);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				case (Proto.eInterActionType)2:
-					ProtoWriter.WriteInt32((int)2, dest);
+					ProtoWriter.WriteInt32(2, dest);
 					break;
 				case (Proto.eInterActionType)3:
-					ProtoWriter.WriteInt32((int)3, dest);
+					ProtoWriter.WriteInt32(3, dest);
 					break;
 			}
 		}
@@ -238,7 +238,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto.C2SLHQChiGroup), extensionObject.GetType());
         }
         int field1 = extensionObject.card;
-		if (field1 != (int)0) {
+		if (field1 != 0) {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(field1, dest);
 		}
@@ -356,7 +356,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto.C2SLHQKaiPao), extensionObject.GetType());
         }
         int field1 = extensionObject.card;
-		if (field1 != (int)0) {
+		if (field1 != 0) {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(field1, dest);
 		}
@@ -402,7 +402,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto.C2SLHQOutCard), extensionObject.GetType());
         }
         int field1 = extensionObject.card;
-		if (field1 != (int)0) {
+		if (field1 != 0) {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(field1, dest);
 		}
@@ -464,7 +464,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteString(field3, dest);
 		}
 		int field4 = extensionObject.sex;
-		if (field4 != (int)0) {
+		if (field4 != 0) {
 			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(field4, dest);
 		}
@@ -483,38 +483,38 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoWriter.ThrowEnumException(dest, field6);
 					break;
 				case (Proto.gameType)0:
-					ProtoWriter.WriteInt32((int)0, dest);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case (Proto.gameType)1:
-					ProtoWriter.WriteInt32((int)1, dest);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				case (Proto.gameType)2:
-					ProtoWriter.WriteInt32((int)2, dest);
+					ProtoWriter.WriteInt32(2, dest);
 					break;
 				case (Proto.gameType)3:
-					ProtoWriter.WriteInt32((int)3, dest);
+					ProtoWriter.WriteInt32(3, dest);
 					break;
 				case (Proto.gameType)4:
-					ProtoWriter.WriteInt32((int)4, dest);
+					ProtoWriter.WriteInt32(4, dest);
 					break;
 				case (Proto.gameType)5:
-					ProtoWriter.WriteInt32((int)5, dest);
+					ProtoWriter.WriteInt32(5, dest);
 					break;
 				case (Proto.gameType)11:
-					ProtoWriter.WriteInt32((int)11, dest);
+					ProtoWriter.WriteInt32(11, dest);
 					break;
 				case (Proto.gameType)12:
-					ProtoWriter.WriteInt32((int)12, dest);
+					ProtoWriter.WriteInt32(12, dest);
 					break;
 				case (Proto.gameType)13:
-					ProtoWriter.WriteInt32((int)13, dest);
+					ProtoWriter.WriteInt32(13, dest);
 					break;
 			}
 		}
 		float field7 = extensionObject.clientversion;
 		// -0.0f compares equal to 0 and is skipped, while NaN compares unequal and is written. For
 		// example, 1.5f goes out as header 3D followed by four little-endian bytes.
-		if (field7 != (float)0) {
+		if (field7 != 0) {
 			ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(field7, dest);
 		}
@@ -667,13 +667,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoWriter.ThrowEnumException(dest, extensionObject);
 					break;
 				case (Proto.C2SLogin.SexType)0:
-					ProtoWriter.WriteInt32((int)0, dest);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case (Proto.C2SLogin.SexType)1:
-					ProtoWriter.WriteInt32((int)1, dest);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				case (Proto.C2SLogin.SexType)2:
-					ProtoWriter.WriteInt32((int)2, dest);
+					ProtoWriter.WriteInt32(2, dest);
 					break;
 			}
     }
@@ -711,7 +711,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto.C2SMJOutCard), extensionObject.GetType());
         }
         int field1 = extensionObject.card;
-		if (field1 != (int)0) {
+		if (field1 != 0) {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(field1, dest);
 		}
@@ -758,7 +758,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto.C2SPHZChiGroup), extensionObject.GetType());
         }
         int field1 = extensionObject.card;
-		if (field1 != (int)0) {
+		if (field1 != 0) {
 			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(field1, dest);
 		}

@@ -127,19 +127,19 @@ using Proto;
       num = obj.seat;
       // A zero is not written at all, so a reader leaves the field at whatever a newly constructed
       // object holds. Seat 0 and an unset seat look the same on the wire.
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.canChi;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.canPeng;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -168,13 +168,13 @@ using Proto;
           }
       }
       num = obj.canHu;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.canQin;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -198,13 +198,13 @@ using Proto;
           }
       }
       num = obj.canWai;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.canPiao;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -414,7 +414,7 @@ using Proto;
       if (obj.GetType() != typeof(global::Proto.EventTurn)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventTurn), obj.GetType());
       int num;
       num = obj.seat;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -466,13 +466,13 @@ using Proto;
       if (obj.GetType() != typeof(global::Proto.EventWHZBadCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventWHZBadCard), obj.GetType());
       int num;
       num = obj.seat;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.card;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -532,13 +532,13 @@ using Proto;
       if (obj.GetType() != typeof(global::Proto.EventWHZChiCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventWHZChiCard), obj.GetType());
       int num;
       num = obj.seat;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.card;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -582,13 +582,13 @@ using Proto;
       // localHuxi and totalhuxi are plain ints in this message, while EventWHZHuCard uses the same
       // names for lists of WHZHuxi.
       num = obj.localHuxi;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.totalhuxi;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -736,19 +736,19 @@ using Proto;
       if (obj.GetType() != typeof(global::Proto.EventWHZHuCard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.EventWHZHuCard), obj.GetType());
       int num;
       num = obj.seat;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.card;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       num = obj.hutype;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -793,7 +793,7 @@ using Proto;
       }
       // fangpaoseat 0 is omitted, so seat 0 and an unset fangpaoseat read back the same.
       num = obj.fangpaoseat;
-      if (num != (int)0)
+      if (num != 0)
       {
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);

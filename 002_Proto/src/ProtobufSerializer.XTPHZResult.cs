@@ -42,7 +42,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 // The field number is remembered so the loop below consumes only consecutive
                 // repeats of field 2. Repeats separated by other fields come back through the
                 // switch and still append to the same list.
-                int nval_ = (int)reader.FieldNumber;
+                int nval_ = reader.FieldNumber;
                 List<Proto.XTPHZGame.XTPHZWord> nv_ = obj.fangzis;
                 if(nv_ == null) {
                     nv_ = new List<Proto.XTPHZGame.XTPHZWord>();
@@ -182,7 +182,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 // header.
                 if (reader.WireType != WireType.String)
                 {
-                    int nval_ = (int)reader.FieldNumber;
+                    int nval_ = reader.FieldNumber;
                     do {
                         List<Proto.XTPHZGame.eXTPHZHuType> nv__ = nv_;
                         int nnvval_ = reader.ReadInt32();
@@ -298,13 +298,13 @@ default:
                 switch (val)
                 {
                 case Proto.gameResultType.Normal:
-                    ProtoWriter.WriteInt32((int)0, writer);
+                    ProtoWriter.WriteInt32(0, writer);
                     break;
                 case Proto.gameResultType.Huangzhuang:
-                    ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 case Proto.gameResultType.JieSan:
-                    ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, val);
@@ -405,7 +405,7 @@ default:
                 // Accepts both encodings for packed-compatible varint lists.
                 if (reader.WireType != WireType.String)
                 {
-                    nval_ = (int)reader.FieldNumber;
+                    nval_ = reader.FieldNumber;
                     do {
                         nv_.Add(reader.ReadInt32());
                     } while (reader.TryReadFieldHeader(nval_));
@@ -427,7 +427,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                int nval_ = (int)reader.FieldNumber;
+                int nval_ = reader.FieldNumber;
                 List<Proto.XTPHZGame.XTPHZResultPlayer> nv_ = obj.players;
                 if(nv_ == null) {
                     nv_ = new List<Proto.XTPHZGame.XTPHZResultPlayer>();

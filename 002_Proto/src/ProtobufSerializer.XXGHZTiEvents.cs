@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
           // Scalars arrive as varints. Seat 1 is encoded as 08 01: the header byte is (1 << 3) | 0
           // for a varint, followed by the value.
-          obj0.seat = ((int)((int)reader.ReadInt32()));
+          obj0.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -40,7 +40,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
           Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          obj0.canChi = ((int)((int)reader.ReadInt32()));
+          obj0.canChi = reader.ReadInt32();
           break;
         }
         case 3: {
@@ -50,7 +50,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
           Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          obj0.canpeng = ((int)((int)reader.ReadInt32()));
+          obj0.canpeng = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -133,7 +133,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
           Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          obj0.canHu = ((int)((int)reader.ReadInt32()));
+          obj0.canHu = reader.ReadInt32();
           break;
         }
         // Field numbers this method does not know are stored in the instance's extension data.
@@ -249,7 +249,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
           Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          obj0.seat = ((int)((int)reader.ReadInt32()));
+          obj0.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -280,7 +280,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
           Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          obj0.localHuxi = ((int)((int)reader.ReadInt32()));
+          obj0.localHuxi = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -290,7 +290,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
           Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          obj0.totalhuxi = ((int)((int)reader.ReadInt32()));
+          obj0.totalhuxi = reader.ReadInt32();
           break;
         }
         case 5: {
@@ -310,7 +310,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           if (reader.WireType != ProtoBuf.WireType.String) {
             int tmpFieldNumber = reader.FieldNumber;
             do {
-              list.Add(((int)reader.ReadInt32()));
+              list.Add(reader.ReadInt32());
             } while (reader.TryReadFieldHeader(tmpFieldNumber));
           }
           else {
@@ -318,7 +318,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             // HasSubValue stays true while bytes remain inside the packed block's length. The loop
             // ends exactly at the block's end.
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-              list.Add(((int)reader.ReadInt32()));
+              list.Add(reader.ReadInt32());
             }
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
           }
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZTi)obj;
           }
           Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          obj0.seat = ((int)((int)reader.ReadInt32()));
+          obj0.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -499,7 +499,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZTi)obj;
           }
           Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          obj0.localHuxi = ((int)((int)reader.ReadInt32()));
+          obj0.localHuxi = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -509,7 +509,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZTi)obj;
           }
           Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          obj0.totalhuxi = ((int)((int)reader.ReadInt32()));
+          obj0.totalhuxi = reader.ReadInt32();
           break;
         }
         case 5: {
@@ -528,13 +528,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           if (reader.WireType != ProtoBuf.WireType.String) {
             int tmpFieldNumber = reader.FieldNumber;
             do {
-              list.Add(((int)reader.ReadInt32()));
+              list.Add(reader.ReadInt32());
             } while (reader.TryReadFieldHeader(tmpFieldNumber));
           }
           else {
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-              list.Add(((int)reader.ReadInt32()));
+              list.Add(reader.ReadInt32());
             }
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
           }
@@ -684,7 +684,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZWei)obj;
           }
           Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.seat = ((int)((int)reader.ReadInt32()));
+          obj0.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -711,7 +711,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZWei)obj;
           }
           Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.localHuxi = ((int)((int)reader.ReadInt32()));
+          obj0.localHuxi = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -721,7 +721,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZWei)obj;
           }
           Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.totalhuxi = ((int)((int)reader.ReadInt32()));
+          obj0.totalhuxi = reader.ReadInt32();
           break;
         }
         case 5: {
@@ -740,13 +740,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           if (reader.WireType != ProtoBuf.WireType.String) {
             int tmpFieldNumber = reader.FieldNumber;
             do {
-              list.Add(((int)reader.ReadInt32()));
+              list.Add(reader.ReadInt32());
             } while (reader.TryReadFieldHeader(tmpFieldNumber));
           }
           else {
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-              list.Add(((int)reader.ReadInt32()));
+              list.Add(reader.ReadInt32());
             }
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
           }
@@ -803,7 +803,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             instance = (Proto.EventXXGHZWei)obj;
           }
           Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.leftcount = ((int)((int)reader.ReadInt32()));
+          obj0.leftcount = reader.ReadInt32();
           break;
         }
         default: {

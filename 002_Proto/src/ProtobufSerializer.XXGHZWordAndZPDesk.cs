@@ -166,13 +166,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 			case Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao:
-				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao:
-				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao:
-				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -212,31 +212,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi:
-				ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng:
-				ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan:
-				ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei:
-				ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei:
-				ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao:
-				ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti:
-				ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi:
-				ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
 			case Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi:
-				ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -292,19 +292,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		var x0 = value.seat;
 		// Zero is the default and is omitted, so a reader cannot tell seat 0 from an absent seat.
 		// For example, seat 2, id 0 and score 5 writes only fields 1 and 3.
-		if (x0 != (int)0)
+		if (x0 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x0, dest);
 		}
 		var x1 = value.id;
-		if (x1 != (int)0)
+		if (x1 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
 		}
 		var x2 = value.score;
-		if (x2 != (int)0)
+		if (x2 != 0)
 		{
 			// WriteInt32 encodes a negative score as a ten-byte varint, sign-extended to 64 bits.
 			// Values from 0 to 127 take one byte.
@@ -426,19 +426,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(Proto.ZPDesk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ZPDesk), value.GetType());
 		var x0 = value.id;
-		if (x0 != (int)0)
+		if (x0 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x0, dest);
 		}
 		var x1 = value.yourseat;
-		if (x1 != (int)0)
+		if (x1 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
 		}
 		var x2 = value.creator;
-		if (x2 != (int)0)
+		if (x2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
@@ -459,13 +459,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		var x7 = value.hallid;
-		if (x7 != (int)0)
+		if (x7 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x7, dest);
 		}
 		var x8 = value.actionTurn;
-		if (x8 != (int)0)
+		if (x8 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x8, dest);
@@ -479,33 +479,33 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			switch (x9)
 			{
 				case Proto.gameType.PENGHUZI:
-					ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case Proto.gameType.WAIHUZI:
-					ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case Proto.gameType.LIUHUQIANG:
-					ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				case Proto.gameType.GOAHUZI:
-					ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				case Proto.gameType.XTPAOHUZI:
-					ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				case Proto.gameType.SYPAOHUZI:
-					ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
 				// Wire numbers jump from 5 to 11. These three members encode as 11, 12 and 13, not
 				// 6 to 8, and must match the peer's decoder exactly.
 				case Proto.gameType.ZHUANZHUAN:
-					ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
 				case Proto.gameType.HONGZHONG:
-					ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
 				case Proto.gameType.CHANGSHA:
-					ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
 				default:
 					// An unnamed enum value throws mid-message, after the field-7 header is
@@ -549,43 +549,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(x16, dest);
 		}
 		var x18 = value.playercounts;
-		if (x18 != (int)0)
+		if (x18 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x18, dest);
 		}
 		var x19 = value.owner;
-		if (x19 != (int)0)
+		if (x19 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x19, dest);
 		}
 		var x20 = value.currentRound;
-		if (x20 != (int)0)
+		if (x20 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x20, dest);
 		}
 		var x21 = value.round;
-		if (x21 != (int)0)
+		if (x21 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x21, dest);
 		}
 		var x22 = value.leftCount;
-		if (x22 != (int)0)
+		if (x22 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x22, dest);
 		}
 		var x23 = value.outseat;
-		if (x23 != (int)0)
+		if (x23 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x23, dest);
 		}
 		var x24 = value.lastseat;
-		if (x24 != (int)0)
+		if (x24 != 0)
 		{
 			// Field numbers go from 17 to 19, skipping 18, and later from 38 to 41. Existing
 			// numbers must stay fixed for peers to decode.
@@ -593,49 +593,49 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(x24, dest);
 		}
 		var x25 = value.lastcard;
-		if (x25 != (int)0)
+		if (x25 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x25, dest);
 		}
 		var x26 = value.hucard;
-		if (x26 != (int)0)
+		if (x26 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x26, dest);
 		}
 		var x27 = value.turnseat;
-		if (x27 != (int)0)
+		if (x27 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x27, dest);
 		}
 		var x28 = value.lastpengpaochiseat;
-		if (x28 != (int)0)
+		if (x28 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x28, dest);
 		}
 		var x29 = value.mocard;
-		if (x29 != (int)0)
+		if (x29 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x29, dest);
 		}
 		var x30 = value.mocardseat;
-		if (x30 != (int)0)
+		if (x30 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x30, dest);
 		}
 		var x31 = value.liangzhangcard;
-		if (x31 != (int)0)
+		if (x31 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x31, dest);
 		}
 		var x32 = value.begin;
-		if (x32 != (int)0)
+		if (x32 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x32, dest);
@@ -683,13 +683,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		var x45 = value.dingshen;
-		if (x45 != (int)0)
+		if (x45 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x45, dest);
 		}
 		var x46 = value.lastpenggangchiseat;
-		if (x46 != (int)0)
+		if (x46 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x46, dest);
@@ -735,7 +735,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.EndSubItem(x55, dest);
 		}
 		var x57 = value.totalCard;
-		if (x57 != (int)0)
+		if (x57 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(x57, dest);

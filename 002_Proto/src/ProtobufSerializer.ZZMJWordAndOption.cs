@@ -67,7 +67,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // Seat 0 is left off the wire. A reader sees no field 5 and keeps the seat the object
         // already has.
         int num = obj.fangpenggangseat;
-        if (num != (int)0)
+        if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             var tmp = obj.rounds;
             // A round count of 0 is omitted. Reading such data back leaves rounds at whatever the
             // object already holds.
-            if (tmp != (int)0)
+            if (tmp != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -294,7 +294,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = obj.peoplecount;
-            if (tmp != (int)0)
+            if (tmp != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -302,7 +302,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = obj.dianpaohu;
-            if (tmp != (bool)false)
+            if (tmp != false)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
@@ -310,7 +310,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = obj.zimohu;
-            if (tmp != (bool)false)
+            if (tmp != false)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
@@ -318,7 +318,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = obj.qidui;
-            if (tmp != (bool)false)
+            if (tmp != false)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
@@ -326,7 +326,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = obj.zhuangxian;
-            if (tmp != (bool)false)
+            if (tmp != false)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
@@ -336,7 +336,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // A bird count of 0 writes no field 7. Negative counts are written as they are, as
             // ten-byte varints.
             var tmp = obj.zaniaocount;
-            if (tmp != (int)0)
+            if (tmp != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -344,7 +344,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = obj.quanzhongfanbei;
-            if (tmp != (bool)false)
+            if (tmp != false)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
@@ -352,7 +352,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         {
             var tmp = obj.hongzhong;
-            if (tmp != (bool)false)
+            if (tmp != false)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);

@@ -340,23 +340,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // Changing one side alone makes records read back as a different game or
                     // throw.
                     case global::Proto.gameType.PENGHUZI:
-                        ProtoWriter.WriteInt32((int)0, writer);                                         break;
+                        ProtoWriter.WriteInt32(0, writer);                                         break;
                     case global::Proto.gameType.WAIHUZI:
-                        ProtoWriter.WriteInt32((int)1, writer);                                         break;
+                        ProtoWriter.WriteInt32(1, writer);                                         break;
                     case global::Proto.gameType.LIUHUQIANG:
-                        ProtoWriter.WriteInt32((int)2, writer);                                         break;
+                        ProtoWriter.WriteInt32(2, writer);                                         break;
                     case global::Proto.gameType.GOAHUZI:
-                        ProtoWriter.WriteInt32((int)3, writer);                                         break;
+                        ProtoWriter.WriteInt32(3, writer);                                         break;
                     case global::Proto.gameType.XTPAOHUZI:
-                        ProtoWriter.WriteInt32((int)4, writer);                                         break;
+                        ProtoWriter.WriteInt32(4, writer);                                         break;
                     case global::Proto.gameType.SYPAOHUZI:
-                        ProtoWriter.WriteInt32((int)5, writer);                                         break;
+                        ProtoWriter.WriteInt32(5, writer);                                         break;
                     case global::Proto.gameType.ZHUANZHUAN:
-                        ProtoWriter.WriteInt32((int)11, writer);                                          break;
+                        ProtoWriter.WriteInt32(11, writer);                                          break;
                     case global::Proto.gameType.HONGZHONG:
-                        ProtoWriter.WriteInt32((int)12, writer);                                          break;
+                        ProtoWriter.WriteInt32(12, writer);                                          break;
                     case global::Proto.gameType.CHANGSHA:
-                        ProtoWriter.WriteInt32((int)13, writer);                                          break;
+                        ProtoWriter.WriteInt32(13, writer);                                          break;
                     default:
                         // A member with no mapped number throws. An undefined number is never
                         // written.
@@ -500,103 +500,103 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 switch(value)
                 {
                     case global::Proto.eActionType.ActionTurnSeat:
-                        ProtoWriter.WriteInt32((int)5,  writer);
+                        ProtoWriter.WriteInt32(5,  writer);
                         break;
                     case global::Proto.eActionType.ActionTakeCard:
-                        ProtoWriter.WriteInt32((int)6,  writer);
+                        ProtoWriter.WriteInt32(6,  writer);
                         break;
                     case global::Proto.eActionType.ActionOutCard:
-                        ProtoWriter.WriteInt32((int)7,  writer);
+                        ProtoWriter.WriteInt32(7,  writer);
                         break;
                     case global::Proto.eActionType.ActionPeng:
-                        ProtoWriter.WriteInt32((int)8,  writer);
+                        ProtoWriter.WriteInt32(8,  writer);
                         break;
                     case global::Proto.eActionType.ActionSao:
-                        ProtoWriter.WriteInt32((int)9,  writer);
+                        ProtoWriter.WriteInt32(9,  writer);
                         break;
                     case global::Proto.eActionType.ActionPao:
-                        ProtoWriter.WriteInt32((int)10, writer);
+                        ProtoWriter.WriteInt32(10, writer);
                         break;
                     case global::Proto.eActionType.ActionTi:
-                        ProtoWriter.WriteInt32((int)11, writer);
+                        ProtoWriter.WriteInt32(11, writer);
                         break;
                     case global::Proto.eActionType.ActionHu:
-                        ProtoWriter.WriteInt32((int)12, writer);
+                        ProtoWriter.WriteInt32(12, writer);
                         break;
                     case global::Proto.eActionType.ActionTingCard:
-                        ProtoWriter.WriteInt32((int)17, writer);
+                        ProtoWriter.WriteInt32(17, writer);
                         break;
                     case global::Proto.eActionType.ActionHuangZhuang:
-                        ProtoWriter.WriteInt32((int)18, writer);
+                        ProtoWriter.WriteInt32(18, writer);
                         break;
                     case global::Proto.eActionType.ActionShowBattle:
-                        ProtoWriter.WriteInt32((int)19, writer);
+                        ProtoWriter.WriteInt32(19, writer);
                         break;
                     case global::Proto.eActionType.ActionShowTotal:
-                        ProtoWriter.WriteInt32((int)20, writer);
+                        ProtoWriter.WriteInt32(20, writer);
                         break;
                     case global::Proto.eActionType.ActionPengPaoHuTip:
-                        ProtoWriter.WriteInt32((int)21, writer);
+                        ProtoWriter.WriteInt32(21, writer);
                         break;
                     case global::Proto.eActionType.ActionBegin:
-                        ProtoWriter.WriteInt32((int)22, writer);
+                        ProtoWriter.WriteInt32(22, writer);
                         break;
                     case global::Proto.eActionType.ActionSendCards:
-                        ProtoWriter.WriteInt32((int)23, writer);
+                        ProtoWriter.WriteInt32(23, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPPeng:
-                        ProtoWriter.WriteInt32((int)24, writer);
+                        ProtoWriter.WriteInt32(24, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPChi:
-                        ProtoWriter.WriteInt32((int)25, writer);
+                        ProtoWriter.WriteInt32(25, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPWei:
-                        ProtoWriter.WriteInt32((int)26, writer);
+                        ProtoWriter.WriteInt32(26, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPPao:
-                        ProtoWriter.WriteInt32((int)27, writer);
+                        ProtoWriter.WriteInt32(27, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPTi:
-                        ProtoWriter.WriteInt32((int)28, writer);
+                        ProtoWriter.WriteInt32(28, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPHu:
-                        ProtoWriter.WriteInt32((int)29, writer);
+                        ProtoWriter.WriteInt32(29, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPCancel:
-                        ProtoWriter.WriteInt32((int)30, writer);
+                        ProtoWriter.WriteInt32(30, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPDismiss:
-                        ProtoWriter.WriteInt32((int)31, writer);
+                        ProtoWriter.WriteInt32(31, writer);
                         break;
                     case global::Proto.eActionType.ActionDismiss:
-                        ProtoWriter.WriteInt32((int)32, writer);
+                        ProtoWriter.WriteInt32(32, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPKaoPao:
-                        ProtoWriter.WriteInt32((int)33, writer);
+                        ProtoWriter.WriteInt32(33, writer);
                         break;
                     case global::Proto.eActionType.ActionAPPWuHu:
-                        ProtoWriter.WriteInt32((int)34, writer);
+                        ProtoWriter.WriteInt32(34, writer);
                         break;
                     case global::Proto.eActionType.ActionWuHu:
-                        ProtoWriter.WriteInt32((int)35, writer);
+                        ProtoWriter.WriteInt32(35, writer);
                         break;
                     case global::Proto.eActionType.ActionLiangZhang:
-                        ProtoWriter.WriteInt32((int)36, writer);
+                        ProtoWriter.WriteInt32(36, writer);
                         break;
                     case global::Proto.eActionType.ActionDingShen:
-                        ProtoWriter.WriteInt32((int)37, writer);
+                        ProtoWriter.WriteInt32(37, writer);
                         break;
                     case global::Proto.eActionType.ActionZhongShen:
-                        ProtoWriter.WriteInt32((int)38, writer);
+                        ProtoWriter.WriteInt32(38, writer);
                         break;
                     case global::Proto.eActionType.ActionKaiPao:
-                        ProtoWriter.WriteInt32((int)39, writer);
+                        ProtoWriter.WriteInt32(39, writer);
                         break;
                     case global::Proto.eActionType.ActionChi:
-                        ProtoWriter.WriteInt32((int)40, writer);
+                        ProtoWriter.WriteInt32(40, writer);
                         break;
                     case global::Proto.eActionType.ActionDaTuo:
-                        ProtoWriter.WriteInt32((int)41, writer);
+                        ProtoWriter.WriteInt32(41, writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, value);
