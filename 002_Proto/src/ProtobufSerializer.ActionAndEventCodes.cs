@@ -53,7 +53,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// Writes the enum as field 1, varint, of its enclosing message. The header goes out before the
 	/// value is range-checked. Only 0 to 3 are accepted.
 	/// </summary>
-	private static void Write(global::Proto.eInterActionType value, ProtoBuf.ProtoWriter dest) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);{ switch ((global::Proto.eInterActionType)value) {
+	private static void Write(global::Proto.eInterActionType value, ProtoBuf.ProtoWriter dest) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);{ switch (value) {
 		case (global::Proto.eInterActionType)(0): ProtoWriter.WriteInt32(0, dest); break;
 		case (global::Proto.eInterActionType)(1): ProtoWriter.WriteInt32(1, dest); break;
 		case (global::Proto.eInterActionType)(2): ProtoWriter.WriteInt32(2, dest); break;
@@ -77,7 +77,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	/// anywhere, but it must also be added to the Read below. Accepted: 0, 1, 4 to 32, 38, 42 to
 	/// 51, 63 to 70, 72 to 80, 83 to 101 and 200 to 205. Every gap throws.
 	/// </summary>
-	private static void Write(global::Proto.evCode value, ProtoBuf.ProtoWriter dest) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);{ switch ((global::Proto.evCode)value) {
+	private static void Write(global::Proto.evCode value, ProtoBuf.ProtoWriter dest) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);{ switch (value) {
 		case (global::Proto.evCode)(0): ProtoWriter.WriteInt32(0, dest); break;
 		case (global::Proto.evCode)(1): ProtoWriter.WriteInt32(1, dest); break;
 		case (global::Proto.evCode)(4): ProtoWriter.WriteInt32(4, dest); break;
@@ -297,20 +297,17 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			// The instance is created lazily on the first field, so a caller can pass null.
 			// NoteObject registers it with the reader before any field is set.
 			if (value == null) { global::Proto.EventBuZhang tmp = new global::Proto.EventBuZhang(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-			num = source.ReadInt32();
-			value.leftcount = num;
+			value.leftcount = source.ReadInt32();
 			break;
 		}
 		case 2: {
 			if (value == null) { global::Proto.EventBuZhang tmp = new global::Proto.EventBuZhang(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-			num = source.ReadInt32();
-			value.seat = num;
+			value.seat = source.ReadInt32();
 			break;
 		}
 		case 3: {
 			if (value == null) { global::Proto.EventBuZhang tmp = new global::Proto.EventBuZhang(); ProtoReader.NoteObject(tmp, source); value = tmp; }
-			num = source.ReadInt32();
-			value.card = num;
+			value.card = source.ReadInt32();
 			break;
 		}
 		default: {
@@ -340,15 +337,15 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		global::Proto.CSMJGame.CSMJWord ct = value.chiword;
-		if (ct != null) {
+		global::Proto.CSMJGame.CSMJWord chiword = value.chiword;
+		if (chiword != null) {
 			// Length-delimited sub-message with tag 0x1A, which is (3 << 3) | 2. StartSubItem and
 			// EndSubItem frame the nested Write with its length, so they must stay paired around
 			// it.
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			SubItemToken token_ct = ProtoWriter.StartSubItem(ct, dest);
-			Write(ct, dest);
-			ProtoWriter.EndSubItem(token_ct, dest);
+			SubItemToken chiwordToken = ProtoWriter.StartSubItem(chiword, dest);
+			Write(chiword, dest);
+			ProtoWriter.EndSubItem(chiwordToken, dest);
 		}
 		// Repeated field written unpacked, with its own tag 0x20 before every element. Example:
 		// {11, 0} gives 0x20 0x0B 0x20 0x00. Zeros inside the list are kept, unlike the single
@@ -361,13 +358,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				ProtoWriter.WriteInt32(item, dest);
 			}
 		}
-		global::Proto.CSMJGame.CSMJFangZi fz = value.fangzi;
-		if (fz != null) {
+		global::Proto.CSMJGame.CSMJFangZi fangzi = value.fangzi;
+		if (fangzi != null) {
 			// Tag 0x3A, which is (7 << 3) | 2, framed the same way as chiword.
 			ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-			SubItemToken token_fz = ProtoWriter.StartSubItem(fz, dest);
-			Write(fz, dest);
-			ProtoWriter.EndSubItem(token_fz, dest);
+			SubItemToken fangziToken = ProtoWriter.StartSubItem(fangzi, dest);
+			Write(fangzi, dest);
+			ProtoWriter.EndSubItem(fangziToken, dest);
 		}
 		// Unknown fields go last, after field 7.
 		ProtoWriter.AppendExtensionData(value, dest);

@@ -254,9 +254,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 
                 default:
                     // Unknown field numbers, including 15 and above, are kept as extension data so
-                    // they survive a read-then-write round trip. The cast requires the message
+                    // they survive a read-then-write round trip. This requires the message
                     // type to implement IExtensible.
-                    reader.AppendExtensionData((IExtensible)action);
+                    reader.AppendExtensionData(action);
                     break;
             }
         }
@@ -366,7 +366,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
 
         // Unknown fields captured on read are written back last, after all known fields.
-        ProtoWriter.AppendExtensionData((IExtensible)result, writer);
+        ProtoWriter.AppendExtensionData(result, writer);
     }
 
     /// <summary>
@@ -497,7 +497,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     }
 
                 default:
-                    reader.AppendExtensionData((IExtensible)result);
+                    reader.AppendExtensionData(result);
                     break;
             }
         }
@@ -529,7 +529,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(id, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)request, writer);
+        ProtoWriter.AppendExtensionData(request, writer);
     }
 
     /// <summary>
@@ -562,7 +562,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
             // Every field other than 1 is preserved as extension data, so it is written back out
             // by the matching Write.
-            reader.AppendExtensionData((IExtensible)request);
+            reader.AppendExtensionData(request);
         }
 
         if (request == null)
@@ -591,7 +591,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(id, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)request, writer);
+        ProtoWriter.AppendExtensionData(request, writer);
     }
 
     private static Proto.C2SBattleResult Read(Proto.C2SBattleResult request, ProtoReader reader)
@@ -618,7 +618,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 continue;
             }
 
-            reader.AppendExtensionData((IExtensible)request);
+            reader.AppendExtensionData(request);
         }
 
         if (request == null)
@@ -647,7 +647,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteString(shareId, writer);
         }
 
-        ProtoWriter.AppendExtensionData((IExtensible)request, writer);
+        ProtoWriter.AppendExtensionData(request, writer);
     }
 
     private static Proto.C2SBattleVideo Read(Proto.C2SBattleVideo request, ProtoReader reader)
@@ -674,7 +674,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 continue;
             }
 
-            reader.AppendExtensionData((IExtensible)request);
+            reader.AppendExtensionData(request);
         }
 
         // An empty message still yields a new request object rather than null.

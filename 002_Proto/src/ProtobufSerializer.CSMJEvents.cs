@@ -23,8 +23,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				// with the reader before any nested read.
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJChiCard(), reader);
-				int value = reader.ReadInt32();
-				message.seat = value;
+				message.seat = reader.ReadInt32();
 				continue;
 			}
 
@@ -32,8 +31,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJChiCard(), reader);
-				int value = reader.ReadInt32();
-				message.card = value;
+				message.card = reader.ReadInt32();
 				continue;
 			}
 
@@ -167,8 +165,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJGang(), reader);
-				int value = reader.ReadInt32();
-				message.gangseat = value;
+				message.gangseat = reader.ReadInt32();
 				continue;
 			}
 
@@ -211,8 +208,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJGang(), reader);
-				int value = reader.ReadInt32();
-				message.leftcount = value;
+				message.leftcount = reader.ReadInt32();
 				continue;
 			}
 
@@ -220,8 +216,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJGang(), reader);
-				int value = reader.ReadInt32();
-				message.fanggangseat = value;
+				message.fanggangseat = reader.ReadInt32();
 				continue;
 			}
 
@@ -366,8 +361,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJHuCard(), reader);
-				int value = reader.ReadInt32();
-				message.seat = value;
+				message.seat = reader.ReadInt32();
 				continue;
 			}
 
@@ -375,8 +369,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJHuCard(), reader);
-				int value = reader.ReadInt32();
-				message.card = value;
+				message.card = reader.ReadInt32();
 				continue;
 			}
 
@@ -384,8 +377,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJHuCard(), reader);
-				int value = reader.ReadInt32();
-				message.hutype = value;
+				message.hutype = reader.ReadInt32();
 				continue;
 			}
 
@@ -499,8 +491,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJHuCard(), reader);
-				int value = reader.ReadInt32();
-				message.fangpaoseat = value;
+				message.fangpaoseat = reader.ReadInt32();
 				continue;
 			}
 
@@ -564,8 +555,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJPengCard(), reader);
-				int value = reader.ReadInt32();
-				message.seat = value;
+				message.seat = reader.ReadInt32();
 				continue;
 			}
 
@@ -608,8 +598,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJPengCard(), reader);
-				int value = reader.ReadInt32();
-				message.fangpengseat = value;
+				message.fangpengseat = reader.ReadInt32();
 				continue;
 			}
 
@@ -680,8 +669,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJPengGangTip(), reader);
-				int value = reader.ReadInt32();
-				message.seat = value;
+				message.seat = reader.ReadInt32();
 				continue;
 			}
 
@@ -689,8 +677,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJPengGangTip(), reader);
-				int value = reader.ReadInt32();
-				message.canChi = value;
+				message.canChi = reader.ReadInt32();
 				continue;
 			}
 
@@ -698,8 +685,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJPengGangTip(), reader);
-				int value = reader.ReadInt32();
-				message.canpeng = value;
+				message.canpeng = reader.ReadInt32();
 				continue;
 			}
 
@@ -726,8 +712,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (message == null)
 					ProtoReader.NoteObject(message = new Proto.EventCSMJPengGangTip(), reader);
-				int value = reader.ReadInt32();
-				message.cangang = value;
+				message.cangang = reader.ReadInt32();
 				continue;
 			}
 

@@ -22,7 +22,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 // value is null when the caller passes null, as the list readers do. The instance
                 // is created on the first field and registered with NoteObject before any field is
                 // read into it.
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJHuData();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.score = source.ReadInt32();
                 break;
             case 2:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJHuData();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -38,7 +38,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.hucard = source.ReadInt32();
                 break;
             case 3:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJHuData();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -68,7 +68,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             // after the known fields, so fields from a newer schema survive a read and write round
             // trip.
             default:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJHuData();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -77,7 +77,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 break;
         }
         // A message with no fields at all still yields a new, registered instance.
-        if ((object)value == null)
+        if (value == null)
         {
             value = new Proto.CSMJGame.CSMJHuData();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -91,7 +91,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         // Only the exact type is written. A subclass is rejected because this layout has no field
         // for derived-type data.
-        if (((object)value).GetType()!=typeof(Proto.CSMJGame.CSMJOutCards)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.CSMJGame.CSMJOutCards), ((object)value).GetType());
+        if (value.GetType()!=typeof(Proto.CSMJGame.CSMJOutCards)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.CSMJGame.CSMJOutCards), value.GetType());
         int num;
         // Zero, false, null and empty values are not written. On read, such a field is then left
         // at whatever the target already held.
@@ -114,7 +114,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (num)
         {
             case 1:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJOutCards();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -122,7 +122,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.seat = source.ReadInt32();
                 break;
             case 2:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJOutCards();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -136,7 +136,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 else { var tmp=ProtoBuf.ProtoReader.StartSubItem(source); while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) Read_cards.Add(source.ReadInt32()); ProtoBuf.ProtoReader.EndSubItem(tmp, source); }
                 break;
             default:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJOutCards();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -144,7 +144,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 source.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null)
+        if (value == null)
         {
             value = new Proto.CSMJGame.CSMJOutCards();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -157,7 +157,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void Write(Proto.CSMJGame.CSMJResult value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType()!=typeof(Proto.CSMJGame.CSMJResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.CSMJGame.CSMJResult), ((object)value).GetType());
+        if (value.GetType()!=typeof(Proto.CSMJGame.CSMJResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.CSMJGame.CSMJResult), value.GetType());
         int num;
         if ((num=value.id) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
         if ((num=value.owner) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
@@ -191,7 +191,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             {
                 case 1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case 2: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value.resultType); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value.resultType); break;
             }
         }
         if ((num=value.thisround) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
@@ -217,7 +217,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (num)
         {
             case 1:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -225,7 +225,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.id = source.ReadInt32();
                 break;
             case 2:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -233,7 +233,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.owner = source.ReadInt32();
                 break;
             case 3:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -244,7 +244,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 else { var tmp=ProtoBuf.ProtoReader.StartSubItem(source); while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) Read_leftcards.Add(source.ReadInt32()); ProtoBuf.ProtoReader.EndSubItem(tmp, source); }
                 break;
             case 4:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -257,7 +257,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int tmp_players = source.FieldNumber;do{ ProtoBuf.SubItemToken tmp=ProtoBuf.ProtoReader.StartSubItem(source);Proto.CSMJGame.CSMJResultPlayer item=Read((Proto.CSMJGame.CSMJResultPlayer)null, source); ProtoBuf.ProtoReader.EndSubItem(tmp, source); Read_players.Add(item); }while (source.TryReadFieldHeader(tmp_players));
                 break;
             case 5:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -265,7 +265,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.showfinal = source.ReadBoolean();
                 break;
             case 6:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -283,7 +283,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.resultType = format;
                 break;
             case 7:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -291,7 +291,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.thisround = source.ReadInt32();
                 break;
             case 8:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -299,7 +299,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.totalround = source.ReadInt32();
                 break;
             case 9:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -307,7 +307,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.hupaiseat = source.ReadInt32();
                 break;
             case 10:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -315,7 +315,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.fangpaoseat = source.ReadInt32();
                 break;
             case 11:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -326,7 +326,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 else { var tmp=ProtoBuf.ProtoReader.StartSubItem(source); while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) Read_zaniao.Add(source.ReadInt32()); ProtoBuf.ProtoReader.EndSubItem(tmp, source); }
                 break;
             case 12:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.qipaishiNo = source.ReadInt32();
                 break;
             default:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResult();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -342,7 +342,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 source.AppendExtensionData(value);
                 break;
         }
-        if ((object)value == null)
+        if (value == null)
         {
             value = new Proto.CSMJGame.CSMJResult();
             ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -351,7 +351,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     }
     private static void Write(Proto.CSMJGame.CSMJResultPlayer value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType()!=typeof(Proto.CSMJGame.CSMJResultPlayer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.CSMJGame.CSMJResultPlayer), ((object)value).GetType());
+        if (value.GetType()!=typeof(Proto.CSMJGame.CSMJResultPlayer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.CSMJGame.CSMJResultPlayer), value.GetType());
         int num;
         // Field numbers here must match the Read below and the peer's schema. Renumbering any of
         // them breaks messages already exchanged.
@@ -388,7 +388,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if ((num=value.dahucount) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
         if ((num=value.totalscore) != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
         Proto.CSMJGame.CSMJHuData huData;
-        if ((object)(huData=value.huData) != null) { 
+        if ((huData=value.huData) != null) { 
             // huData is written as a length-delimited sub-message even when all of its own fields
             // are zero. That way its presence survives, and the reader sets it on field 13.
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
@@ -405,7 +405,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (num)
         {
             case 1:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -413,7 +413,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.seat = source.ReadInt32();
                 break;
             case 2:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -425,7 +425,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int tmp_words = source.FieldNumber;do{ ProtoBuf.SubItemToken tmp=ProtoBuf.ProtoReader.StartSubItem(source);Proto.CSMJGame.CSMJWord item=Read((Proto.CSMJGame.CSMJWord)null, source); ProtoBuf.ProtoReader.EndSubItem(tmp, source); Read_words.Add(item); }while (source.TryReadFieldHeader(tmp_words));
                 break;
             case 3:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -437,7 +437,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 break;
             // A null string from ReadString leaves the existing headimgurl unchanged.
             case 4:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -445,7 +445,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {string tmp= source.ReadString(); if(tmp!=null) value.headimgurl =tmp; }
                 break;
             case 5:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -454,7 +454,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 break;
             // The same rule applies to nickname: a null read keeps the previous value.
             case 6:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -462,7 +462,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {string tmp= source.ReadString(); if(tmp!=null) value.nickname =tmp; }
                 break;
             case 7:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -470,7 +470,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.sex = source.ReadInt32();
                 break;
             case 8:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -478,7 +478,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.zimocount = source.ReadInt32();
                 break;
             case 9:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -486,7 +486,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.dianpaocount = source.ReadInt32();
                 break;
             case 10:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -494,7 +494,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.xiaohucount = source.ReadInt32();
                 break;
             case 11:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -502,7 +502,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.dahucount = source.ReadInt32();
                 break;
             case 12:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -510,7 +510,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.totalscore = source.ReadInt32();
                 break;
             case 13:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -521,10 +521,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                 // absent ones keep their value.
                 Proto.CSMJGame.CSMJHuData Read_huData= value.huData;ProtoBuf.SubItemToken tmp_huData= ProtoBuf.ProtoReader.StartSubItem(source);Read_huData= Read(Read_huData, source);ProtoBuf.ProtoReader.EndSubItem(tmp_huData, source);
                 // The nested Read never returns null, so after field 13 huData is always set.
-                if((object)Read_huData!=null) value.huData=Read_huData;
+                if(Read_huData!=null) value.huData=Read_huData;
                 break;
             case 14:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -532,7 +532,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 value.localScore = source.ReadInt32();
                 break;
             default:
-                if ((object)value == null)
+                if (value == null)
                 {
                     value = new Proto.CSMJGame.CSMJResultPlayer();
                     ProtoBuf.ProtoReader.NoteObject(value, source);
@@ -542,7 +542,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // A player entry with no fields still produces an instance, so each field-4 entry adds one
         // element to the players list.
-        if ((object)value == null)
+        if (value == null)
         {
             value = new Proto.CSMJGame.CSMJResultPlayer();
             ProtoBuf.ProtoReader.NoteObject(value, source);

@@ -16,10 +16,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         if ((word.cards != null))
         {
-            List<int> cards = word.cards;
             // Each card is written with its own header (unpacked). A null or empty list writes
             // nothing, and the reader cannot tell the two apart.
-            foreach (int card in cards)
+            foreach (int card in word.cards)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(card, writer);
@@ -236,9 +235,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						word = item;
 					}
-					int seat = reader.ReadInt32();
 					// Scalars are overwritten, so if a field appears twice the last value wins.
-					word.fangpenggangseat = seat;
+					word.fangpenggangseat = reader.ReadInt32();
 				}
 				else
 				{
@@ -573,8 +571,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						option = item;
 					}
-					int number = reader.ReadInt32();
-					option.rounds = number;
+					option.rounds = reader.ReadInt32();
 				}
 				else if (fieldNumber == 2)
 				{
@@ -584,8 +581,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						option = item;
 					}
-					int number = reader.ReadInt32();
-					option.peoplecount = number;
+					option.peoplecount = reader.ReadInt32();
 				}
 				else if (fieldNumber == 6)
 				{
@@ -595,8 +591,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						option = item;
 					}
-					bool flag = reader.ReadBoolean();
-					option.zhuangxian = flag;
+					option.zhuangxian = reader.ReadBoolean();
 				}
 				else if (fieldNumber == 7)
 				{
@@ -606,8 +601,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						option = item;
 					}
-					int number = reader.ReadInt32();
-					option.zaniaocount = number;
+					option.zaniaocount = reader.ReadInt32();
 				}
 				else if (fieldNumber == 10)
 				{
@@ -617,8 +611,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						option = item;
 					}
-					bool flag = reader.ReadBoolean();
-					option.yizhihua = flag;
+					option.yizhihua = reader.ReadBoolean();
 				}
 				else if (fieldNumber == 11)
 				{
@@ -628,8 +621,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						option = item;
 					}
-					int number = reader.ReadInt32();
-					option.suanfentype = number;
+					option.suanfentype = reader.ReadInt32();
 				}
 				else if (fieldNumber == 12)
 				{
@@ -639,8 +631,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(item, reader);
 						option = item;
 					}
-					int number = reader.ReadInt32();
-					option.fengdingzhi = number;
+					option.fengdingzhi = reader.ReadInt32();
 				}
 				else
 				{

@@ -12,20 +12,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if (obj.GetType() != typeof(Proto.EventDeskBreak)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventDeskBreak), obj.GetType());
                 if (obj.dismiss != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 if (obj.dismiss != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.dismiss, dest);
-                var tmp4 = obj.deskBreak;
-                if (tmp4 != null)
+                var deskBreak = obj.deskBreak;
+                if (deskBreak != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem must stay paired around the nested Write. The
                     // token lets the writer fill in the length prefix once the nested message's
                     // size is known.
-                    var tok5 = ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest);
-                    Write(tmp4, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(tok5, dest);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(deskBreak, dest);
+                    Write(deskBreak, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
                 // Unknown fields kept from an earlier read are written back after the known ones.
                 // A round trip through this type therefore keeps fields it does not model.
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// obj is either an existing instance whose fields are overwritten or merged, or null, in
@@ -50,23 +50,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     case 2:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventDeskBreak(), source);
-                        var tmp6 = obj.deskBreak;
+                        var existing = obj.deskBreak;
                         // StartSubItem limits the reader to the sub-message's declared length, so
                         // the nested Read stops at its end. EndSubItem checks that boundary before
                         // the outer loop resumes.
-                        var tok7 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var tmp5 = Read(tmp6, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tok7, source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var result = Read(existing, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // Passing the current deskBreak into Read lets a repeated field 2 merge
                         // into the same object instead of replacing it. The property is only
                         // assigned when a non-null object comes back.
-                        if (tmp5 != null) obj.deskBreak = tmp5;
+                        if (result != null) obj.deskBreak = result;
                         break;
                     default:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventDeskBreak(), source);
                         // Any field number not listed here is stored raw on the object rather than
                         // skipped, and AppendExtensionData in Write sends it back out.
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -85,7 +85,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.card, dest);
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Proto.EventDingShen Read(Proto.EventDingShen obj, ProtoBuf.ProtoReader source)
         {
@@ -104,7 +104,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     default:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventDingShen(), source);
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -118,12 +118,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(Proto.EventDistanceTip obj, ProtoBuf.ProtoWriter dest)
         {
             if (obj.GetType() != typeof(Proto.EventDistanceTip)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventDistanceTip), obj.GetType());
-                { var tmp2 = obj.noaddress; if (tmp2 != null) foreach (var tmp3 in tmp2) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp3, dest); } }
-                { var tmp4 = obj.sameip1; if (tmp4 != null) foreach (var tmp5 in tmp4) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp5, dest); } }
-                { var tmp6 = obj.sameip2; if (tmp6 != null) foreach (var tmp7 in tmp6) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp7, dest); } }
-                { var tmp8 = obj.distance1; if (tmp8 != null) foreach (var tmp9 in tmp8) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp9, dest); } }
-                { var tmp10 = obj.distance2; if (tmp10 != null) foreach (var tmp11 in tmp10) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(tmp11, dest); } }
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+                { var list = obj.noaddress; if (list != null) foreach (var item in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(item, dest); } }
+                { var list = obj.sameip1; if (list != null) foreach (var item in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(item, dest); } }
+                { var list = obj.sameip2; if (list != null) foreach (var item in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(item, dest); } }
+                { var list = obj.distance1; if (list != null) foreach (var item in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(item, dest); } }
+                { var list = obj.distance2; if (list != null) foreach (var item in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(item, dest); } }
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Proto.EventDistanceTip Read(Proto.EventDistanceTip obj, ProtoBuf.ProtoReader source)
         {
@@ -176,7 +176,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         } break;
                     default:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventDistanceTip(), source);
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -204,7 +204,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 // Null and empty both write nothing, so the reader cannot tell them apart.
                 if (!string.IsNullOrEmpty(obj.para)) ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 if (!string.IsNullOrEmpty(obj.para)) ProtoBuf.ProtoWriter.WriteString(obj.para, dest);
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Proto.EventInteraction Read(Proto.EventInteraction obj, ProtoBuf.ProtoReader source)
         {
@@ -240,7 +240,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     default:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventInteraction(), source);
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if (obj.seat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.seat, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.card, dest);
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Proto.EventLHQBadCard Read(Proto.EventLHQBadCard obj, ProtoBuf.ProtoReader source)
         {
@@ -273,7 +273,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     default:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventLHQBadCard(), source);
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -295,13 +295,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if (obj.chiword != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.chiword, dest); Write(obj.chiword, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
                 if (obj.fangzi1 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.fangzi1, dest); Write(obj.fangzi1, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
                 if (obj.fagnzi2 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.fagnzi2, dest); Write(obj.fagnzi2, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
-                { var tmp7 = obj.handCards; if (tmp7 != null) foreach (var tmp8 in tmp7) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest); } }
+                { var cards = obj.handCards; if (cards != null) foreach (var card in cards) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(card, dest); } }
                 if (obj.fangzi != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(obj.fangzi, dest); Write(obj.fangzi, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); }
                 if (obj.localHuxi != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 if (obj.localHuxi != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.localHuxi, dest);
                 if (obj.totalhuxi != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 if (obj.totalhuxi != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.totalhuxi, dest);
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Proto.EventLHQChiCard Read(Proto.EventLHQChiCard obj, ProtoBuf.ProtoReader source)
         {
@@ -321,31 +321,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     case 3:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventLHQChiCard(), source);
                         {
-                            var tmp4 = obj.chiword;
-                            var tok6 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp3 = Read(tmp4, source);
-                            ProtoBuf.ProtoReader.EndSubItem(tok6, source);
-                            if (tmp3 != null) obj.chiword = tmp3;
+                            var existing = obj.chiword;
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var result = Read(existing, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            if (result != null) obj.chiword = result;
                         }
                         break;
                     case 4:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventLHQChiCard(), source);
                         {
-                            var tmp7 = obj.fangzi1;
-                            var tok9 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp6 = Read(tmp7, source);
-                            ProtoBuf.ProtoReader.EndSubItem(tok9, source);
-                            if (tmp6 != null) obj.fangzi1 = tmp6;
+                            var existing = obj.fangzi1;
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var result = Read(existing, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            if (result != null) obj.fangzi1 = result;
                         }
                         break;
                     case 5:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventLHQChiCard(), source);
                         {
-                            var tmp10 = obj.fagnzi2;
-                            var tok12 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp9 = Read(tmp10, source);
-                            ProtoBuf.ProtoReader.EndSubItem(tok12, source);
-                            if (tmp9 != null) obj.fagnzi2 = tmp9;
+                            var existing = obj.fagnzi2;
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var result = Read(existing, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            if (result != null) obj.fagnzi2 = result;
                         }
                         break;
                     case 6: {
@@ -368,7 +368,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            var tok13 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // HasSubValue turns false at the end of the packed block's declared
                             // length, so numbers are read until the block is used up. An empty
                             // block adds nothing.
@@ -376,17 +376,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             {
                                 val.Add(source.ReadInt32());
                             }
-                            ProtoBuf.ProtoReader.EndSubItem(tok13, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         } break;
                     case 7:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventLHQChiCard(), source);
                         {
-                            var tmp14 = obj.fangzi;
-                            var tok16 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            var tmp13 = Read(tmp14, source);
-                            ProtoBuf.ProtoReader.EndSubItem(tok16, source);
-                            if (tmp13 != null) obj.fangzi = tmp13;
+                            var existing = obj.fangzi;
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var result = Read(existing, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            if (result != null) obj.fangzi = result;
                         }
                         break;
                     case 8:
@@ -399,7 +399,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     default:
                         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Proto.EventLHQChiCard(), source);
-                        source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -419,11 +419,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if (obj.card != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.card, dest);
                 if (obj.hutype != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 if (obj.hutype != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.hutype, dest);
-                { var tmp1 = obj.localHuxi; if (tmp1 != null) foreach (var tmp2 in tmp1) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest); Write(tmp2, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); } }
-                { var tmp3 = obj.totalhuxi; if (tmp3 != null) foreach (var tmp4 in tmp3) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest); Write(tmp4, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); } }
+                { var list = obj.localHuxi; if (list != null) foreach (var item in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); } }
+                { var list = obj.totalhuxi; if (list != null) foreach (var item in list) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); var tmp = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest); } }
                 if (obj.fangpaoseat != 0) ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 if (obj.fangpaoseat != 0) ProtoBuf.ProtoWriter.WriteInt32(obj.fangpaoseat, dest);
-                ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+                ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 }
 

@@ -20,7 +20,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// field number that repeats is read again, and the last scalar value wins.
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				SubItemToken token;
@@ -56,13 +55,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 							// The current fangwords2 is passed in so that a repeated field 4
 							// merges into the existing PHZWord instead of starting a new one. This
 							// follows protobuf merge rules for sub-messages.
-							global::Proto.PHZGame.PHZWord fangwords = instance.fangwords2;
+							global::Proto.PHZGame.PHZWord fangwords2 = instance.fangwords2;
 							// StartSubItem limits the nested read to the length prefix. EndSubItem
 							// then checks that the nested message used exactly that many bytes.
 							token = ProtoReader.StartSubItem(source);
-							global::Proto.PHZGame.PHZWord phzword = ProtobufSerializer.Read(fangwords, source);
+							value = ProtobufSerializer.Read(fangwords2, source);
 							ProtoReader.EndSubItem(token, source);
-							value = phzword;
 							// The field is assigned only when the nested read returns a value. A
 							// null result leaves the previous fangwords2 in place.
 							if (value != null)
@@ -79,11 +77,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 							ProtoReader.NoteObject(c2SPHZChiGroup3, source);
 							instance = c2SPHZChiGroup3;
 						}
-						global::Proto.PHZGame.PHZWord fangwords2 = instance.fangwords1;
+						global::Proto.PHZGame.PHZWord fangwords1 = instance.fangwords1;
 						token = ProtoReader.StartSubItem(source);
-						global::Proto.PHZGame.PHZWord phzword = ProtobufSerializer.Read(fangwords2, source);
+						value = ProtobufSerializer.Read(fangwords1, source);
 						ProtoReader.EndSubItem(token, source);
-						value = phzword;
 						if (value != null)
 						{
 							instance.fangwords1 = value;
@@ -100,9 +97,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 					}
 					global::Proto.PHZGame.PHZWord word = instance.word;
 					token = ProtoReader.StartSubItem(source);
-					global::Proto.PHZGame.PHZWord phzword = ProtobufSerializer.Read(word, source);
+					value = ProtobufSerializer.Read(word, source);
 					ProtoReader.EndSubItem(token, source);
-					value = phzword;
 					if (value != null)
 					{
 						instance.word = value;
@@ -117,8 +113,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SPHZChiGroup5, source);
 					instance = c2SPHZChiGroup5;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		// An empty body never reaches a field branch. The message is still created here, so Read
@@ -140,8 +135,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		// Only the exact type is accepted. This model has no field for a subclass, so a derived
 		// instance throws instead of losing its extra members silently.
-		bool flag = instance.GetType() != typeof(global::Proto.C2SPHZDaNiao);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SPHZDaNiao))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SPHZDaNiao), instance.GetType());
 		}
@@ -149,16 +143,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// A seat of 0 is not written, and a reader then leaves seat at its default. So 0 cannot be
 		// told apart from "not sent". Seat 3 encodes as 0x08 0x03: header (1<<3)|0, then the
 		// varint.
-		bool flag2 = seat != 0;
-		if (flag2)
+		if (seat != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(seat, dest);
 		}
 		bool daniao = instance.daniao;
-		bool flag3 = daniao;
 		// Only true is written. daniao = true encodes as 0x10 0x01: header (2<<3)|0, then 1.
-		if (flag3)
+		if (daniao)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(daniao, dest);
@@ -173,7 +165,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -194,8 +185,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(c2SPHZDaNiao2, source);
 						instance = c2SPHZDaNiao2;
 					}
-					bool daniao = source.ReadBoolean();
-					instance.daniao = daniao;
+					instance.daniao = source.ReadBoolean();
 				}
 			}
 			else
@@ -206,8 +196,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SPHZDaNiao3, source);
 					instance = c2SPHZDaNiao3;
 				}
-				key = source.ReadInt32();
-				instance.seat = key;
+				instance.seat = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -225,16 +214,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Proto.C2SPHZOutCard instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SPHZOutCard);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SPHZOutCard))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SPHZOutCard), instance.GetType());
 		}
 		int card = instance.card;
 		// Card 0 is skipped. A negative int32 is still written as a varint and takes 10 bytes on
 		// the wire, because it is sign-extended to 64 bits.
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
@@ -247,7 +234,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (instance == null)
@@ -266,8 +252,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SPHZOutCard2, source);
 					instance = c2SPHZOutCard2;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -285,8 +270,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Proto.C2SSendLocation instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SSendLocation);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SSendLocation))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SSendLocation), instance.GetType());
 		}
@@ -294,23 +278,20 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// A coordinate of exactly 0.0 is not sent, and -0.0 compares equal to 0.0, so it is
 		// skipped too. The reader then keeps whatever value the field already had. Longitude 1.5
 		// writes the header 0x09, which is (1<<3)|1, followed by 8 little-endian bytes.
-		bool flag2 = longitude != 0.0;
-		if (flag2)
+		if (longitude != 0.0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, dest);
 			ProtoWriter.WriteDouble(longitude, dest);
 		}
 		double latitude = instance.latitude;
-		bool flag3 = latitude != 0.0;
-		if (flag3)
+		if (latitude != 0.0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
 			ProtoWriter.WriteDouble(latitude, dest);
 		}
 		string address = instance.address;
 		// Null and "" are both skipped, so the receiver cannot tell them apart.
-		bool flag4 = address != null && address != "";
-		if (flag4)
+		if (address != null && address != "")
 		{
 			// The header for field 3 is 0x1A, which is (3<<3)|2 for the length-delimited type.
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -324,7 +305,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			double num2;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -350,8 +330,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						// Only a non-null string replaces address. A present but zero-length field
 						// 3 still sets it to "".
 						string address = source.ReadString();
-						bool flag = address != null;
-						if (flag)
+						if (address != null)
 						{
 							instance.address = address;
 						}
@@ -367,8 +346,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					}
 					// Fields 1 and 2 are read as raw 8-byte doubles. Their wire types must match
 					// the Fixed64 used by Write.
-					num2 = source.ReadDouble();
-					instance.latitude = num2;
+					instance.latitude = source.ReadDouble();
 				}
 			}
 			else
@@ -379,8 +357,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SSendLocation4, source);
 					instance = c2SSendLocation4;
 				}
-				num2 = source.ReadDouble();
-				instance.longitude = num2;
+				instance.longitude = source.ReadDouble();
 			}
 		}
 		if (instance == null)
@@ -398,14 +375,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Proto.C2SSYPHZChiGroup instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SSYPHZChiGroup);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SSYPHZChiGroup))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SSYPHZChiGroup), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
@@ -413,8 +388,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		global::Proto.SYPHZGame.SYPHZWord word = instance.word;
 		// A null sub-message is left out entirely. A non-null but empty SYPHZWord is still written
 		// as a header with length 0, so the reader creates an object for it.
-		bool flag3 = word != null;
-		if (flag3)
+		if (word != null)
 		{
 			// Sub-messages use the length-delimited wire type. Field 2 therefore gets the header
 			// 0x12, which is (2<<3)|2.
@@ -427,8 +401,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		global::Proto.SYPHZGame.SYPHZWord fangwords = instance.fangwords1;
-		bool flag4 = fangwords != null;
-		if (flag4)
+		if (fangwords != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			SubItemToken token2 = ProtoWriter.StartSubItem(fangwords, dest);
@@ -436,8 +409,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.EndSubItem(token2, dest);
 		}
 		global::Proto.SYPHZGame.SYPHZWord fangwords2 = instance.fangwords2;
-		bool flag5 = fangwords2 != null;
-		if (flag5)
+		if (fangwords2 != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			SubItemToken token3 = ProtoWriter.StartSubItem(fangwords2, dest);
@@ -456,7 +428,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				SubItemToken token;
@@ -485,11 +456,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 							}
 							// Existing fangwords2 is handed in so that repeated field 4
 							// occurrences merge.
-							global::Proto.SYPHZGame.SYPHZWord fangwords = instance.fangwords2;
+							global::Proto.SYPHZGame.SYPHZWord fangwords2 = instance.fangwords2;
 							token = ProtoReader.StartSubItem(source);
-							global::Proto.SYPHZGame.SYPHZWord syphzword = ProtobufSerializer.Read(fangwords, source);
+							value = ProtobufSerializer.Read(fangwords2, source);
 							ProtoReader.EndSubItem(token, source);
-							value = syphzword;
 							if (value != null)
 							{
 								instance.fangwords2 = value;
@@ -504,11 +474,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 							ProtoReader.NoteObject(c2SSYPHZChiGroup3, source);
 							instance = c2SSYPHZChiGroup3;
 						}
-						global::Proto.SYPHZGame.SYPHZWord fangwords2 = instance.fangwords1;
+						global::Proto.SYPHZGame.SYPHZWord fangwords1 = instance.fangwords1;
 						token = ProtoReader.StartSubItem(source);
-						global::Proto.SYPHZGame.SYPHZWord syphzword = ProtobufSerializer.Read(fangwords2, source);
+						value = ProtobufSerializer.Read(fangwords1, source);
 						ProtoReader.EndSubItem(token, source);
-						value = syphzword;
 						if (value != null)
 						{
 							instance.fangwords1 = value;
@@ -525,9 +494,8 @@ public sealed partial class ProtobufSerializer : TypeModel
 					}
 					global::Proto.SYPHZGame.SYPHZWord word = instance.word;
 					token = ProtoReader.StartSubItem(source);
-					global::Proto.SYPHZGame.SYPHZWord syphzword = ProtobufSerializer.Read(word, source);
+					value = ProtobufSerializer.Read(word, source);
 					ProtoReader.EndSubItem(token, source);
-					value = syphzword;
 					if (value != null)
 					{
 						instance.word = value;
@@ -542,8 +510,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SSYPHZChiGroup5, source);
 					instance = c2SSYPHZChiGroup5;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -560,14 +527,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Proto.C2SSYPHZKaiPao instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SSYPHZKaiPao);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SSYPHZKaiPao))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SSYPHZKaiPao), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
@@ -580,7 +545,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (instance == null)
@@ -599,8 +563,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SSYPHZKaiPao2, source);
 					instance = c2SSYPHZKaiPao2;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -614,14 +577,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	private static void Write(global::Proto.C2SSYPHZOutCard instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SSYPHZOutCard);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SSYPHZOutCard))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SSYPHZOutCard), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
@@ -634,7 +595,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (instance == null)
@@ -653,8 +613,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SSYPHZOutCard2, source);
 					instance = c2SSYPHZOutCard2;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -671,21 +630,18 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Proto.C2SWHZChiGroup instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SWHZChiGroup);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SWHZChiGroup))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SWHZChiGroup), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		global::Proto.WHZGame.WHZWord word = instance.word;
-		bool flag3 = word != null;
-		if (flag3)
+		if (word != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(word, dest);
@@ -704,7 +660,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (num != 2)
@@ -730,10 +685,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::Proto.WHZGame.WHZWord whzword = ProtobufSerializer.Read(word, source);
 					ProtoReader.EndSubItem(token, source);
-					global::Proto.WHZGame.WHZWord whzword2 = whzword;
-					if (whzword2 != null)
+					if (whzword != null)
 					{
-						instance.word = whzword2;
+						instance.word = whzword;
 					}
 				}
 			}
@@ -745,8 +699,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SWHZChiGroup3, source);
 					instance = c2SWHZChiGroup3;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -760,14 +713,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	private static void Write(global::Proto.C2SWHZOutCard instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SWHZOutCard);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SWHZOutCard))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SWHZOutCard), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
@@ -780,7 +731,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (instance == null)
@@ -799,8 +749,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SWHZOutCard2, source);
 					instance = c2SWHZOutCard2;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -814,14 +763,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	private static void Write(global::Proto.C2SWHZPiao instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SWHZPiao);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SWHZPiao))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SWHZPiao), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
@@ -834,7 +781,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (instance == null)
@@ -853,8 +799,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SWHZPiao2, source);
 					instance = c2SWHZPiao2;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -868,14 +813,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 
 	private static void Write(global::Proto.C2SWHZQin instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SWHZQin);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SWHZQin))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SWHZQin), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
@@ -888,7 +831,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			int key;
 			if (num != 1)
 			{
 				if (instance == null)
@@ -907,8 +849,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SWHZQin2, source);
 					instance = c2SWHZQin2;
 				}
-				key = source.ReadInt32();
-				instance.card = key;
+				instance.card = source.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -925,14 +866,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Proto.C2SWUFUTip instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SWUFUTip);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SWUFUTip))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SWUFUTip), instance.GetType());
 		}
 		bool alarm = instance.alarm;
-		bool flag2 = alarm;
-		if (flag2)
+		if (alarm)
 		{
 			// alarm = true encodes as 0x08 0x01.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -950,7 +889,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			bool alarm;
 			if (num != 1)
 			{
 				if (instance == null)
@@ -969,8 +907,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(c2SWUFUTip2, source);
 					instance = c2SWUFUTip2;
 				}
-				alarm = source.ReadBoolean();
-				instance.alarm = alarm;
+				instance.alarm = source.ReadBoolean();
 			}
 		}
 		if (instance == null)
@@ -988,21 +925,18 @@ public sealed partial class ProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::Proto.C2SXTPHZChiGroup instance, ProtoBuf.ProtoWriter dest)
 	{
-		bool flag = instance.GetType() != typeof(global::Proto.C2SXTPHZChiGroup);
-		if (flag)
+		if (instance.GetType() != typeof(global::Proto.C2SXTPHZChiGroup))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SXTPHZChiGroup), instance.GetType());
 		}
 		int card = instance.card;
-		bool flag2 = card != 0;
-		if (flag2)
+		if (card != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(card, dest);
 		}
 		global::Proto.XTPHZGame.XTPHZWord word = instance.word;
-		bool flag3 = word != null;
-		if (flag3)
+		if (word != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(word, dest);
@@ -1012,8 +946,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// fangwords1 goes to field 3 and fangwords2 to field 4. A reader maps them by number, so
 		// swapping them here would swap them on the other side.
 		global::Proto.XTPHZGame.XTPHZWord fangwords = instance.fangwords1;
-		bool flag4 = fangwords != null;
-		if (flag4)
+		if (fangwords != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			SubItemToken token2 = ProtoWriter.StartSubItem(fangwords, dest);
@@ -1021,8 +954,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.EndSubItem(token2, dest);
 		}
 		global::Proto.XTPHZGame.XTPHZWord fangwords2 = instance.fangwords2;
-		bool flag5 = fangwords2 != null;
-		if (flag5)
+		if (fangwords2 != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			SubItemToken token3 = ProtoWriter.StartSubItem(fangwords2, dest);
