@@ -371,51 +371,51 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        Proto.ZZMJOption optValue;
-        optValue = obj.zzmjOption;
-        if (optValue != null)
+        Proto.ZZMJOption zzmjOption;
+        zzmjOption = obj.zzmjOption;
+        if (zzmjOption != null)
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must be paired with the same token. The option's length
             // prefix is only settled at EndSubItem.
-            var token1 = ProtoWriter.StartSubItem(optValue, dest);
-            Write(optValue, dest);
+            var token1 = ProtoWriter.StartSubItem(zzmjOption, dest);
+            Write(zzmjOption, dest);
             ProtoWriter.EndSubItem(token1, dest);
         }
-        Proto.CSMJOption cptValue;
-        cptValue = obj.csmjOption;
-        if (cptValue != null)
+        Proto.CSMJOption csmjOption;
+        csmjOption = obj.csmjOption;
+        if (csmjOption != null)
         {
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            var token2 = ProtoWriter.StartSubItem(cptValue, dest);
-            Write(cptValue, dest);
+            var token2 = ProtoWriter.StartSubItem(csmjOption, dest);
+            Write(csmjOption, dest);
             ProtoWriter.EndSubItem(token2, dest);
         }
-        Proto.PHZOption epValue;
-        epValue = obj.phzOption;
-        if (epValue != null)
+        Proto.PHZOption phzOption;
+        phzOption = obj.phzOption;
+        if (phzOption != null)
         {
             ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-            var token3 = ProtoWriter.StartSubItem(epValue, dest);
-            Write(epValue, dest);
+            var token3 = ProtoWriter.StartSubItem(phzOption, dest);
+            Write(phzOption, dest);
             ProtoWriter.EndSubItem(token3, dest);
         }
-        Proto.WHZOption xptValue;
-        xptValue = obj.whzOption;
-        if (xptValue != null)
+        Proto.WHZOption whzOption;
+        whzOption = obj.whzOption;
+        if (whzOption != null)
         {
             ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            var token4 = ProtoWriter.StartSubItem(xptValue, dest);
-            Write(xptValue, dest);
+            var token4 = ProtoWriter.StartSubItem(whzOption, dest);
+            Write(whzOption, dest);
             ProtoWriter.EndSubItem(token4, dest);
         }
-        Proto.LHQOption fptValue;
-        fptValue = obj.lhqOption;
-        if (fptValue != null)
+        Proto.LHQOption lhqOption;
+        lhqOption = obj.lhqOption;
+        if (lhqOption != null)
         {
             ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-            var token5 = ProtoWriter.StartSubItem(fptValue, dest);
-            Write(fptValue, dest);
+            var token5 = ProtoWriter.StartSubItem(lhqOption, dest);
+            Write(lhqOption, dest);
             ProtoWriter.EndSubItem(token5, dest);
         }
         List<Proto.Hall.HallRecord> records;
@@ -452,31 +452,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         else
         {
         }
-        Proto.XTPHZOption hptValue;
-        hptValue = obj.xtphzOption;
-        if (hptValue != null)
+        Proto.XTPHZOption xtphzOption;
+        xtphzOption = obj.xtphzOption;
+        if (xtphzOption != null)
         {
             ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
-            var token7 = ProtoWriter.StartSubItem(hptValue, dest);
-            Write(hptValue, dest);
+            var token7 = ProtoWriter.StartSubItem(xtphzOption, dest);
+            Write(xtphzOption, dest);
             ProtoWriter.EndSubItem(token7, dest);
         }
-        Proto.SYPHZOption iptValue;
-        iptValue = obj.syphzOption;
-        if (iptValue != null)
+        Proto.SYPHZOption syphzOption;
+        syphzOption = obj.syphzOption;
+        if (syphzOption != null)
         {
             ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-            var token8 = ProtoWriter.StartSubItem(iptValue, dest);
-            Write(iptValue, dest);
+            var token8 = ProtoWriter.StartSubItem(syphzOption, dest);
+            Write(syphzOption, dest);
             ProtoWriter.EndSubItem(token8, dest);
         }
-        Proto.XXGHZOption jptValue;
-        jptValue = obj.xxghzOption;
-        if (jptValue != null)
+        Proto.XXGHZOption xxghzOption;
+        xxghzOption = obj.xxghzOption;
+        if (xxghzOption != null)
         {
             ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-            var token9 = ProtoWriter.StartSubItem(jptValue, dest);
-            Write(jptValue, dest);
+            var token9 = ProtoWriter.StartSubItem(xxghzOption, dest);
+            Write(xxghzOption, dest);
             ProtoWriter.EndSubItem(token9, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -581,20 +581,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object4, source);
                         obj = object4;
                     }
-                    Proto.ZZMJOption valOpt8;
-                    valOpt8 = obj.zzmjOption;
+                    Proto.ZZMJOption zzmjOption;
+                    zzmjOption = obj.zzmjOption;
                     var token10 = ProtoReader.StartSubItem(source);
                     Proto.ZZMJOption val23;
                     // The existing option is passed to Read as its target rather than null, unlike
                     // the record entries at field 9, which always start from a new instance.
-                    val23 = Read(valOpt8, source);
+                    val23 = Read(zzmjOption, source);
                     ProtoReader.EndSubItem(token10, source);
-                    Proto.ZZMJOption val8;
-                    val8 = val23;
                     // The result is assigned only when non-null, so this read never clears an
                     // option already on the hall.
-                    if (val8 != null)
-                        obj.zzmjOption = val8;
+                    if (val23 != null)
+                        obj.zzmjOption = val23;
                     continue;
                 case 5:
                     if (obj == null)
@@ -603,16 +601,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object5, source);
                         obj = object5;
                     }
-                    Proto.CSMJOption valOpt9;
-                    valOpt9 = obj.csmjOption;
+                    Proto.CSMJOption csmjOption;
+                    csmjOption = obj.csmjOption;
                     var token11 = ProtoReader.StartSubItem(source);
                     Proto.CSMJOption val24;
-                    val24 = Read(valOpt9, source);
+                    val24 = Read(csmjOption, source);
                     ProtoReader.EndSubItem(token11, source);
-                    Proto.CSMJOption val9;
-                    val9 = val24;
-                    if (val9 != null)
-                        obj.csmjOption = val9;
+                    if (val24 != null)
+                        obj.csmjOption = val24;
                     continue;
                 case 6:
                     if (obj == null)
@@ -621,16 +617,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object6, source);
                         obj = object6;
                     }
-                    Proto.PHZOption valOpt10;
-                    valOpt10 = obj.phzOption;
+                    Proto.PHZOption phzOption;
+                    phzOption = obj.phzOption;
                     var token12 = ProtoReader.StartSubItem(source);
                     Proto.PHZOption val25;
-                    val25 = Read(valOpt10, source);
+                    val25 = Read(phzOption, source);
                     ProtoReader.EndSubItem(token12, source);
-                    Proto.PHZOption val10;
-                    val10 = val25;
-                    if (val10 != null)
-                        obj.phzOption = val10;
+                    if (val25 != null)
+                        obj.phzOption = val25;
                     continue;
                 case 7:
                     if (obj == null)
@@ -639,16 +633,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object7, source);
                         obj = object7;
                     }
-                    Proto.WHZOption valOpt11;
-                    valOpt11 = obj.whzOption;
+                    Proto.WHZOption whzOption;
+                    whzOption = obj.whzOption;
                     var token13 = ProtoReader.StartSubItem(source);
                     Proto.WHZOption val26;
-                    val26 = Read(valOpt11, source);
+                    val26 = Read(whzOption, source);
                     ProtoReader.EndSubItem(token13, source);
-                    Proto.WHZOption val11;
-                    val11 = val26;
-                    if (val11 != null)
-                        obj.whzOption = val11;
+                    if (val26 != null)
+                        obj.whzOption = val26;
                     continue;
                 case 8:
                     if (obj == null)
@@ -657,16 +649,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object8, source);
                         obj = object8;
                     }
-                    Proto.LHQOption valOpt12;
-                    valOpt12 = obj.lhqOption;
+                    Proto.LHQOption lhqOption;
+                    lhqOption = obj.lhqOption;
                     var token14 = ProtoReader.StartSubItem(source);
                     Proto.LHQOption val27;
-                    val27 = Read(valOpt12, source);
+                    val27 = Read(lhqOption, source);
                     ProtoReader.EndSubItem(token14, source);
-                    Proto.LHQOption val12;
-                    val12 = val27;
-                    if (val12 != null)
-                        obj.lhqOption = val12;
+                    if (val27 != null)
+                        obj.lhqOption = val27;
                     continue;
                 case 9:
                     if (obj == null)
@@ -675,11 +665,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object9, source);
                         obj = object9;
                     }
-                    List<Proto.Hall.HallRecord> useValue1;
-                    useValue1 = obj.records;
-                    if (useValue1 == null)
+                    List<Proto.Hall.HallRecord> records;
+                    records = obj.records;
+                    if (records == null)
                     {
-                        useValue1 = new List<Proto.Hall.HallRecord>();
+                        records = new List<Proto.Hall.HallRecord>();
                     }
                     int num1;
                     // The current field number (9) is kept so the loop above reads only further
@@ -687,8 +677,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     num1 = source.FieldNumber;
                     do
                     {
-                        List<Proto.Hall.HallRecord> list1;
-                        list1 = useValue1;
                         var token15 = ProtoReader.StartSubItem(source);
                         Proto.Hall.HallRecord val28;
                         // Every entry is read into a fresh instance because null is passed, so
@@ -697,9 +685,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // replacing them.
                         val28 = Read((Proto.Hall.HallRecord)null, source);
                         ProtoReader.EndSubItem(token15, source);
-                        Proto.Hall.HallRecord val13;
-                        val13 = val28;
-                        list1.Add(val13);
+                        records.Add(val28);
                     }
                     while (source.TryReadFieldHeader(num1));
                     continue;
@@ -732,16 +718,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object12, source);
                         obj = object12;
                     }
-                    Proto.XTPHZOption vhlOpt7;
-                    vhlOpt7 = obj.xtphzOption;
+                    Proto.XTPHZOption xtphzOption;
+                    xtphzOption = obj.xtphzOption;
                     var token16 = ProtoReader.StartSubItem(source);
                     Proto.XTPHZOption val29;
-                    val29 = Read(vhlOpt7, source);
+                    val29 = Read(xtphzOption, source);
                     ProtoReader.EndSubItem(token16, source);
-                    Proto.XTPHZOption val14;
-                    val14 = val29;
-                    if (val14 != null)
-                        obj.xtphzOption = val14;
+                    if (val29 != null)
+                        obj.xtphzOption = val29;
                     continue;
                 case 13:
                     if (obj == null)
@@ -750,16 +734,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object13, source);
                         obj = object13;
                     }
-                    Proto.SYPHZOption vhlOpt6;
-                    vhlOpt6 = obj.syphzOption;
+                    Proto.SYPHZOption syphzOption;
+                    syphzOption = obj.syphzOption;
                     var token17 = ProtoReader.StartSubItem(source);
                     Proto.SYPHZOption val30;
-                    val30 = Read(vhlOpt6, source);
+                    val30 = Read(syphzOption, source);
                     ProtoReader.EndSubItem(token17, source);
-                    Proto.SYPHZOption val15;
-                    val15 = val30;
-                    if (val15 != null)
-                        obj.syphzOption = val15;
+                    if (val30 != null)
+                        obj.syphzOption = val30;
                     continue;
                 case 14:
                     if (obj == null)
@@ -768,16 +750,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object14, source);
                         obj = object14;
                     }
-                    Proto.XXGHZOption vhlOpt5;
-                    vhlOpt5 = obj.xxghzOption;
+                    Proto.XXGHZOption xxghzOption;
+                    xxghzOption = obj.xxghzOption;
                     var token18 = ProtoReader.StartSubItem(source);
                     Proto.XXGHZOption val31;
-                    val31 = Read(vhlOpt5, source);
+                    val31 = Read(xxghzOption, source);
                     ProtoReader.EndSubItem(token18, source);
-                    Proto.XXGHZOption val16;
-                    val16 = val31;
-                    if (val16 != null)
-                        obj.xxghzOption = val16;
+                    if (val31 != null)
+                        obj.xxghzOption = val31;
                     continue;
                 default:
                     if (obj == null)
@@ -926,25 +906,21 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(object5, source);
                         obj = object5;
                     }
-                    List<Proto.Hall.HallRecord.PlayerBattleInfo> useValue4;
-                    useValue4 = obj.players;
-                    if (useValue4 == null)
+                    List<Proto.Hall.HallRecord.PlayerBattleInfo> players;
+                    players = obj.players;
+                    if (players == null)
                     {
-                        useValue4 = new List<Proto.Hall.HallRecord.PlayerBattleInfo>();
+                        players = new List<Proto.Hall.HallRecord.PlayerBattleInfo>();
                     }
                     int num4;
                     num4 = source.FieldNumber;
                     do
                     {
-                        List<Proto.Hall.HallRecord.PlayerBattleInfo> list4;
-                        list4 = useValue4;
                         var token2 = ProtoReader.StartSubItem(source);
                         Proto.Hall.HallRecord.PlayerBattleInfo val17;
                         val17 = Read((Proto.Hall.HallRecord.PlayerBattleInfo)null, source);
                         ProtoReader.EndSubItem(token2, source);
-                        Proto.Hall.HallRecord.PlayerBattleInfo val5;
-                        val5 = val17;
-                        list4.Add(val5);
+                        players.Add(val17);
                     }
                     while (source.TryReadFieldHeader(num4));
                     continue;

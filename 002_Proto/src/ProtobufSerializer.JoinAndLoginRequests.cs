@@ -74,21 +74,20 @@ public sealed partial class ProtobufSerializer : TypeModel
 						// place rather than replaced.
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int field1 = source.ReadInt32();
-					extensionObject.seat = field1;
+					extensionObject.seat = source.ReadInt32();
 					continue;
 				case 2:
 					if (extensionObject == null) {
 						extensionObject = new Proto.C2SInteraction();
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int enum2Value3 = source.ReadInt32();
+					int typeValue = source.ReadInt32();
 					Proto.eInterActionType field2 = default(Proto.eInterActionType);
-					switch (enum2Value3) {
+					switch (typeValue) {
 						default:
 							// An unlisted number from the peer fails the whole read rather than
 							// being stored as a raw enum value.
-							source.ThrowEnumException(typeof(Proto.eInterActionType), enum2Value3);
+							source.ThrowEnumException(typeof(Proto.eInterActionType), typeValue);
 							break;
 						case 0:
 							field2 = (Proto.eInterActionType)0;
@@ -281,8 +280,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						extensionObject = new Proto.C2SLHQChiGroup();
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int field1 = source.ReadInt32();
-					extensionObject.card = field1;
+					extensionObject.card = source.ReadInt32();
 					continue;
 				case 2:
 					if (extensionObject == null) {
@@ -297,8 +295,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					// This returns reading to the outer message's bounds. It must pair with the
 					// StartSubItem above, or the following fields are misread.
 					ProtoReader.EndSubItem(subItemToken, source);
-					Proto.LHQGame.LHQWord field2_is_set = field2_value;
-					if (field2_is_set != null) {
+					if (field2_value != null) {
 						extensionObject.word = field2_value;
 					}
 					continue;
@@ -311,8 +308,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					subItemToken = ProtoReader.StartSubItem(source);
 					Proto.LHQGame.LHQWord field3_value = Read(field3, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					Proto.LHQGame.LHQWord field3_is_set = field3_value;
-					if (field3_is_set != null) {
+					if (field3_value != null) {
 						extensionObject.fangwords1 = field3_value;
 					}
 					continue;
@@ -325,8 +321,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					subItemToken = ProtoReader.StartSubItem(source);
 					Proto.LHQGame.LHQWord field4_value = Read(field4, source);
 					ProtoReader.EndSubItem(subItemToken, source);
-					Proto.LHQGame.LHQWord field4_is_set = field4_value;
-					if (field4_is_set != null) {
+					if (field4_value != null) {
 						extensionObject.fangwords2 = field4_value;
 					}
 					continue;
@@ -373,8 +368,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						extensionObject = new Proto.C2SLHQKaiPao();
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int field1 = source.ReadInt32();
-					extensionObject.card = field1;
+					extensionObject.card = source.ReadInt32();
 					continue;
 			    default:
 					if (extensionObject == null) {
@@ -419,8 +413,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						extensionObject = new Proto.C2SLHQOutCard();
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int field1 = source.ReadInt32();
-					extensionObject.card = field1;
+					extensionObject.card = source.ReadInt32();
 					continue;
 			    default:
 					if (extensionObject == null) {
@@ -566,8 +559,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						extensionObject = new Proto.C2SLogin();
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int field4 = source.ReadInt32();
-					extensionObject.sex = field4;
+					extensionObject.sex = source.ReadInt32();
 					continue;
 				case 5:
 					if (extensionObject == null) {
@@ -584,13 +576,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 						extensionObject = new Proto.C2SLogin();
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int enum6Value3 = source.ReadInt32();
+					int gameTypeValue = source.ReadInt32();
 					Proto.gameType field6 = default(Proto.gameType);
-					switch (enum6Value3) {
+					switch (gameTypeValue) {
 						default:
 							// A game type number outside the listed set stops the read with an
 							// exception.
-							source.ThrowEnumException(typeof(Proto.gameType), enum6Value3);
+							source.ThrowEnumException(typeof(Proto.gameType), gameTypeValue);
 							break;
 						case 0:
 							field6 = (Proto.gameType)0;
@@ -628,8 +620,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(extensionObject, source);
 					}
 					// Fixed32 always takes exactly four bytes, whatever the value.
-					float field7 = source.ReadSingle();
-					extensionObject.clientversion = field7;
+					extensionObject.clientversion = source.ReadSingle();
 					continue;
 				case 8:
 					if (extensionObject == null) {
@@ -682,11 +673,11 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
 			// Only the varint value is read here; the caller must already have consumed the field
 			// header. Any number other than 0, 1 or 2 throws.
-			int enum1Value3 = source.ReadInt32();
+			int sexValue = source.ReadInt32();
 			Proto.C2SLogin.SexType field1 = default(Proto.C2SLogin.SexType);
-			switch (enum1Value3) {
+			switch (sexValue) {
 				default:
-					source.ThrowEnumException(typeof(Proto.C2SLogin.SexType), enum1Value3);
+					source.ThrowEnumException(typeof(Proto.C2SLogin.SexType), sexValue);
 					break;
 				case 0:
 					field1 = (Proto.C2SLogin.SexType)0;
@@ -728,8 +719,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						extensionObject = new Proto.C2SMJOutCard();
 						ProtoReader.NoteObject(extensionObject, source);
 					}
-					int field1 = source.ReadInt32();
-					extensionObject.card = field1;
+					extensionObject.card = source.ReadInt32();
 					continue;
 			    default:
 					if (extensionObject == null) {

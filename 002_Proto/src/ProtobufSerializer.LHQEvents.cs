@@ -38,15 +38,14 @@ using Proto;
                                         // any value is stored on it.
                                         if (a == null)
                                             ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                                        int fangpaoseat = b.ReadInt32();
-                                        a.fangpaoseat = fangpaoseat;
+                                        a.fangpaoseat = b.ReadInt32();
                                         continue;
                                     }
                                     if (a == null)
                                         ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
                                     // Unknown fields are copied raw into the object's extension
                                     // data, so a later Write can emit them again unchanged.
-                                    b.AppendExtensionData((IExtensible)a);
+                                    b.AppendExtensionData(a);
                                     continue;
                                 }
                                 if (a == null)
@@ -62,14 +61,13 @@ using Proto;
                                 int num2 = b.FieldNumber;
                                 do
                                 {
-                                    List<LHQHuxi> lhqHuxiList = totalhuxi;
                                     // Each element is length-prefixed. StartSubItem limits reading
                                     // to that length, and EndSubItem must receive the same token
                                     // to move past the element.
                                     SubItemToken token = ProtoReader.StartSubItem(b);
                                     LHQHuxi lhqHuxi = Read((LHQHuxi) null, b);
                                     ProtoReader.EndSubItem(token, b);
-                                    lhqHuxiList.Add(lhqHuxi);
+                                    totalhuxi.Add(lhqHuxi);
                                 }
                                 while (b.TryReadFieldHeader(num2));
                                 continue;
@@ -85,31 +83,27 @@ using Proto;
                             int num1 = b.FieldNumber;
                             do
                             {
-                                List<LHQHuxi> lhqHuxiList = localHuxi;
                                 SubItemToken token = ProtoReader.StartSubItem(b);
                                 LHQHuxi lhqHuxi = Read((LHQHuxi) null, b);
                                 ProtoReader.EndSubItem(token, b);
-                                lhqHuxiList.Add(lhqHuxi);
+                                localHuxi.Add(lhqHuxi);
                             }
                             while (b.TryReadFieldHeader(num1));
                             continue;
                         }
                         if (a == null)
                             ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                        int hutype = b.ReadInt32();
-                        a.hutype = hutype;
+                        a.hutype = b.ReadInt32();
                         continue;
                     }
                     if (a == null)
                         ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                    int card = b.ReadInt32();
-                    a.card = card;
+                    a.card = b.ReadInt32();
                     continue;
                 }
                 if (a == null)
                     ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                int seat = b.ReadInt32();
-                a.seat = seat;
+                a.seat = b.ReadInt32();
             }
             // A message with no fields still yields a fresh instance, so the caller never gets
             // null back.
@@ -156,12 +150,11 @@ using Proto;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(localHuxi, b);
             }
-            // Despite the local's name, this holds totalhuxi and is written as field 4.
-            int seat2 = a.totalhuxi;
-            if (seat2 != 0)
+            int totalhuxi = a.totalhuxi;
+            if (totalhuxi != 0)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(seat2, b);
+                ProtoWriter.WriteInt32(totalhuxi, b);
             }
             List<int> handCards = a.handCards;
             // A null list and an empty list both write nothing, so a reader cannot tell them
@@ -205,7 +198,7 @@ using Proto;
                 ProtoWriter.WriteInt32(fromseat, b);
             }
             // Extension data kept from an earlier read goes after all known fields.
-            ProtoWriter.AppendExtensionData((IExtensible) a, b);
+            ProtoWriter.AppendExtensionData(a, b);
         }
 
         /// <summary>
@@ -237,8 +230,7 @@ using Proto;
                                                 {
                                                     if (a == null)
                                                         ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                                                    int fromseat = b.ReadInt32();
-                                                    a.fromseat = fromseat;
+                                                    a.fromseat = b.ReadInt32();
                                                     continue;
                                                 }
                                                 if (a == null)
@@ -246,13 +238,12 @@ using Proto;
                                                 // The instance is created first so unknown data
                                                 // always has an object to attach to, even when it is
                                                 // the first field in the message.
-                                                b.AppendExtensionData((IExtensible)a);
+                                                b.AppendExtensionData(a);
                                                 continue;
                                             }
                                             if (a == null)
                                                 ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                                            int leftcount = b.ReadInt32();
-                                            a.leftcount = leftcount;
+                                            a.leftcount = b.ReadInt32();
                                             continue;
                                         }
                                         if (a == null)
@@ -266,11 +257,10 @@ using Proto;
                                         int num1 = b.FieldNumber;
                                         do
                                         {
-                                            List<LHQGame.LHQBadCards> lhqBadCardsList1 = lhqBadCardsList;
                                             SubItemToken token = ProtoReader.StartSubItem(b);
                                             LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, b);
                                             ProtoReader.EndSubItem(token, b);
-                                            lhqBadCardsList1.Add(lhqBadCards);
+                                            lhqBadCardsList.Add(lhqBadCards);
                                         }
                                         while (b.TryReadFieldHeader(num1));
                                         continue;
@@ -283,11 +273,10 @@ using Proto;
                                     int num2 = b.FieldNumber;
                                     do
                                     {
-                                        List<LHQGame.LHQFangZi> lhqFangZiList1 = lhqFangZiList;
                                         SubItemToken token = ProtoReader.StartSubItem(b);
                                         LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, b);
                                         ProtoReader.EndSubItem(token, b);
-                                        lhqFangZiList1.Add(lhqFangZi);
+                                        lhqFangZiList.Add(lhqFangZi);
                                     }
                                     while (b.TryReadFieldHeader(num2));
                                     continue;
@@ -321,14 +310,12 @@ using Proto;
                             }
                             if (a == null)
                                 ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                            int totalhuxi = b.ReadInt32();
-                            a.totalhuxi = totalhuxi;
+                            a.totalhuxi = b.ReadInt32();
                             continue;
                         }
                         if (a == null)
                             ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                        int localHuxi = b.ReadInt32();
-                        a.localHuxi = localHuxi;
+                        a.localHuxi = b.ReadInt32();
                         continue;
                     }
                     if (a == null)
@@ -339,20 +326,18 @@ using Proto;
                     SubItemToken token2 = ProtoReader.StartSubItem(b);
                     LHQGame.LHQWord lhqWord = Read(word, b);
                     ProtoReader.EndSubItem(token2, b);
-                    LHQGame.LHQWord lhqWord1 = lhqWord;
                     // a.word is assigned only when Read returned an instance. A null result leaves
                     // the previous value in place.
-                    if (lhqWord1 != null)
+                    if (lhqWord != null)
                     {
-                        a.word = lhqWord1;
+                        a.word = lhqWord;
                         continue;
                     }
                     continue;
                 }
                 if (a == null)
                     ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                int paoseat = b.ReadInt32();
-                a.paoseat = paoseat;
+                a.paoseat = b.ReadInt32();
             }
             if (a == null)
                 ProtoReader.NoteObject(a = new EventLHQPao(), b);
@@ -367,11 +352,11 @@ using Proto;
         {
             if (a.GetType() != typeof(EventLHQPengCard))
                 TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengCard), a.GetType());
-            int seat1 = a.seat;
-            if (seat1 != 0)
+            int seat = a.seat;
+            if (seat != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(seat1, b);
+                ProtoWriter.WriteInt32(seat, b);
             }
             LHQGame.LHQWord word = a.word;
             if (word != null)
@@ -387,12 +372,11 @@ using Proto;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(localHuxi, b);
             }
-            // The local named seat2 holds totalhuxi, written as field 4.
-            int seat2 = a.totalhuxi;
-            if (seat2 != 0)
+            int totalhuxi = a.totalhuxi;
+            if (totalhuxi != 0)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(seat2, b);
+                ProtoWriter.WriteInt32(totalhuxi, b);
             }
             List<int> handCards = a.handCards;
             if (handCards != null)
@@ -427,7 +411,7 @@ using Proto;
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
                 ProtoWriter.WriteInt32(pengtype, b);
             }
-            ProtoWriter.AppendExtensionData((IExtensible) a, b);
+            ProtoWriter.AppendExtensionData(a, b);
         }
 
         /// <summary>
@@ -460,13 +444,12 @@ using Proto;
                                             {
                                                 if (a == null)
                                                     ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                                                int pengtype = b.ReadInt32();
-                                                a.pengtype = pengtype;
+                                                a.pengtype = b.ReadInt32();
                                                 continue;
                                             }
                                             if (a == null)
                                                 ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                                            b.AppendExtensionData((IExtensible)a);
+                                            b.AppendExtensionData(a);
                                             continue;
                                         }
                                         if (a == null)
@@ -477,11 +460,10 @@ using Proto;
                                         int num1 = b.FieldNumber;
                                         do
                                         {
-                                            List<LHQGame.LHQBadCards> lhqBadCardsList1 = lhqBadCardsList;
                                             SubItemToken token = ProtoReader.StartSubItem(b);
                                             LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, b);
                                             ProtoReader.EndSubItem(token, b);
-                                            lhqBadCardsList1.Add(lhqBadCards);
+                                            lhqBadCardsList.Add(lhqBadCards);
                                         }
                                         while (b.TryReadFieldHeader(num1));
                                         continue;
@@ -494,11 +476,10 @@ using Proto;
                                     int num2 = b.FieldNumber;
                                     do
                                     {
-                                        List<LHQGame.LHQFangZi> lhqFangZiList1 = lhqFangZiList;
                                         SubItemToken token = ProtoReader.StartSubItem(b);
                                         LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, b);
                                         ProtoReader.EndSubItem(token, b);
-                                        lhqFangZiList1.Add(lhqFangZi);
+                                        lhqFangZiList.Add(lhqFangZi);
                                     }
                                     while (b.TryReadFieldHeader(num2));
                                     continue;
@@ -528,14 +509,12 @@ using Proto;
                             }
                             if (a == null)
                                 ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                            int totalhuxi = b.ReadInt32();
-                            a.totalhuxi = totalhuxi;
+                            a.totalhuxi = b.ReadInt32();
                             continue;
                         }
                         if (a == null)
                             ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                        int localHuxi = b.ReadInt32();
-                        a.localHuxi = localHuxi;
+                        a.localHuxi = b.ReadInt32();
                         continue;
                     }
                     if (a == null)
@@ -545,18 +524,16 @@ using Proto;
                     SubItemToken token2 = ProtoReader.StartSubItem(b);
                     LHQGame.LHQWord lhqWord = Read(word, b);
                     ProtoReader.EndSubItem(token2, b);
-                    LHQGame.LHQWord lhqWord1 = lhqWord;
-                    if (lhqWord1 != null)
+                    if (lhqWord != null)
                     {
-                        a.word = lhqWord1;
+                        a.word = lhqWord;
                         continue;
                     }
                     continue;
                 }
                 if (a == null)
                     ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                int seat = b.ReadInt32();
-                a.seat = seat;
+                a.seat = b.ReadInt32();
             }
             if (a == null)
                 ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
@@ -571,11 +548,11 @@ using Proto;
         {
             if (a.GetType() != typeof(EventLHQPengChiTip))
                 TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengChiTip), a.GetType());
-            int seat1 = a.seat;
-            if (seat1 != 0)
+            int seat = a.seat;
+            if (seat != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(seat1, b);
+                ProtoWriter.WriteInt32(seat, b);
             }
             int canChi = a.canChi;
             // A zero canChi is not written, so the reader keeps whatever value the target already
@@ -585,12 +562,11 @@ using Proto;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(canChi, b);
             }
-            // The local named seat2 holds canpeng, written as field 3.
-            int seat2 = a.canpeng;
-            if (seat2 != 0)
+            int canpeng = a.canpeng;
+            if (canpeng != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(seat2, b);
+                ProtoWriter.WriteInt32(canpeng, b);
             }
             List<LHQGame.LHQWord> chiword = a.chiword;
             if (chiword != null)
@@ -623,7 +599,7 @@ using Proto;
                     Write(instance, b);
                     ProtoWriter.EndSubItem(token, b);
                 }
-            ProtoWriter.AppendExtensionData((IExtensible) a, b);
+            ProtoWriter.AppendExtensionData(a, b);
         }
 
         /// <summary>
@@ -651,7 +627,7 @@ using Proto;
                                     {
                                         if (a == null)
                                             ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                                        b.AppendExtensionData((IExtensible)a);
+                                        b.AppendExtensionData(a);
                                         continue;
                                     }
                                     if (a == null)
@@ -665,11 +641,10 @@ using Proto;
                                     int num1 = b.FieldNumber;
                                     do
                                     {
-                                        List<LHQGame.LHQWord> lhqWordList = fangwords2;
                                         SubItemToken token = ProtoReader.StartSubItem(b);
                                         LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
                                         ProtoReader.EndSubItem(token, b);
-                                        lhqWordList.Add(lhqWord);
+                                        fangwords2.Add(lhqWord);
                                     }
                                     while (b.TryReadFieldHeader(num1));
                                     continue;
@@ -682,11 +657,10 @@ using Proto;
                                 int num2 = b.FieldNumber;
                                 do
                                 {
-                                    List<LHQGame.LHQWord> lhqWordList = fangwords1;
                                     SubItemToken token = ProtoReader.StartSubItem(b);
                                     LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
                                     ProtoReader.EndSubItem(token, b);
-                                    lhqWordList.Add(lhqWord);
+                                    fangwords1.Add(lhqWord);
                                 }
                                 while (b.TryReadFieldHeader(num2));
                                 continue;
@@ -700,31 +674,27 @@ using Proto;
                             int num3 = b.FieldNumber;
                             do
                             {
-                                List<LHQGame.LHQWord> lhqWordList = chiword;
                                 SubItemToken token = ProtoReader.StartSubItem(b);
                                 LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
                                 ProtoReader.EndSubItem(token, b);
-                                lhqWordList.Add(lhqWord);
+                                chiword.Add(lhqWord);
                             }
                             while (b.TryReadFieldHeader(num3));
                             continue;
                         }
                         if (a == null)
                             ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                        int canpeng = b.ReadInt32();
-                        a.canpeng = canpeng;
+                        a.canpeng = b.ReadInt32();
                         continue;
                     }
                     if (a == null)
                         ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                    int canChi = b.ReadInt32();
-                    a.canChi = canChi;
+                    a.canChi = b.ReadInt32();
                     continue;
                 }
                 if (a == null)
                     ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                int seat = b.ReadInt32();
-                a.seat = seat;
+                a.seat = b.ReadInt32();
             }
             // A message with no fields still yields a new instance rather than null.
             if (a == null)

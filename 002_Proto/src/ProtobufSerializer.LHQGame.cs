@@ -28,7 +28,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             Proto.Hall.HallRecord.PlayerBattleInfo battleInfo = new Proto.Hall.HallRecord.PlayerBattleInfo();
-            ProtoReader.NoteObject((object) battleInfo, source);
+            ProtoReader.NoteObject(battleInfo, source);
             instance = battleInfo;
           }
           str1 = source.ReadString();
@@ -44,7 +44,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             Proto.Hall.HallRecord.PlayerBattleInfo battleInfo = new Proto.Hall.HallRecord.PlayerBattleInfo();
-            ProtoReader.NoteObject((object) battleInfo, source);
+            ProtoReader.NoteObject(battleInfo, source);
             instance = battleInfo;
           }
           str2 = source.ReadString();
@@ -59,7 +59,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             Proto.Hall.HallRecord.PlayerBattleInfo battleInfo = new Proto.Hall.HallRecord.PlayerBattleInfo();
-            ProtoReader.NoteObject((object) battleInfo, source);
+            ProtoReader.NoteObject(battleInfo, source);
             instance = battleInfo;
           }
           str3 = source.ReadString();
@@ -73,18 +73,17 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             Proto.Hall.HallRecord.PlayerBattleInfo battleInfo = new Proto.Hall.HallRecord.PlayerBattleInfo();
-            ProtoReader.NoteObject((object) battleInfo, source);
+            ProtoReader.NoteObject(battleInfo, source);
             instance = battleInfo;
           }
-          int num = source.ReadInt32();
-          instance.score = num;
+          instance.score = source.ReadInt32();
           continue;
         case 5:
           string str4;
           if (instance == null)
           {
             Proto.Hall.HallRecord.PlayerBattleInfo battleInfo = new Proto.Hall.HallRecord.PlayerBattleInfo();
-            ProtoReader.NoteObject((object) battleInfo, source);
+            ProtoReader.NoteObject(battleInfo, source);
             instance = battleInfo;
           }
           str4 = source.ReadString();
@@ -100,16 +99,16 @@ public sealed partial class ProtobufSerializer : TypeModel
       if (instance == null)
       {
         Proto.Hall.HallRecord.PlayerBattleInfo battleInfo = new Proto.Hall.HallRecord.PlayerBattleInfo();
-        ProtoReader.NoteObject((object) battleInfo, source);
+        ProtoReader.NoteObject(battleInfo, source);
         instance = battleInfo;
       }
-      source.AppendExtensionData((IExtensible) instance);
+      source.AppendExtensionData(instance);
     }
     // An empty message, with no fields before the end, still yields a new non-null instance.
     if (instance == null)
     {
       Proto.Hall.HallRecord.PlayerBattleInfo battleInfo = new Proto.Hall.HallRecord.PlayerBattleInfo();
-      ProtoReader.NoteObject((object) battleInfo, source);
+      ProtoReader.NoteObject(battleInfo, source);
       instance = battleInfo;
     }
     return instance;
@@ -131,7 +130,7 @@ public sealed partial class ProtobufSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       // StartSubItem and EndSubItem must stay paired around the nested write. The token is what
       // lets the writer close the matching length prefix.
-      SubItemToken token = ProtoWriter.StartSubItem((object) option, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(option, dest);
       ProtobufSerializer.Write(option, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -139,13 +138,13 @@ public sealed partial class ProtobufSerializer : TypeModel
     if (result != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) result, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(result, dest);
       ProtobufSerializer.Write(result, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     // Extension data is written after the known fields, so unknown fields read earlier survive a
     // round trip.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static LHQGame Read(LHQGame instance, ProtoReader source)
@@ -159,7 +158,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             LHQGame lhqGame = new LHQGame();
-            ProtoReader.NoteObject((object) lhqGame, source);
+            ProtoReader.NoteObject(lhqGame, source);
             instance = lhqGame;
           }
           // The existing option is passed in, so a repeated field 1 merges into it instead of
@@ -168,11 +167,10 @@ public sealed partial class ProtobufSerializer : TypeModel
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           LHQOption lhqOption2 = ProtobufSerializer.Read(lhqOption1, source);
           ProtoReader.EndSubItem(token1, source);
-          LHQOption lhqOption3 = lhqOption2;
           // If the nested read returns null, the current option is kept.
-          if (lhqOption3 != null)
+          if (lhqOption2 != null)
           {
-            instance.option = lhqOption3;
+            instance.option = lhqOption2;
             continue;
           }
           continue;
@@ -180,7 +178,7 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             LHQGame lhqGame = new LHQGame();
-            ProtoReader.NoteObject((object) lhqGame, source);
+            ProtoReader.NoteObject(lhqGame, source);
             instance = lhqGame;
           }
           // Same merge rule as option: an existing result is read into, not replaced.
@@ -188,10 +186,9 @@ public sealed partial class ProtobufSerializer : TypeModel
           SubItemToken token2 = ProtoReader.StartSubItem(source);
           LHQGame.LHQResult lhqResult2 = ProtobufSerializer.Read(lhqResult1, source);
           ProtoReader.EndSubItem(token2, source);
-          LHQGame.LHQResult lhqResult3 = lhqResult2;
-          if (lhqResult3 != null)
+          if (lhqResult2 != null)
           {
-            instance.result = lhqResult3;
+            instance.result = lhqResult2;
             continue;
           }
           continue;
@@ -199,15 +196,15 @@ public sealed partial class ProtobufSerializer : TypeModel
       if (instance == null)
       {
         LHQGame lhqGame = new LHQGame();
-        ProtoReader.NoteObject((object) lhqGame, source);
+        ProtoReader.NoteObject(lhqGame, source);
         instance = lhqGame;
       }
-      source.AppendExtensionData((IExtensible) instance);
+      source.AppendExtensionData(instance);
     }
     if (instance == null)
     {
       LHQGame lhqGame = new LHQGame();
-      ProtoReader.NoteObject((object) lhqGame, source);
+      ProtoReader.NoteObject(lhqGame, source);
       instance = lhqGame;
     }
     return instance;
@@ -255,7 +252,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteInt32(10, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoWriter.ThrowEnumException(dest, value);
         break;
     }
   }
@@ -337,7 +334,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteInt32(current, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static LHQGame.LHQBadCards Read(
@@ -353,17 +350,16 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             LHQGame.LHQBadCards lhqBadCards = new LHQGame.LHQBadCards();
-            ProtoReader.NoteObject((object) lhqBadCards, source);
+            ProtoReader.NoteObject(lhqBadCards, source);
             instance = lhqBadCards;
           }
-          int num1 = source.ReadInt32();
-          instance.seat = num1;
+          instance.seat = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
             LHQGame.LHQBadCards lhqBadCards = new LHQGame.LHQBadCards();
-            ProtoReader.NoteObject((object) lhqBadCards, source);
+            ProtoReader.NoteObject(lhqBadCards, source);
             instance = lhqBadCards;
           }
           List<int> intList = instance.cards;
@@ -394,15 +390,15 @@ public sealed partial class ProtobufSerializer : TypeModel
       if (instance == null)
       {
         LHQGame.LHQBadCards lhqBadCards = new LHQGame.LHQBadCards();
-        ProtoReader.NoteObject((object) lhqBadCards, source);
+        ProtoReader.NoteObject(lhqBadCards, source);
         instance = lhqBadCards;
       }
-      source.AppendExtensionData((IExtensible) instance);
+      source.AppendExtensionData(instance);
     }
     if (instance == null)
     {
       LHQGame.LHQBadCards lhqBadCards = new LHQGame.LHQBadCards();
-      ProtoReader.NoteObject((object) lhqBadCards, source);
+      ProtoReader.NoteObject(lhqBadCards, source);
       instance = lhqBadCards;
     }
     return instance;
@@ -423,12 +419,12 @@ public sealed partial class ProtobufSerializer : TypeModel
       {
         LHQGame.LHQWord current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         ProtobufSerializer.Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static LHQGame.LHQChiWords Read(
@@ -444,7 +440,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (instance == null)
         {
           LHQGame.LHQChiWords lhqChiWords = new LHQGame.LHQChiWords();
-          ProtoReader.NoteObject((object) lhqChiWords, source);
+          ProtoReader.NoteObject(lhqChiWords, source);
           instance = lhqChiWords;
         }
         List<LHQGame.LHQWord> lhqWordList = instance.lhqWords;
@@ -455,13 +451,12 @@ public sealed partial class ProtobufSerializer : TypeModel
         int num = source.FieldNumber;
         do
         {
-          List<LHQGame.LHQWord> lhqWordList1 = lhqWordList;
           SubItemToken token = ProtoReader.StartSubItem(source);
           // Each element is read into a fresh object (null instance), so list items never merge
           // into one another.
           LHQGame.LHQWord lhqWord = ProtobufSerializer.Read((LHQGame.LHQWord) null, source);
           ProtoReader.EndSubItem(token, source);
-          lhqWordList1.Add(lhqWord);
+          lhqWordList.Add(lhqWord);
         }
         while (source.TryReadFieldHeader(num));
       }
@@ -470,16 +465,16 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (instance == null)
         {
           LHQGame.LHQChiWords lhqChiWords = new LHQGame.LHQChiWords();
-          ProtoReader.NoteObject((object) lhqChiWords, source);
+          ProtoReader.NoteObject(lhqChiWords, source);
           instance = lhqChiWords;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       LHQGame.LHQChiWords lhqChiWords = new LHQGame.LHQChiWords();
-      ProtoReader.NoteObject((object) lhqChiWords, source);
+      ProtoReader.NoteObject(lhqChiWords, source);
       instance = lhqChiWords;
     }
     return instance;
@@ -504,12 +499,12 @@ public sealed partial class ProtobufSerializer : TypeModel
       {
         LHQGame.LHQWord current = enumerator.Current;
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(current, dest);
         ProtobufSerializer.Write(current, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static LHQGame.LHQFangZi Read(
@@ -525,17 +520,16 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             LHQGame.LHQFangZi lhqFangZi = new LHQGame.LHQFangZi();
-            ProtoReader.NoteObject((object) lhqFangZi, source);
+            ProtoReader.NoteObject(lhqFangZi, source);
             instance = lhqFangZi;
           }
-          int num = source.ReadInt32();
-          instance.seat = num;
+          instance.seat = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
             LHQGame.LHQFangZi lhqFangZi = new LHQGame.LHQFangZi();
-            ProtoReader.NoteObject((object) lhqFangZi, source);
+            ProtoReader.NoteObject(lhqFangZi, source);
             instance = lhqFangZi;
           }
           // Field 2 is read only in unpacked form. Each sub-message is read into a new LHQWord.
@@ -545,11 +539,10 @@ public sealed partial class ProtobufSerializer : TypeModel
           int num1 = source.FieldNumber;
           do
           {
-            List<LHQGame.LHQWord> lhqWordList1 = lhqWordList;
             SubItemToken token = ProtoReader.StartSubItem(source);
             LHQGame.LHQWord lhqWord = ProtobufSerializer.Read((LHQGame.LHQWord) null, source);
             ProtoReader.EndSubItem(token, source);
-            lhqWordList1.Add(lhqWord);
+            lhqWordList.Add(lhqWord);
           }
           while (source.TryReadFieldHeader(num1));
           continue;
@@ -557,15 +550,15 @@ public sealed partial class ProtobufSerializer : TypeModel
       if (instance == null)
       {
         LHQGame.LHQFangZi lhqFangZi = new LHQGame.LHQFangZi();
-        ProtoReader.NoteObject((object) lhqFangZi, source);
+        ProtoReader.NoteObject(lhqFangZi, source);
         instance = lhqFangZi;
       }
-      source.AppendExtensionData((IExtensible) instance);
+      source.AppendExtensionData(instance);
     }
     if (instance == null)
     {
       LHQGame.LHQFangZi lhqFangZi = new LHQGame.LHQFangZi();
-      ProtoReader.NoteObject((object) lhqFangZi, source);
+      ProtoReader.NoteObject(lhqFangZi, source);
       instance = lhqFangZi;
     }
     return instance;
@@ -640,12 +633,12 @@ public sealed partial class ProtobufSerializer : TypeModel
           default:
             // An undefined value throws mid-list, after earlier elements have already been written
             // to dest.
-            ProtoWriter.ThrowEnumException(dest, (object) current);
+            ProtoWriter.ThrowEnumException(dest, current);
             continue;
         }
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static LHQGame.LHQHuData Read(
@@ -663,37 +656,34 @@ public sealed partial class ProtobufSerializer : TypeModel
           if (instance == null)
           {
             LHQGame.LHQHuData lhqHuData = new LHQGame.LHQHuData();
-            ProtoReader.NoteObject((object) lhqHuData, source);
+            ProtoReader.NoteObject(lhqHuData, source);
             instance = lhqHuData;
           }
-          int num1 = source.ReadInt32();
-          instance.score = num1;
+          instance.score = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
             LHQGame.LHQHuData lhqHuData = new LHQGame.LHQHuData();
-            ProtoReader.NoteObject((object) lhqHuData, source);
+            ProtoReader.NoteObject(lhqHuData, source);
             instance = lhqHuData;
           }
-          int num2 = source.ReadInt32();
-          instance.hucard = num2;
+          instance.hucard = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
           {
             LHQGame.LHQHuData lhqHuData = new LHQGame.LHQHuData();
-            ProtoReader.NoteObject((object) lhqHuData, source);
+            ProtoReader.NoteObject(lhqHuData, source);
             instance = lhqHuData;
           }
-          int num3 = source.ReadInt32();
-          instance.hucardtype = num3;
+          instance.hucardtype = source.ReadInt32();
           continue;
         case 4:
           if (instance == null)
           {
             LHQGame.LHQHuData lhqHuData = new LHQGame.LHQHuData();
-            ProtoReader.NoteObject((object) lhqHuData, source);
+            ProtoReader.NoteObject(lhqHuData, source);
             instance = lhqHuData;
           }
           List<LHQGame.eLHQHuType> eLhqHuTypeList = instance.huType;
@@ -706,7 +696,6 @@ public sealed partial class ProtobufSerializer : TypeModel
             int num4 = source.FieldNumber;
             do
             {
-              List<LHQGame.eLHQHuType> eLhqHuTypeList1 = eLhqHuTypeList;
               int num5 = source.ReadInt32();
               switch (num5)
               {
@@ -747,7 +736,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                   lhqHuType1 = LHQGame.eLHQHuType.TIANHU;
                   break;
               }
-              eLhqHuTypeList1.Add(lhqHuType1);
+              eLhqHuTypeList.Add(lhqHuType1);
             }
             while (source.TryReadFieldHeader(num4));
             continue;
@@ -757,7 +746,6 @@ public sealed partial class ProtobufSerializer : TypeModel
           SubItemToken token = ProtoReader.StartSubItem(source);
           while (ProtoReader.HasSubValue(WireType.Variant, source))
           {
-            List<LHQGame.eLHQHuType> eLhqHuTypeList1 = eLhqHuTypeList;
             int num6 = source.ReadInt32();
             switch (num6)
             {
@@ -796,7 +784,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 lhqHuType1 = LHQGame.eLHQHuType.TIANHU;
                 break;
             }
-            eLhqHuTypeList1.Add(lhqHuType1);
+            eLhqHuTypeList.Add(lhqHuType1);
           }
           ProtoReader.EndSubItem(token, source);
           continue;
@@ -804,15 +792,15 @@ public sealed partial class ProtobufSerializer : TypeModel
       if (instance == null)
       {
         LHQGame.LHQHuData lhqHuData = new LHQGame.LHQHuData();
-        ProtoReader.NoteObject((object) lhqHuData, source);
+        ProtoReader.NoteObject(lhqHuData, source);
         instance = lhqHuData;
       }
-      source.AppendExtensionData((IExtensible) instance);
+      source.AppendExtensionData(instance);
     }
     if (instance == null)
     {
       LHQGame.LHQHuData lhqHuData = new LHQGame.LHQHuData();
-      ProtoReader.NoteObject((object) lhqHuData, source);
+      ProtoReader.NoteObject(lhqHuData, source);
       instance = lhqHuData;
     }
     return instance;

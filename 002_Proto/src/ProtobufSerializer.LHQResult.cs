@@ -90,9 +90,8 @@ default: ProtoWriter.ThrowEnumException(writer, val); break;
             if(num != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         }
         // Unknown fields kept in extension data are written again after the known ones. A message
-        // passed through this code therefore keeps fields this model does not define. The cast
-        // throws InvalidCastException if the type does not implement IExtensible.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        // passed through this code therefore keeps fields this model does not define.
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// obj may be null. In that case an instance is created on the first field, or at the end if
@@ -159,7 +158,7 @@ default: ProtoWriter.ThrowEnumException(writer, val); break;
                         int fieldNumber = reader.FieldNumber;
                         // Read is given null, so every player becomes a fresh instance and is
                         // never merged into an earlier one.
-                        do { List<Proto.LHQGame.LHQResultPlayer> list = val; SubItemToken token = ProtoReader.StartSubItem(reader); Proto.LHQGame.LHQResultPlayer player = Read((Proto.LHQGame.LHQResultPlayer) null, reader); ProtoReader.EndSubItem(token, reader); list.Add(player); }
+                        do { SubItemToken token = ProtoReader.StartSubItem(reader); Proto.LHQGame.LHQResultPlayer player = Read((Proto.LHQGame.LHQResultPlayer) null, reader); ProtoReader.EndSubItem(token, reader); val.Add(player); }
                         while(reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
@@ -184,8 +183,7 @@ case 2: parsedType = Proto.gameResultType.JieSan; break;
 // therefore breaks a reader that lacks it.
 default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
 }
-                    Proto.gameResultType resultType = parsedType;
-                    obj.resultType = resultType;
+                    obj.resultType = parsedType;
                     break;
                 }
                 case 7:
@@ -226,9 +224,8 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
                         // field 11 is merged into the first rather than replacing it.
                         Proto.LHQOption parsed = Read(val, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        Proto.LHQOption result = parsed;
                         // A null result leaves any existing option untouched.
-                        if(result != null) { obj.option = result; }
+                        if(parsed != null) { obj.option = parsed; }
                     }
                     break;
                 }
@@ -244,7 +241,7 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
                     if(obj == null) { Proto.LHQGame.LHQResult created = new Proto.LHQGame.LHQResult(); ProtoReader.NoteObject(created, reader); obj = created; }
                     // Unknown field numbers are stored on obj as extension data rather than
                     // dropped, which is what lets Write emit them again.
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -352,8 +349,8 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
             int num = obj.zhongxingcount;
             if(num != 0) { ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         }
-        // Extension data is written last, after field 19. The IExtensible cast applies here too.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        // Extension data is written last, after field 19.
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// This reader follows the same lazy-creation, merge and extension-data rules as the LHQResult
@@ -380,7 +377,7 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
                         int fieldNumber = reader.FieldNumber;
                         // Each meld is read into a fresh instance and added in wire order.
                         // Duplicates are kept.
-                        do { List<Proto.LHQGame.LHQWord> list = val; SubItemToken token = ProtoReader.StartSubItem(reader); Proto.LHQGame.LHQWord word = Read((Proto.LHQGame.LHQWord) null, reader); ProtoReader.EndSubItem(token, reader); list.Add(word); }
+                        do { SubItemToken token = ProtoReader.StartSubItem(reader); Proto.LHQGame.LHQWord word = Read((Proto.LHQGame.LHQWord) null, reader); ProtoReader.EndSubItem(token, reader); val.Add(word); }
                         while(reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
@@ -472,8 +469,7 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
                         // An existing huData is passed in and merged rather than replaced.
                         Proto.LHQGame.LHQHuData parsed = Read(val, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        Proto.LHQGame.LHQHuData result = parsed;
-                        if(result != null) { obj.huData = result; }
+                        if(parsed != null) { obj.huData = parsed; }
                     }
                     break;
                 }
@@ -514,7 +510,7 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
                         // Consecutive field-17 entries are consumed in one pass, like the field-2
                         // melds.
                         int fieldNumber = reader.FieldNumber;
-                        do { List<Proto.LHQGame.LHQWord> list = val; SubItemToken token = ProtoReader.StartSubItem(reader); Proto.LHQGame.LHQWord word = Read((Proto.LHQGame.LHQWord) null, reader); ProtoReader.EndSubItem(token, reader); list.Add(word); }
+                        do { SubItemToken token = ProtoReader.StartSubItem(reader); Proto.LHQGame.LHQWord word = Read((Proto.LHQGame.LHQWord) null, reader); ProtoReader.EndSubItem(token, reader); val.Add(word); }
                         while(reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
@@ -536,7 +532,7 @@ default: reader.ThrowEnumException(typeof(Proto.gameResultType), val); break;
                 default:
                 {
                     if(obj == null) { Proto.LHQGame.LHQResultPlayer created = new Proto.LHQGame.LHQResultPlayer(); ProtoReader.NoteObject(created, reader); obj = created; }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
             }
@@ -599,6 +595,6 @@ default: ProtoWriter.ThrowEnumException(writer, val); break;
             if(num != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(num, writer); }
         }
         // Unknown fields read earlier are written again after field 5.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -121,14 +121,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     instance.huxi = source.ReadInt32();
                     continue;
                 // Unrecognised fields are kept as extension data so a later Write can emit them
-                // again. The cast requires LHQWord to implement IExtensible.
+                // again.
                 default:
                     if (instance == null)
                     {
                         instance = new global::Proto.LHQGame.LHQWord();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
@@ -284,7 +284,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::Proto.LHQHuxi();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
@@ -409,7 +409,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::Proto.LHQOption();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
@@ -489,7 +489,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         instance = new global::Proto.MJScore();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }

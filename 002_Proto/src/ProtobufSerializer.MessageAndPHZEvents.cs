@@ -159,11 +159,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				Proto.LHQGame.LHQWord readWord = Read(word, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				Proto.LHQGame.LHQWord result = readWord;
 				// The property is assigned only when the nested read returned an object.
-				if (result != null)
+				if (readWord != null)
 				{
-					value.word = result;
+					value.word = readWord;
 				}
 				continue;
 			}
@@ -436,10 +435,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				Proto.LHQGame.LHQWord readWord = Read(word, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				Proto.LHQGame.LHQWord result = readWord;
-				if (result != null)
+				if (readWord != null)
 				{
-					value.word = result;
+					value.word = readWord;
 				}
 				continue;
 			}
@@ -1075,10 +1073,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				Proto.PHZGame.PHZWord readChiword = Read(chiword, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				Proto.PHZGame.PHZWord result = readChiword;
-				if (result != null)
+				if (readChiword != null)
 				{
-					value.chiword = result;
+					value.chiword = readChiword;
 				}
 				continue;
 			}
@@ -1094,10 +1091,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				Proto.PHZGame.PHZWord readFangzi1 = Read(fangzi1, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				Proto.PHZGame.PHZWord result = readFangzi1;
-				if (result != null)
+				if (readFangzi1 != null)
 				{
-					value.fangzi1 = result;
+					value.fangzi1 = readFangzi1;
 				}
 				continue;
 			}
@@ -1113,10 +1109,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				Proto.PHZGame.PHZWord readFangzi2 = Read(fangzi2, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				Proto.PHZGame.PHZWord result = readFangzi2;
-				if (result != null)
+				if (readFangzi2 != null)
 				{
-					value.fagnzi2 = result;
+					value.fagnzi2 = readFangzi2;
 				}
 				continue;
 			}
@@ -1165,10 +1160,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				Proto.PHZGame.PHZFangZi readFangZi = Read(fangZi, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				Proto.PHZGame.PHZFangZi result = readFangZi;
-				if (result != null)
+				if (readFangZi != null)
 				{
-					value.fangzi = result;
+					value.fangzi = readFangZi;
 				}
 				continue;
 			}
