@@ -136,12 +136,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 Proto.PHZOption pHZOption = Read(value, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                Proto.PHZOption pHZOption2 = pHZOption;
                 // The field is assigned only when the nested read returns an object, so a non-null
                 // option is never cleared here.
-                if (pHZOption2 != null)
+                if (pHZOption != null)
                 {
-                    instance.option = pHZOption2;
+                    instance.option = pHZOption;
                 }
 
                 continue;
@@ -160,10 +159,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                 Proto.PHZGame.PHZResult pHZResult = Read(value2, source);
                 ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                Proto.PHZGame.PHZResult pHZResult2 = pHZResult;
-                if (pHZResult2 != null)
+                if (pHZResult != null)
                 {
-                    instance.result = pHZResult2;
+                    instance.result = pHZResult;
                 }
 
                 continue;
@@ -245,10 +243,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<int> list = instance.cards;
         if (list != null)
         {
-            System.Collections.Generic.List<int> list2 = list;
             // Each card gets its own header, so the writer emits the unpacked form. A null list
             // writes nothing, and so does an empty one.
-            foreach (int item in list2)
+            foreach (int item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -353,10 +350,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<Proto.PHZGame.PHZWord> list = instance.phzWords;
         if (list != null)
         {
-            System.Collections.Generic.List<Proto.PHZGame.PHZWord> list2 = list;
             // Each word is written as its own length-prefixed field-1 entry, with StartSubItem and
             // EndSubItem bracketing the nested write so its length can be recorded.
-            foreach (Proto.PHZGame.PHZWord item in list2)
+            foreach (Proto.PHZGame.PHZWord item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -391,13 +387,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 num = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<Proto.PHZGame.PHZWord> obj2 = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Each element is read from scratch with no existing value, so repeated
                     // occurrences append new PHZWord objects and never merge into earlier ones.
                     Proto.PHZGame.PHZWord item = Read(default(Proto.PHZGame.PHZWord), source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj2.Add(item);
+                    list.Add(item);
                 }
                 while (source.TryReadFieldHeader(num));
                 continue;
@@ -442,8 +437,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<Proto.PHZGame.PHZWord> list = instance.fangzis;
         if (list != null)
         {
-            System.Collections.Generic.List<Proto.PHZGame.PHZWord> list2 = list;
-            foreach (Proto.PHZGame.PHZWord item in list2)
+            foreach (Proto.PHZGame.PHZWord item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -492,11 +486,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 num = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<Proto.PHZGame.PHZWord> obj3 = list;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Proto.PHZGame.PHZWord item = Read(default(Proto.PHZGame.PHZWord), source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj3.Add(item);
+                    list.Add(item);
                 }
                 while (source.TryReadFieldHeader(num));
                 continue;

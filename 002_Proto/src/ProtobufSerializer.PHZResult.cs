@@ -30,9 +30,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZHuData(), reader);
                         obj = next;
                     }
-                    int score;
-                    score = reader.ReadInt32();
-                    obj.score = score;
+                    obj.score = reader.ReadInt32();
                     break;
                 case 2:
                     if (obj == null)
@@ -41,9 +39,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZHuData(), reader);
                         obj = next;
                     }
-                    int hucard;
-                    hucard = reader.ReadInt32();
-                    obj.hucard = hucard;
+                    obj.hucard = reader.ReadInt32();
                     break;
                 case 3:
                     if (obj == null)
@@ -52,9 +48,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZHuData(), reader);
                         obj = next;
                     }
-                    int hucardtype;
-                    hucardtype = reader.ReadInt32();
-                    obj.hucardtype = hucardtype;
+                    obj.hucardtype = reader.ReadInt32();
                     break;
                 case 4:
                     if (obj == null)
@@ -150,8 +144,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             reader.ThrowEnumException(typeof(Proto.PHZGame.ePHZHuType), num2);
                             break;
                     }
-                    Proto.PHZGame.ePHZHuType huType = _huType;
-                    obj.huType = huType;
+                    obj.huType = _huType;
                     break;
                 // Unknown field numbers are stored on obj as extension data, so Write can emit
                 // them again and a message from a newer schema survives a round trip.
@@ -188,23 +181,23 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto.PHZGame.PHZLogicTip), obj.GetType());
         }
-        bool h = obj.hu;
-        if (h)
+        bool hu = obj.hu;
+        if (hu)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(h, writer);
+            ProtoWriter.WriteBoolean(hu, writer);
         }
-        bool s = obj.peng;
-        if (s)
+        bool peng = obj.peng;
+        if (peng)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(s, writer);
+            ProtoWriter.WriteBoolean(peng, writer);
         }
-        bool c = obj.chi;
-        if (c)
+        bool chi = obj.chi;
+        if (chi)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(c, writer);
+            ProtoWriter.WriteBoolean(chi, writer);
         }
         // 0 is never sent, so a card value of 0 and an absent card look the same to the reader.
         int card = obj.card;
@@ -236,9 +229,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZLogicTip(), reader);
                         obj = next;
                     }
-                    bool hu;
-                    hu = reader.ReadBoolean();
-                    obj.hu = hu;
+                    obj.hu = reader.ReadBoolean();
                     break;
                 case 2:
                     if (obj == null)
@@ -247,9 +238,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZLogicTip(), reader);
                         obj = next;
                     }
-                    bool peng;
-                    peng = reader.ReadBoolean();
-                    obj.peng = peng;
+                    obj.peng = reader.ReadBoolean();
                     break;
                 case 3:
                     if (obj == null)
@@ -258,9 +247,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZLogicTip(), reader);
                         obj = next;
                     }
-                    bool chi;
-                    chi = reader.ReadBoolean();
-                    obj.chi = chi;
+                    obj.chi = reader.ReadBoolean();
                     break;
                 case 4:
                     if (obj == null)
@@ -269,9 +256,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZLogicTip(), reader);
                         obj = next;
                     }
-                    int card;
-                    card = reader.ReadInt32();
-                    obj.card = card;
+                    obj.card = reader.ReadInt32();
                     break;
                 default:
                     if (obj == null)
@@ -370,9 +355,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (resultType != default)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            Proto.gameResultType value;
-            value = resultType;
-            switch (value)
+            switch (resultType)
             {
                 case Proto.gameResultType.Normal:
                     {
@@ -457,9 +440,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int id;
-                    id = reader.ReadInt32();
-                    obj.id = id;
+                    obj.id = reader.ReadInt32();
                     break;
                 case 2:
                     if (obj == null)
@@ -468,9 +449,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int owner;
-                    owner = reader.ReadInt32();
-                    obj.owner = owner;
+                    obj.owner = reader.ReadInt32();
                     break;
                 case 3:
                     if (obj == null)
@@ -546,9 +525,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int start;
-                    start = reader.ReadInt32();
-                    obj.start = start;
+                    obj.start = reader.ReadInt32();
                     break;
                 case 6:
                     if (obj == null)
@@ -557,9 +534,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int end;
-                    end = reader.ReadInt32();
-                    obj.end = end;
+                    obj.end = reader.ReadInt32();
                     break;
                 case 7:
                     if (obj == null)
@@ -569,8 +544,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         obj = next;
                     }
 
-                    bool showfinal = reader.ReadBoolean();
-                    obj.showfinal = showfinal;
+                    obj.showfinal = reader.ReadBoolean();
                     break;
                 case 8:
                     if (obj == null)
@@ -603,8 +577,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             reader.ThrowEnumException(typeof(Proto.gameResultType), _resultType_tmp);
                             break;
                     }
-                    Proto.gameResultType resultType = _resultType;
-                    obj.resultType = resultType;
+                    obj.resultType = _resultType;
                     break;
                 case 9:
                     if (obj == null)
@@ -613,9 +586,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int thisround;
-                    thisround = reader.ReadInt32();
-                    obj.thisround = thisround;
+                    obj.thisround = reader.ReadInt32();
                     break;
                 case 10:
                     if (obj == null)
@@ -624,9 +595,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int totalround;
-                    totalround = reader.ReadInt32();
-                    obj.totalround = totalround;
+                    obj.totalround = reader.ReadInt32();
                     break;
                 case 11:
                     if (obj == null)
@@ -635,9 +604,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int hupaiseat;
-                    hupaiseat = reader.ReadInt32();
-                    obj.hupaiseat = hupaiseat;
+                    obj.hupaiseat = reader.ReadInt32();
                     break;
                 case 12:
                     if (obj == null)
@@ -646,9 +613,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int fangpaoseat;
-                    fangpaoseat = reader.ReadInt32();
-                    obj.fangpaoseat = fangpaoseat;
+                    obj.fangpaoseat = reader.ReadInt32();
                     break;
                 case 13:
                     if (obj == null)
@@ -680,9 +645,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(next = new Proto.PHZGame.PHZResult(), reader);
                         obj = next;
                     }
-                    int hallid;
-                    hallid = reader.ReadInt32();
-                    obj.hallid = hallid;
+                    obj.hallid = reader.ReadInt32();
                     break;
                 default:
                     if (obj == null)

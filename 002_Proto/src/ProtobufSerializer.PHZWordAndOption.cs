@@ -19,7 +19,6 @@ sealed public partial class ProtobufSerializer : TypeModel
             Proto.PHZGame.PHZHuData value;
             List<Proto.PHZGame.PHZWord> list;
             string str;
-            Proto.PHZGame.PHZHuData nodeType;
             ProtoBuf.SubItemToken token;
             int key;
             switch (num)
@@ -55,7 +54,6 @@ sealed public partial class ProtobufSerializer : TypeModel
                     // field ends the loop and is handled by the outer switch.
                     do
                     {
-                        List<Proto.PHZGame.PHZWord> list4 = list;
                         // Each word is length-delimited. StartSubItem limits the reader to that
                         // word's bytes and EndSubItem checks they were all consumed, so the two
                         // calls must stay paired around the nested Read.
@@ -64,23 +62,23 @@ sealed public partial class ProtobufSerializer : TypeModel
                         // into an earlier one.
                         Proto.PHZGame.PHZWord item = Read((Proto.PHZGame.PHZWord)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list4.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(key));
                     break;
                 }
                 case 3:
                 {
-                    List<int> numArray;
+                    List<int> cards;
                     if (instance == null)
                     {
                         instance = new Proto.PHZGame.PHZResultPlayer();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    numArray = instance.cards;
-                    if (numArray == null)
+                    cards = instance.cards;
+                    if (cards == null)
                     {
-                        numArray = new List<int>();
+                        cards = new List<int>();
                     }
                     // Both encodings of a repeated int are accepted: packed, as one
                     // length-delimited block of varints, and unpacked, as one tag per value. For
@@ -91,7 +89,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            numArray.Add(source.ReadInt32());
+                            cards.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token2, source);
                     }
@@ -102,7 +100,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         key = source.FieldNumber;
                         do
                         {
-                            numArray.Add(source.ReadInt32());
+                            cards.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(key));
                     }
@@ -207,17 +205,16 @@ sealed public partial class ProtobufSerializer : TypeModel
                         instance = new Proto.PHZGame.PHZResultPlayer();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    nodeType = instance.huData;
+                    value = instance.huData;
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing huData is passed in, so a repeated field 12 merges into the
                     // same object rather than replacing it. The assignment below only changes
                     // anything when huData was null.
-                    Proto.PHZGame.PHZHuData data = Read(nodeType, source);
+                    Proto.PHZGame.PHZHuData data = Read(value, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    value = data;
-                    if (value != null)
+                    if (data != null)
                     {
-                        instance.huData = value;
+                        instance.huData = data;
                     }
                     break;
                 }
@@ -246,11 +243,10 @@ sealed public partial class ProtobufSerializer : TypeModel
                     key = source.FieldNumber;
                     do
                     {
-                        List<Proto.PHZGame.PHZWord> list5 = list;
                         token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Proto.PHZGame.PHZWord word2 = Read((Proto.PHZGame.PHZWord)null, source);
+                        Proto.PHZGame.PHZWord item = Read((Proto.PHZGame.PHZWord)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list5.Add(word2);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(key));
                     break;
@@ -424,8 +420,8 @@ sealed public partial class ProtobufSerializer : TypeModel
     {
         // These locals only hold a decoded enum until it is stored. ThrowEnumException throws on
         // an undefined number, so these initial values are never stored on their own.
-        Proto.PHZGame.PHZWord.phzWordType word = Proto.PHZGame.PHZWord.phzWordType.Chi;
-        Proto.PHZGame.PHZWord.ePaoType type2 = Proto.PHZGame.PHZWord.ePaoType.HandPao;
+        Proto.PHZGame.PHZWord.phzWordType type = Proto.PHZGame.PHZWord.phzWordType.Chi;
+        Proto.PHZGame.PHZWord.ePaoType paoType = Proto.PHZGame.PHZWord.ePaoType.HandPao;
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -480,34 +476,34 @@ sealed public partial class ProtobufSerializer : TypeModel
                     switch (key)
                     {
                         case 0:
-                            word = Proto.PHZGame.PHZWord.phzWordType.Chi;
+                            type = Proto.PHZGame.PHZWord.phzWordType.Chi;
                             break;
                         case 1:
-                            word = Proto.PHZGame.PHZWord.phzWordType.Peng;
+                            type = Proto.PHZGame.PHZWord.phzWordType.Peng;
                             break;
                         case 2:
-                            word = Proto.PHZGame.PHZWord.phzWordType.Kan;
+                            type = Proto.PHZGame.PHZWord.phzWordType.Kan;
                             break;
                         case 3:
-                            word = Proto.PHZGame.PHZWord.phzWordType.Wei;
+                            type = Proto.PHZGame.PHZWord.phzWordType.Wei;
                             break;
                         case 4:
-                            word = Proto.PHZGame.PHZWord.phzWordType.ChouWei;
+                            type = Proto.PHZGame.PHZWord.phzWordType.ChouWei;
                             break;
                         case 5:
-                            word = Proto.PHZGame.PHZWord.phzWordType.Pao;
+                            type = Proto.PHZGame.PHZWord.phzWordType.Pao;
                             break;
                         case 6:
-                            word = Proto.PHZGame.PHZWord.phzWordType.Ti;
+                            type = Proto.PHZGame.PHZWord.phzWordType.Ti;
                             break;
                         case 7:
-                            word = Proto.PHZGame.PHZWord.phzWordType.Bi;
+                            type = Proto.PHZGame.PHZWord.phzWordType.Bi;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Proto.PHZGame.PHZWord.phzWordType), key);
                             break;
                     }
-                    instance.type = word;
+                    instance.type = type;
                     break;
                 }
                 case 3:
@@ -535,22 +531,22 @@ sealed public partial class ProtobufSerializer : TypeModel
                     switch (key)
                     {
                         case 0:
-                            type2 = Proto.PHZGame.PHZWord.ePaoType.HandPao;
+                            paoType = Proto.PHZGame.PHZWord.ePaoType.HandPao;
                             // Field 4 uses the same numbering as the standalone ePaoType reader
                             // below. A change to one must be made to the other and to both
                             // writers.
                             break;
                         case 1:
-                            type2 = Proto.PHZGame.PHZWord.ePaoType.WeiPao;
+                            paoType = Proto.PHZGame.PHZWord.ePaoType.WeiPao;
                             break;
                         case 2:
-                            type2 = Proto.PHZGame.PHZWord.ePaoType.PengPao;
+                            paoType = Proto.PHZGame.PHZWord.ePaoType.PengPao;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Proto.PHZGame.PHZWord.ePaoType), key);
                             break;
                     }
-                    instance.paoType = type2;
+                    instance.paoType = paoType;
                     break;
                 }
                 default:
@@ -852,7 +848,6 @@ sealed public partial class ProtobufSerializer : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            bool flag;
             switch (num)
             {
                 case 1:
@@ -862,8 +857,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         instance = new Proto.PHZOption();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    flag = source.ReadBoolean();
-                    instance.zhongzhuang = flag;
+                    instance.zhongzhuang = source.ReadBoolean();
                     break;
                 }
                 case 2:
@@ -873,8 +867,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         instance = new Proto.PHZOption();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    flag = source.ReadBoolean();
-                    instance.qiangzhihu = flag;
+                    instance.qiangzhihu = source.ReadBoolean();
                     break;
                 }
                 case 3:
@@ -884,8 +877,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         instance = new Proto.PHZOption();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int num2 = source.ReadInt32();
-                    instance.phtype = num2;
+                    instance.phtype = source.ReadInt32();
                     break;
                 }
                 case 4:
@@ -895,8 +887,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         instance = new Proto.PHZOption();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    flag = source.ReadBoolean();
-                    instance.dingniao = flag;
+                    instance.dingniao = source.ReadBoolean();
                     break;
                 }
                 case 5:
@@ -906,8 +897,7 @@ sealed public partial class ProtobufSerializer : TypeModel
                         instance = new Proto.PHZOption();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    flag = source.ReadBoolean();
-                    instance.huoniao = flag;
+                    instance.huoniao = source.ReadBoolean();
                     break;
                 }
                 default:

@@ -14,15 +14,15 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     if(tmp != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
       Write(tmp, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l = obj.localHuxi; if (__l != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l2 = obj.totalhuxi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<int> __l3 = obj.handCards; if (__l3 != null) { global::System.Collections.Generic.List<int> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l4 = obj.fangzi; if (__l4 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l4; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l5 = obj.badcards; if (__l5 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l5; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> localHuxi = obj.localHuxi; if (localHuxi != null) { for (int i = 0, count = localHuxi.Count; i < count; ++i) { global::Proto.PHZHuxi item = localHuxi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> totalhuxi = obj.totalhuxi; if (totalhuxi != null) { for (int i = 0, count = totalhuxi.Count; i < count; ++i) { global::Proto.PHZHuxi item = totalhuxi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<int> handCards = obj.handCards; if (handCards != null) { for (int i = 0, count = handCards.Count; i < count; ++i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(handCards[i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> fangzi = obj.fangzi; if (fangzi != null) { for (int i = 0, count = fangzi.Count; i < count; ++i) { global::Proto.PHZGame.PHZFangZi item = fangzi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> badcards = obj.badcards; if (badcards != null) { for (int i = 0, count = badcards.Count; i < count; ++i) { global::Proto.PHZGame.PHZBadCards item = badcards[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
     int val2 = obj.leftcount;
     if(val2 != (default(int)))
     {
@@ -52,7 +52,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
             // A repeated field 1 overwrites the seat, so the last value on the wire is the one
             // kept.
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
@@ -60,7 +60,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
             // The sub-message is read into the existing word, so repeated occurrences of field 2
             // merge rather than replace; a null result leaves the field untouched.
-            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
             break;
           }
         case 3:
@@ -69,36 +69,36 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // Each element is read from a null start, so every entry is a fresh PHZHuxi; the
             // do/while keeps taking entries while the next header has the same field number, so a
             // run of consecutive entries is read in one pass.
-            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.localHuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> list = obj.localHuxi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi item = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 4:
           {
             if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.totalhuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> list = obj.totalhuxi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi item = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 5:
           {
             if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            global::System.Collections.Generic.List<int> list = obj.handCards;
             // Repeated ints arrive either packed (one length-delimited block of varints) or
             // unpacked (one header per value); both forms are accepted and append to the existing
             // list rather than replacing it.
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
-              __v = __v ?? new global::System.Collections.Generic.List<int>();
+              list = list ?? new global::System.Collections.Generic.List<int>();
               // HasSubValue stops at the end of the packed block, so an empty block adds nothing
               // and leaves the list as it was.
-              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
-              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             else {
-                __v = __v ?? new global::System.Collections.Generic.List<int>();
-                int __field = reader.FieldNumber;
-                do { __v.Add(reader.ReadInt32()); }
-                while (reader.TryReadFieldHeader(__field));
+                list = list ?? new global::System.Collections.Generic.List<int>();
+                int fieldNumber = reader.FieldNumber;
+                do { list.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
           }
@@ -107,20 +107,20 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
             // Same repeated sub-message pattern as the huxi lists: each PHZFangZi starts from null
             // and is appended.
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 7:
           {
             if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
             // Each PHZBadCards entry is a new instance appended in wire order.
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 8:
           {
             if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.leftcount = val;
+            obj.leftcount = reader.ReadInt32();
             break;
           }
         default:
@@ -151,9 +151,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       // Sub-messages use the length-delimited wire type; StartSubItem and EndSubItem put the
       // length prefix around whatever Write emits.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
       Write(tmp, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Extension data goes after the known fields, so unknown fields keep their bytes but come
     // after the fields written above.
@@ -171,7 +171,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (obj == null) { global::Proto.EventPlayerEnter __g = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
             // The player is read into the existing instance, so a second field 1 merges into the
             // first; the field changes only when the result is non-null.
-            global::Proto.ZPPlayer __t = obj.player; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.ZPPlayer __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.ZPPlayer val = __t2; if (val != null) { obj.player = val; }
+            global::Proto.ZPPlayer player = obj.player; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.ZPPlayer val = Read(player, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.player = val; }
             break;
           }
         default:
@@ -209,7 +209,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPlayerLeave __g = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.leaveSeat = val;
+            obj.leaveSeat = reader.ReadInt32();
             break;
           }
         default:
@@ -245,7 +245,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPlayerReady __g = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         default:
@@ -316,7 +316,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
             // Wire numbers 0, 1 and 2 map back to the three members; any other number throws
             // instead of storing an undefined enum value.
-            int en = reader.ReadInt32(); switch(en)
+            int stateValue = reader.ReadInt32(); switch(stateValue)
             {
               case 0:
                 value = global::Proto.onlineState.Unknown;
@@ -328,16 +328,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 value = global::Proto.onlineState.Offline;
                 break;
               default:
-                reader.ThrowEnumException(typeof(global::Proto.onlineState), en);
+                reader.ThrowEnumException(typeof(global::Proto.onlineState), stateValue);
                 break;
             }
-            global::Proto.onlineState val = value; obj.state = val;
+            obj.state = value;
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         default:
@@ -373,7 +373,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventRefreshCard __g = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.cards = val;
+            obj.cards = reader.ReadInt32();
             break;
           }
         default:
@@ -437,7 +437,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     // Repeated ints are written unpacked, one header per value, e.g. cards [3, 7] gives two
     // field-2 entries; a null or empty list writes nothing, so the reader cannot tell them apart.
-    global::System.Collections.Generic.List<int> __l = obj.cards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    global::System.Collections.Generic.List<int> cards = obj.cards; if (cards != null) { for (int i = 0, count = cards.Count; i < count; ++i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(cards[i], writer); } }
     // Written after the cards so fields stay in ascending number order: 1, 2, then 3.
     int val2 = obj.leftcount;
     if(val2 != (default(int)))
@@ -461,34 +461,34 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<int> __v = obj.cards;
+            global::System.Collections.Generic.List<int> list = obj.cards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
-              __v = __v ?? new global::System.Collections.Generic.List<int>();
-              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
-              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+              list = list ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             else {
                 // Unpacked form: the first value's header is already consumed, so the loop reads
                 // before checking for the next header with the same field number.
-                __v = __v ?? new global::System.Collections.Generic.List<int>();
-                int __field = reader.FieldNumber;
-                do { __v.Add(reader.ReadInt32()); }
-                while (reader.TryReadFieldHeader(__field));
+                list = list ?? new global::System.Collections.Generic.List<int>();
+                int fieldNumber = reader.FieldNumber;
+                do { list.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
           }
         case 3:
           {
             if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.leftcount = val;
+            obj.leftcount = reader.ReadInt32();
             break;
           }
         default:
@@ -530,13 +530,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.card = val;
+            obj.card = reader.ReadInt32();
             break;
           }
         default:
@@ -572,37 +572,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     if(tmp != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
       Write(tmp, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     global::Proto.SYPHZGame.SYPHZWord tmp2 = obj.fangzi1;
     if(tmp2 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, writer);
       Write(tmp2, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Field 5 is read from fagnzi2, under that name.
     global::Proto.SYPHZGame.SYPHZWord tmp3 = obj.fagnzi2;
     if(tmp3 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp3, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp3, writer);
       Write(tmp3, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Same unpacked layout as the other repeated int fields; the reader accepts this form as well
     // as the packed one.
-    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
+    global::System.Collections.Generic.List<int> handCards = obj.handCards; if (handCards != null) { for (int i = 0, count = handCards.Count; i < count; ++i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(handCards[i], writer); } }
     global::Proto.SYPHZGame.SYPHZFangZi tmp4 = obj.fangzi;
     if(tmp4 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp4, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp4, writer);
       Write(tmp4, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Zero huxi values are not written, so 0 and an absent value read back the same.
     int val3 = obj.localHuxi;
@@ -649,13 +649,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            bool val = reader.ReadBoolean(); obj.daniao = val;
+            obj.daniao = reader.ReadBoolean();
             break;
           }
         default:
@@ -692,8 +692,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
     }
-    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l = obj.localHuxi; if (__l != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZHuxi> __l2 = obj.totalhuxi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZHuxi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> localHuxi = obj.localHuxi; if (localHuxi != null) { for (int i = 0, count = localHuxi.Count; i < count; ++i) { global::Proto.PHZHuxi item = localHuxi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZHuxi> totalhuxi = obj.totalhuxi; if (totalhuxi != null) { for (int i = 0, count = totalhuxi.Count; i < count; ++i) { global::Proto.PHZHuxi item = totalhuxi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
     int val4 = obj.fangpaoseat;
     if(val4 != (default(int)))
     {
@@ -713,37 +713,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.card = val;
+            obj.card = reader.ReadInt32();
             break;
           }
         case 3:
           {
             if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.hutype = val;
+            obj.hutype = reader.ReadInt32();
             break;
           }
         case 4:
           {
             if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.localHuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> list = obj.localHuxi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi item = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 5:
           {
             if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZHuxi> __v = obj.totalhuxi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZHuxi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi __t = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZHuxi> list = obj.totalhuxi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi item = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 6:
           {
             if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.fangpaoseat = val;
+            obj.fangpaoseat = reader.ReadInt32();
             break;
           }
         default:
@@ -772,9 +772,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     if(tmp != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
       Write(tmp, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     int val2 = obj.localHuxi;
     if(val2 != (default(int)))
@@ -788,9 +788,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
     }
-    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l2 = obj.fangzi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l3 = obj.badcards; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<int> handCards = obj.handCards; if (handCards != null) { for (int i = 0, count = handCards.Count; i < count; ++i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(handCards[i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> fangzi = obj.fangzi; if (fangzi != null) { for (int i = 0, count = fangzi.Count; i < count; ++i) { global::Proto.PHZGame.PHZFangZi item = fangzi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> badcards = obj.badcards; if (badcards != null) { for (int i = 0, count = badcards.Count; i < count; ++i) { global::Proto.PHZGame.PHZBadCards item = badcards[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
     int val4 = obj.leftcount;
     if(val4 != (default(int)))
     {
@@ -816,68 +816,68 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.paoseat = val;
+            obj.paoseat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
             break;
           }
         case 3:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.localHuxi = val;
+            obj.localHuxi = reader.ReadInt32();
             break;
           }
         case 4:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.totalhuxi = val;
+            obj.totalhuxi = reader.ReadInt32();
             break;
           }
         case 5:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            global::System.Collections.Generic.List<int> list = obj.handCards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
-              __v = __v ?? new global::System.Collections.Generic.List<int>();
-              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
-              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+              list = list ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             else {
-                __v = __v ?? new global::System.Collections.Generic.List<int>();
-                int __field = reader.FieldNumber;
-                do { __v.Add(reader.ReadInt32()); }
-                while (reader.TryReadFieldHeader(__field));
+                list = list ?? new global::System.Collections.Generic.List<int>();
+                int fieldNumber = reader.FieldNumber;
+                do { list.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
           }
         case 6:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 7:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 8:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.leftcount = val;
+            obj.leftcount = reader.ReadInt32();
             break;
           }
         case 9:
           {
             if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.fromseat = val;
+            obj.fromseat = reader.ReadInt32();
             break;
           }
         default:
@@ -906,9 +906,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     if(tmp != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
       Write(tmp, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     int val2 = obj.localHuxi;
     if(val2 != (default(int)))
@@ -922,9 +922,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
     }
-    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l2 = obj.fangzi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l3 = obj.badcards; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<int> handCards = obj.handCards; if (handCards != null) { for (int i = 0, count = handCards.Count; i < count; ++i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(handCards[i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> fangzi = obj.fangzi; if (fangzi != null) { for (int i = 0, count = fangzi.Count; i < count; ++i) { global::Proto.PHZGame.PHZFangZi item = fangzi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> badcards = obj.badcards; if (badcards != null) { for (int i = 0, count = badcards.Count; i < count; ++i) { global::Proto.PHZGame.PHZBadCards item = badcards[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
     int val4 = obj.pengtype;
     if(val4 != (default(int)))
     {
@@ -944,62 +944,62 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
             break;
           }
         case 3:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.localHuxi = val;
+            obj.localHuxi = reader.ReadInt32();
             break;
           }
         case 4:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.totalhuxi = val;
+            obj.totalhuxi = reader.ReadInt32();
             break;
           }
         case 5:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            global::System.Collections.Generic.List<int> list = obj.handCards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
-              __v = __v ?? new global::System.Collections.Generic.List<int>();
-              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
-              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+              list = list ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             else {
-                __v = __v ?? new global::System.Collections.Generic.List<int>();
-                int __field = reader.FieldNumber;
-                do { __v.Add(reader.ReadInt32()); }
-                while (reader.TryReadFieldHeader(__field));
+                list = list ?? new global::System.Collections.Generic.List<int>();
+                int fieldNumber = reader.FieldNumber;
+                do { list.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
           }
         case 6:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 7:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 8:
           {
             if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.pengtype = val;
+            obj.pengtype = reader.ReadInt32();
             break;
           }
         default:
@@ -1036,9 +1036,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
     }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __l = obj.chiword; if (__l != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZWord __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __l2 = obj.fangwords1; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZWord __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __l3 = obj.fangwords2; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZWord __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> chiword = obj.chiword; if (chiword != null) { for (int i = 0, count = chiword.Count; i < count; ++i) { global::Proto.PHZGame.PHZWord item = chiword[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> fangwords1 = obj.fangwords1; if (fangwords1 != null) { for (int i = 0, count = fangwords1.Count; i < count; ++i) { global::Proto.PHZGame.PHZWord item = fangwords1[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> fangwords2 = obj.fangwords2; if (fangwords2 != null) { for (int i = 0, count = fangwords2.Count; i < count; ++i) { global::Proto.PHZGame.PHZWord item = fangwords2[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>Reads EventPHZPengChiTip; unknown fields are kept as extension data.</summary>
@@ -1052,37 +1052,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.canChi = val;
+            obj.canChi = reader.ReadInt32();
             break;
           }
         case 3:
           {
             if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.canpeng = val;
+            obj.canpeng = reader.ReadInt32();
             break;
           }
         case 4:
           {
             if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = obj.chiword; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> list = obj.chiword; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord item = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 5:
           {
             if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = obj.fangwords1; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> list = obj.fangwords1; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord item = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 6:
           {
             if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __v = obj.fangwords2; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> list = obj.fangwords2; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord item = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
@@ -1111,9 +1111,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     if(tmp != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
       Write(tmp, writer);
-      global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     int val2 = obj.localHuxi;
     if(val2 != (default(int)))
@@ -1127,9 +1127,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
     }
-    global::System.Collections.Generic.List<int> __l = obj.handCards; if (__l != null) { global::System.Collections.Generic.List<int> __v = __l; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(__v[__i], writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __l2 = obj.fangzi; if (__l2 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = __l2; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZFangZi __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
-    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __l3 = obj.badcards; if (__l3 != null) { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = __l3; for (int __i = 0, __c = __v.Count; __i < __c; ++__i) { global::Proto.PHZGame.PHZBadCards __e = __v[__i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoWriter.StartSubItem(__e, writer); Write(__e, writer); global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer); } }
+    global::System.Collections.Generic.List<int> handCards = obj.handCards; if (handCards != null) { for (int i = 0, count = handCards.Count; i < count; ++i) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32(handCards[i], writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> fangzi = obj.fangzi; if (fangzi != null) { for (int i = 0, count = fangzi.Count; i < count; ++i) { global::Proto.PHZGame.PHZFangZi item = fangzi[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
+    global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> badcards = obj.badcards; if (badcards != null) { for (int i = 0, count = badcards.Count; i < count; ++i) { global::Proto.PHZGame.PHZBadCards item = badcards[i]; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer); global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer); Write(item, writer); global::ProtoBuf.ProtoWriter.EndSubItem(token, writer); } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>Reads EventPHZTi; unknown fields are kept as extension data.</summary>
@@ -1143,56 +1143,56 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         case 1:
           {
             if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.seat = val;
+            obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
             if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::Proto.PHZGame.PHZWord __t = obj.word; global::ProtoBuf.SubItemToken __st = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord __t2 = Read(__t, reader); global::ProtoBuf.ProtoReader.EndSubItem(__st, reader); global::Proto.PHZGame.PHZWord val = __t2; if (val != null) { obj.word = val; }
+            global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
             break;
           }
         case 3:
           {
             if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.localHuxi = val;
+            obj.localHuxi = reader.ReadInt32();
             break;
           }
         case 4:
           {
             if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            int val = reader.ReadInt32(); obj.totalhuxi = val;
+            obj.totalhuxi = reader.ReadInt32();
             break;
           }
         case 5:
           {
             if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<int> __v = obj.handCards;
+            global::System.Collections.Generic.List<int> list = obj.handCards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
-              __v = __v ?? new global::System.Collections.Generic.List<int>();
-              global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __v.Add(reader.ReadInt32());
-              global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
+              list = list ?? new global::System.Collections.Generic.List<int>();
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             }
             else {
-                __v = __v ?? new global::System.Collections.Generic.List<int>();
-                int __field = reader.FieldNumber;
-                do { __v.Add(reader.ReadInt32()); }
-                while (reader.TryReadFieldHeader(__field));
+                list = list ?? new global::System.Collections.Generic.List<int>();
+                int fieldNumber = reader.FieldNumber;
+                do { list.Add(reader.ReadInt32()); }
+                while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
           }
         case 6:
           {
             if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __v = obj.fangzi; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi __t = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 7:
           {
             if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
-            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __v = obj.badcards; if (__v == null) { __v = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int __field = reader.FieldNumber; do { global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> __tmp = __v; global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards __t = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(__key, reader); __tmp.Add(__t); } while (reader.TryReadFieldHeader(__field));
+            global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:

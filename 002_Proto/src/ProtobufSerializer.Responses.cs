@@ -96,7 +96,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             // StartSubItem and EndSubItem wrap the nested Write so its byte length is written as
             // the prefix of field 1.
-            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem((object)__fieldOneInstance, dest);
+            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem(__fieldOneInstance, dest);
             Write(__fieldOneInstance, dest);
             ProtoWriter.EndSubItem(__fieldOneToken, dest);
         }
@@ -150,7 +150,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             {
                 // Each header is (1 << 3) | 2 = 0x0A: field 1, wire type length-delimited.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken __fieldOneToken = ProtoWriter.StartSubItem((object)__item, dest);
+                SubItemToken __fieldOneToken = ProtoWriter.StartSubItem(__item, dest);
                 Write(__item, dest);
                 ProtoWriter.EndSubItem(__fieldOneToken, dest);
             }
@@ -194,7 +194,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (__fieldOneInstance != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem((object)__fieldOneInstance, dest);
+            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem(__fieldOneInstance, dest);
             Write(__fieldOneInstance, dest);
             ProtoWriter.EndSubItem(__fieldOneToken, dest);
         }
@@ -292,7 +292,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (__fieldOneInstance != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem((object)__fieldOneInstance, dest);
+            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem(__fieldOneInstance, dest);
             Write(__fieldOneInstance, dest);
             ProtoWriter.EndSubItem(__fieldOneToken, dest);
         }
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (__fieldOneInstance != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem((object)__fieldOneInstance, dest);
+            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem(__fieldOneInstance, dest);
             Write(__fieldOneInstance, dest);
             ProtoWriter.EndSubItem(__fieldOneToken, dest);
         }
@@ -373,7 +373,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         if (__fieldOneInstance != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem((object)__fieldOneInstance, dest);
+            SubItemToken __fieldOneToken = ProtoWriter.StartSubItem(__fieldOneInstance, dest);
             Write(__fieldOneInstance, dest);
             ProtoWriter.EndSubItem(__fieldOneToken, dest);
         }
@@ -683,7 +683,7 @@ public sealed partial class ProtobufSerializer : TypeModel
             foreach (Proto.Hall __item in halls)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken __fieldOneToken = ProtoWriter.StartSubItem((object)__item, dest);
+                SubItemToken __fieldOneToken = ProtoWriter.StartSubItem(__item, dest);
                 Write(__item, dest);
                 ProtoWriter.EndSubItem(__fieldOneToken, dest);
             }

@@ -161,15 +161,13 @@ private static global::Proto.C2SCreateHall Read(global::Proto.C2SCreateHall obj,
 			case 2:
 				{
 					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
-					var val = source.ReadInt32();
-					obj.round = val;
+					obj.round = source.ReadInt32();
 				}
 				break;
 			case 3:
 				{
 					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateHall(), source);
-					var val = source.ReadInt32();
-					obj.people = val;
+					obj.people = source.ReadInt32();
 				}
 				break;
 			case 4:
@@ -413,15 +411,13 @@ private static global::Proto.C2SCreateRoom Read(global::Proto.C2SCreateRoom obj,
 			case 2:
 				{
 					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
-					var val = source.ReadInt32();
-					obj.round = val;
+					obj.round = source.ReadInt32();
 				}
 				break;
 			case 3:
 				{
 					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SCreateRoom(), source);
-					var val = source.ReadInt32();
-					obj.people = val;
+					obj.people = source.ReadInt32();
 				}
 				break;
 			case 4:
@@ -560,8 +556,7 @@ private static global::Proto.C2SDeskBreak Read(global::Proto.C2SDeskBreak obj, g
 			case 1:
 				{
 					if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.C2SDeskBreak(), source);
-					var val = source.ReadInt32();
-					obj.agree = val;
+					obj.agree = source.ReadInt32();
 				}
 				break;
 			default:
