@@ -155,8 +155,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZPengChiHuTip();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int value = reader.ReadInt32();
-                        obj.seat = value;
+                        obj.seat = reader.ReadInt32();
                         break;
                     }
                 case 2:
@@ -166,8 +165,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZPengChiHuTip();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num0 = reader.ReadInt32();
-                        obj.canChi = num0;
+                        obj.canChi = reader.ReadInt32();
                         break;
                     }
                 case 3:
@@ -177,8 +175,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZPengChiHuTip();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num1 = reader.ReadInt32();
-                        obj.canpeng = num1;
+                        obj.canpeng = reader.ReadInt32();
                         break;
                     }
                 case 4:
@@ -207,13 +204,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // apart by other fields come back to this case and are appended too.
                         do
                         {
-                            List<Proto.SYPHZGame.SYPHZWord> list1 = list;
                             SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read with a null target, so a new SYPHZWord is built
                             // per entry instead of being merged into an existing one.
                             Proto.SYPHZGame.SYPHZWord value0 = Read((Proto.SYPHZGame.SYPHZWord)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list1.Add(value0);
+                            list.Add(value0);
                         }
                         while (reader.TryReadFieldHeader(num2));
                         break;
@@ -239,11 +235,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // read here, and scattered ones re-enter this case.
                         do
                         {
-                            List<Proto.SYPHZGame.SYPHZWord> list3 = list;
                             SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Proto.SYPHZGame.SYPHZWord value1 = Read((Proto.SYPHZGame.SYPHZWord)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token0, reader);
-                            list3.Add(value1);
+                            list.Add(value1);
                         }
                         while (reader.TryReadFieldHeader(num3));
                         break;
@@ -268,11 +263,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // This loop works like the field-4 loop, applied to field 6.
                         do
                         {
-                            List<Proto.SYPHZGame.SYPHZWord> list5 = list;
                             SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Proto.SYPHZGame.SYPHZWord value2 = Read((Proto.SYPHZGame.SYPHZWord)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-                            list5.Add(value2);
+                            list.Add(value2);
                         }
                         while (reader.TryReadFieldHeader(num4));
                         break;
@@ -284,8 +278,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZPengChiHuTip();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num5 = reader.ReadInt32();
-                        obj.canHu = num5;
+                        obj.canHu = reader.ReadInt32();
                         break;
                     }
                 // Fields this type does not declare are kept as extension data.
@@ -444,8 +437,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZTi();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int value = reader.ReadInt32();
-                        obj.seat = value;
+                        obj.seat = reader.ReadInt32();
                         break;
                     }
                 case 2:
@@ -475,8 +467,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZTi();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num0 = reader.ReadInt32();
-                        obj.localHuxi = num0;
+                        obj.localHuxi = reader.ReadInt32();
                         break;
                     }
                 case 4:
@@ -486,8 +477,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZTi();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num1 = reader.ReadInt32();
-                        obj.totalhuxi = num1;
+                        obj.totalhuxi = reader.ReadInt32();
                         break;
                     }
                 case 5:
@@ -549,13 +539,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         int num3 = reader.FieldNumber;
                         do
                         {
-                            List<Proto.SYPHZGame.SYPHZFangZi> list4 = list0;
                             SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each group is read with a null target, so a new SYPHZFangZi is built
                             // per entry.
                             Proto.SYPHZGame.SYPHZFangZi value1 = Read((Proto.SYPHZGame.SYPHZFangZi)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-                            list4.Add(value1);
+                            list0.Add(value1);
                         }
                         while (reader.TryReadFieldHeader(num3));
                         break;
@@ -579,13 +568,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         int num4 = reader.FieldNumber;
                         do
                         {
-                            List<Proto.SYPHZGame.SYPHZBadCards> list6 = list1;
                             SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each entry is read with a null target, so a new SYPHZBadCards is
                             // built per entry.
                             Proto.SYPHZGame.SYPHZBadCards value2 = Read((Proto.SYPHZGame.SYPHZBadCards)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-                            list6.Add(value2);
+                            list1.Add(value2);
                         }
                         while (reader.TryReadFieldHeader(num4));
                         break;
@@ -737,8 +725,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZWei();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int value = reader.ReadInt32();
-                        obj.seat = value;
+                        obj.seat = reader.ReadInt32();
                         break;
                     }
                 case 2:
@@ -766,8 +753,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZWei();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num0 = reader.ReadInt32();
-                        obj.localHuxi = num0;
+                        obj.localHuxi = reader.ReadInt32();
                         break;
                     }
                 case 4:
@@ -777,8 +763,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZWei();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num1 = reader.ReadInt32();
-                        obj.totalhuxi = num1;
+                        obj.totalhuxi = reader.ReadInt32();
                         break;
                     }
                 case 5:
@@ -839,11 +824,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         int num3 = reader.FieldNumber;
                         do
                         {
-                            List<Proto.SYPHZGame.SYPHZFangZi> list4 = list0;
                             SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Proto.SYPHZGame.SYPHZFangZi value1 = Read((Proto.SYPHZGame.SYPHZFangZi)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-                            list4.Add(value1);
+                            list0.Add(value1);
                         }
                         while (reader.TryReadFieldHeader(num3));
                         break;
@@ -867,11 +851,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         int num4 = reader.FieldNumber;
                         do
                         {
-                            List<Proto.SYPHZGame.SYPHZBadCards> list6 = list1;
                             SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
                             Proto.SYPHZGame.SYPHZBadCards value2 = Read((Proto.SYPHZGame.SYPHZBadCards)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-                            list6.Add(value2);
+                            list1.Add(value2);
                         }
                         while (reader.TryReadFieldHeader(num4));
                         break;
@@ -883,8 +866,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventSYPHZWei();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num5 = reader.ReadInt32();
-                        obj.leftcount = num5;
+                        obj.leftcount = reader.ReadInt32();
                         break;
                     }
                 default:
@@ -959,8 +941,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventTakeCard();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int value = reader.ReadInt32();
-                        obj.seat = value;
+                        obj.seat = reader.ReadInt32();
                         break;
                     }
                 case 2:
@@ -970,8 +951,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventTakeCard();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num0 = reader.ReadInt32();
-                        obj.leftcount = num0;
+                        obj.leftcount = reader.ReadInt32();
                         break;
                     }
                 case 3:
@@ -981,8 +961,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Proto.EventTakeCard();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int num1 = reader.ReadInt32();
-                        obj.card = num1;
+                        obj.card = reader.ReadInt32();
                         break;
                     }
                 default:

@@ -21,8 +21,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				break;
 			}
-			int num2 = num;
-			if (num2 != 1)
+			if (num != 1)
 			{
 				// The instance is created only when it is first needed, so an instance passed in
 				// by the caller is filled in place (merged). NoteObject registers the new object
@@ -133,10 +132,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					SYPHZGame.SYPHZResult syphzresult = ProtobufSerializer.Read(result, reader);
 					ProtoReader.EndSubItem(token, reader);
-					SYPHZGame.SYPHZResult syphzresult2 = syphzresult;
-					if (syphzresult2 != null)
+					if (syphzresult != null)
 					{
-						instance.result = syphzresult2;
+						instance.result = syphzresult;
 					}
 				}
 			}
@@ -152,10 +150,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
 				SYPHZOption syphzoption = ProtobufSerializer.Read(option, reader);
 				ProtoReader.EndSubItem(token2, reader);
-				SYPHZOption syphzoption2 = syphzoption;
-				if (syphzoption2 != null)
+				if (syphzoption != null)
 				{
-					instance.option = syphzoption2;
+					instance.option = syphzoption;
 				}
 			}
 		}
@@ -301,10 +298,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 		List<int> cards = instance.cards;
 		if (cards != null)
 		{
-			List<int> list = cards;
 			// Each card gets its own field 2 header. For cards [3, 7] that is two key/value pairs,
 			// not one packed block.
-			foreach (int num in list)
+			foreach (int num in cards)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
@@ -329,9 +325,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						SYPHZGame.SYPHZBadCards sypszbadCards = new SYPHZGame.SYPHZBadCards();
-						ProtoReader.NoteObject(sypszbadCards, reader);
-						instance = sypszbadCards;
+						SYPHZGame.SYPHZBadCards syphzbadCards = new SYPHZGame.SYPHZBadCards();
+						ProtoReader.NoteObject(syphzbadCards, reader);
+						instance = syphzbadCards;
 					}
 					reader.AppendExtensionData(instance);
 				}
@@ -339,9 +335,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						SYPHZGame.SYPHZBadCards sypszbadCards2 = new SYPHZGame.SYPHZBadCards();
-						ProtoReader.NoteObject(sypszbadCards2, reader);
-						instance = sypszbadCards2;
+						SYPHZGame.SYPHZBadCards syphzbadCards2 = new SYPHZGame.SYPHZBadCards();
+						ProtoReader.NoteObject(syphzbadCards2, reader);
+						instance = syphzbadCards2;
 					}
 					List<int> list = instance.cards;
 					if (list == null)
@@ -378,19 +374,18 @@ public sealed partial class ProtobufSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					SYPHZGame.SYPHZBadCards sypszbadCards3 = new SYPHZGame.SYPHZBadCards();
-					ProtoReader.NoteObject(sypszbadCards3, reader);
-					instance = sypszbadCards3;
+					SYPHZGame.SYPHZBadCards syphzbadCards3 = new SYPHZGame.SYPHZBadCards();
+					ProtoReader.NoteObject(syphzbadCards3, reader);
+					instance = syphzbadCards3;
 				}
-				int num2 = reader.ReadInt32();
-				instance.seat = num2;
+				instance.seat = reader.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
-			SYPHZGame.SYPHZBadCards sypszbadCards4 = new SYPHZGame.SYPHZBadCards();
-			ProtoReader.NoteObject(sypszbadCards4, reader);
-			instance = sypszbadCards4;
+			SYPHZGame.SYPHZBadCards syphzbadCards4 = new SYPHZGame.SYPHZBadCards();
+			ProtoReader.NoteObject(syphzbadCards4, reader);
+			instance = syphzbadCards4;
 		}
 		return instance;
 	}
@@ -408,8 +403,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		List<SYPHZGame.SYPHZWord> syphzWords = instance.syphzWords;
 		if (syphzWords != null)
 		{
-			List<SYPHZGame.SYPHZWord> list = syphzWords;
-			foreach (SYPHZGame.SYPHZWord instance2 in list)
+			foreach (SYPHZGame.SYPHZWord instance2 in syphzWords)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken token = ProtoWriter.StartSubItem(instance2, dest);
@@ -457,16 +451,14 @@ public sealed partial class ProtobufSerializer : TypeModel
 				int num2 = reader.FieldNumber;
 				do
 				{
-					List<SYPHZGame.SYPHZWord> list2 = list;
 					// Each element starts from null, so every word is a new object rather than one
 					// merged into a previous element.
-					SYPHZGame.SYPHZWord syphzword = null;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// The fresh object is registered by that Read before its own fields are
 					// filled.
-					SYPHZGame.SYPHZWord item = ProtobufSerializer.Read(syphzword, reader);
+					SYPHZGame.SYPHZWord item = ProtobufSerializer.Read((SYPHZGame.SYPHZWord)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(num2));
 			}
@@ -496,8 +488,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		List<SYPHZGame.SYPHZWord> fangzis = instance.fangzis;
 		if (fangzis != null)
 		{
-			List<SYPHZGame.SYPHZWord> list = fangzis;
-			foreach (SYPHZGame.SYPHZWord instance2 in list)
+			foreach (SYPHZGame.SYPHZWord instance2 in fangzis)
 			{
 				// Each entry of fangzis is a separate field 2 sub-message, in list order.
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -547,12 +538,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 					fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<SYPHZGame.SYPHZWord> list2 = list;
-						SYPHZGame.SYPHZWord syphzword = null;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						SYPHZGame.SYPHZWord item = ProtobufSerializer.Read(syphzword, reader);
+						SYPHZGame.SYPHZWord item = ProtobufSerializer.Read((SYPHZGame.SYPHZWord)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list2.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				}
@@ -565,8 +554,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 					ProtoReader.NoteObject(syphzfangZi3, reader);
 					instance = syphzfangZi3;
 				}
-				int num2 = reader.ReadInt32();
-				instance.seat = num2;
+				instance.seat = reader.ReadInt32();
 			}
 		}
 		if (instance == null)
@@ -607,8 +595,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 		List<SYPHZGame.eSYPHZHuType> huType = instance.huType;
 		if (huType != null)
 		{
-			List<SYPHZGame.eSYPHZHuType> list = huType;
-			foreach (SYPHZGame.eSYPHZHuType instance2 in list)
+			foreach (SYPHZGame.eSYPHZHuType instance2 in huType)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				if (instance2 == SYPHZGame.eSYPHZHuType.TIANHU)
@@ -709,7 +696,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 								int num2 = reader.FieldNumber;
 								do
 								{
-									List<SYPHZGame.eSYPHZHuType> list2 = list;
 									int num3 = reader.ReadInt32();
 									SYPHZGame.eSYPHZHuType syphzhuType;
 									if (num3 != 1)
@@ -787,7 +773,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 									{
 										syphzhuType = SYPHZGame.eSYPHZHuType.TIANHU;
 									}
-									list2.Add(syphzhuType);
+									list.Add(syphzhuType);
 								}
 								while (reader.TryReadFieldHeader(num2));
 							}
@@ -798,7 +784,6 @@ public sealed partial class ProtobufSerializer : TypeModel
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								while (ProtoReader.HasSubValue(WireType.Variant, reader))
 								{
-									List<SYPHZGame.eSYPHZHuType> list4 = list;
 									int num4 = reader.ReadInt32();
 									SYPHZGame.eSYPHZHuType syphzhuType2;
 									if (num4 != 1)
@@ -873,7 +858,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 									{
 										syphzhuType2 = SYPHZGame.eSYPHZHuType.TIANHU;
 									}
-									list4.Add(syphzhuType2);
+									list.Add(syphzhuType2);
 								}
 								ProtoReader.EndSubItem(token, reader);
 							}
@@ -888,8 +873,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 							instance = syphzhuData3;
 						}
 						// hucardtype is stored as a plain int, with no enum check.
-						int num5 = reader.ReadInt32();
-						instance.hucardtype = num5;
+						instance.hucardtype = reader.ReadInt32();
 					}
 				}
 				else
@@ -900,8 +884,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						ProtoReader.NoteObject(syphzhuData4, reader);
 						instance = syphzhuData4;
 					}
-					int num5 = reader.ReadInt32();
-					instance.hucard = num5;
+					instance.hucard = reader.ReadInt32();
 				}
 			}
 			else
@@ -914,8 +897,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 				}
 				// An absent score field leaves the existing value. A zero written by the writer is
 				// never present on the wire.
-				num = reader.ReadInt32();
-				instance.score = num;
+				instance.score = reader.ReadInt32();
 			}
 		}
 		if (instance == null)

@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				// A value outside the three known members throws rather than writing an arbitrary
 				// number.
 				default: {
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)resultType);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultType);
 					break;
 				}
 			}
@@ -118,7 +118,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// Unknown fields kept from an earlier read are written back after the known ones, so a
 		// round trip through this code keeps them.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads until the end of the current message or sub-message. Fields may arrive in any order,
@@ -136,25 +136,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 						obj = new Proto.SYPHZGame.SYPHZResult();
 						// The new instance is registered with the reader at once, before any
 						// nested message of this field is read.
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int id = reader.ReadInt32();
-					obj.@id = id;
+					obj.@id = reader.ReadInt32();
 					break;
 				}
 				case 2: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int owner = reader.ReadInt32();
-					obj.@owner = owner;
+					obj.@owner = reader.ReadInt32();
 					break;
 				}
 				case 3: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					System.Collections.Generic.List<int> leftcards = obj.@leftcards;
 					if (leftcards == null) {
@@ -180,7 +178,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 4: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					System.Collections.Generic.List<Proto.SYPHZGame.SYPHZResultPlayer> players = obj.@players;
 					if (players == null) {
@@ -203,16 +201,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 5: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					bool showfinal = reader.ReadBoolean();
-					obj.@showfinal = showfinal;
+					obj.@showfinal = reader.ReadBoolean();
 					break;
 				}
 				case 6: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					int rawType = reader.ReadInt32();
 					Proto.gameResultType resultType;
@@ -243,43 +240,39 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 7: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int thisround = reader.ReadInt32();
-					obj.@thisround = thisround;
+					obj.@thisround = reader.ReadInt32();
 					break;
 				}
 				case 8: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int totalround = reader.ReadInt32();
-					obj.@totalround = totalround;
+					obj.@totalround = reader.ReadInt32();
 					break;
 				}
 				case 9: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int hupaiseat = reader.ReadInt32();
-					obj.@hupaiseat = hupaiseat;
+					obj.@hupaiseat = reader.ReadInt32();
 					break;
 				}
 				case 10: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int fangpaoseat = reader.ReadInt32();
-					obj.@fangpaoseat = fangpaoseat;
+					obj.@fangpaoseat = reader.ReadInt32();
 					break;
 				}
 				case 11: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					Proto.SYPHZOption existingOption = obj.@option;
 					ProtoBuf.SubItemToken optionToken = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -288,7 +281,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					// instance.
 					Proto.SYPHZOption option = Read(existingOption, reader);
 					ProtoBuf.ProtoReader.EndSubItem(optionToken, reader);
-					if ((object)option != null) {
+					if (option != null) {
 						obj.@option = option;
 					}
 					break;
@@ -296,10 +289,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 12: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int hallid = reader.ReadInt32();
-					obj.@hallid = hallid;
+					obj.@hallid = reader.ReadInt32();
 					break;
 				}
 				// Unrecognised field numbers are stored as extension data on the object rather
@@ -307,9 +299,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				default: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResult();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -318,7 +310,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 		// returns null.
 		if (object.ReferenceEquals(obj, null)) {
 			obj = new Proto.SYPHZGame.SYPHZResult();
-			ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -444,7 +436,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(zhongxingcount, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Same reading pattern as the round result. Fields arrive in any order, unknown ones become
@@ -457,16 +449,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 1: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int seat = reader.ReadInt32();
-					obj.@seat = seat;
+					obj.@seat = reader.ReadInt32();
 					break;
 				}
 				case 2: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					System.Collections.Generic.List<Proto.SYPHZGame.SYPHZWord> words = obj.@words;
 					if (words == null) {
@@ -484,7 +475,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 3: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					System.Collections.Generic.List<int> cards = obj.@cards;
 					if (cards == null) {
@@ -509,7 +500,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 4: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					// The null check keeps an existing value if the reader yields no string.
 					string headimgurl = reader.ReadString();
@@ -521,16 +512,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 5: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int id = reader.ReadInt32();
-					obj.@id = id;
+					obj.@id = reader.ReadInt32();
 					break;
 				}
 				case 6: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					string nickname = reader.ReadString();
 					if (nickname != null) {
@@ -541,52 +531,47 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 7: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int sex = reader.ReadInt32();
-					obj.@sex = sex;
+					obj.@sex = reader.ReadInt32();
 					break;
 				}
 				case 8: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int zhongzhuangcount = reader.ReadInt32();
-					obj.@zhongzhuangcount = zhongzhuangcount;
+					obj.@zhongzhuangcount = reader.ReadInt32();
 					break;
 				}
 				case 9: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int hupaicount = reader.ReadInt32();
-					obj.@hupaicount = hupaicount;
+					obj.@hupaicount = reader.ReadInt32();
 					break;
 				}
 				case 10: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int dianpaocount = reader.ReadInt32();
-					obj.@dianpaocount = dianpaocount;
+					obj.@dianpaocount = reader.ReadInt32();
 					break;
 				}
 				case 11: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int totalscore = reader.ReadInt32();
-					obj.@totalscore = totalscore;
+					obj.@totalscore = reader.ReadInt32();
 					break;
 				}
 				case 12: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					// The hu data merges into any instance already on the player, while each word
 					// in fields 2 and 17 is always read into a new instance.
@@ -594,7 +579,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.SubItemToken huDataToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Proto.SYPHZGame.SYPHZHuData huData = Read(existingHuData, reader);
 					ProtoBuf.ProtoReader.EndSubItem(huDataToken, reader);
-					if ((object)huData != null) {
+					if (huData != null) {
 						obj.@huData = huData;
 					}
 					break;
@@ -602,43 +587,39 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 13: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int localScore = reader.ReadInt32();
-					obj.@localScore = localScore;
+					obj.@localScore = reader.ReadInt32();
 					break;
 				}
 				case 14: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int jiafancount = reader.ReadInt32();
-					obj.@jiafancount = jiafancount;
+					obj.@jiafancount = reader.ReadInt32();
 					break;
 				}
 				case 15: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int zimocount = reader.ReadInt32();
-					obj.@zimocount = zimocount;
+					obj.@zimocount = reader.ReadInt32();
 					break;
 				}
 				case 16: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int jiepaocount = reader.ReadInt32();
-					obj.@jiepaocount = jiepaocount;
+					obj.@jiepaocount = reader.ReadInt32();
 					break;
 				}
 				case 17: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					System.Collections.Generic.List<Proto.SYPHZGame.SYPHZWord> handwords = obj.@handwords;
 					if (handwords == null) {
@@ -656,34 +637,32 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
 				case 18: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int xingcard = reader.ReadInt32();
-					obj.@xingcard = xingcard;
+					obj.@xingcard = reader.ReadInt32();
 					break;
 				}
 				case 19: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					int zhongxingcount = reader.ReadInt32();
-					obj.@zhongxingcount = zhongxingcount;
+					obj.@zhongxingcount = reader.ReadInt32();
 					break;
 				}
 				default: {
 					if (object.ReferenceEquals(obj, null)) {
 						obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-						ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
 		}
 		if (object.ReferenceEquals(obj, null)) {
 			obj = new Proto.SYPHZGame.SYPHZResultPlayer();
-			ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}

@@ -8,8 +8,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because this layout lists only this type's own fields.
         // A subclass instance throws here.
-        if (Object.ReferenceEquals(((object)myType).GetType(), typeof(Proto.SYPHZGame.SYPHZWord)) == false)
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.SYPHZGame.SYPHZWord), ((object)myType).GetType());
+        if (Object.ReferenceEquals(myType.GetType(), typeof(Proto.SYPHZGame.SYPHZWord)) == false)
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.SYPHZGame.SYPHZWord), myType.GetType());
         // A null or empty list writes no field 1 at all.
         List<int> val = myType.cards;
         if (val == null) { }
@@ -30,14 +30,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     if (num != Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); switch (num)
                         {
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, num); break;
                         }
                     }
@@ -57,9 +57,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     if (num2 != Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); switch (num2)
                         {
-                            case Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-                            case Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                            case Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, num2); break;
                         }
                     }
@@ -72,7 +72,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     }
         // Fields that Read stored through AppendExtensionData are written back after the known
         // fields. A message passed through keeps field numbers this model has no case for.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)myType, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(myType, writer);
 
     }
     /// <summary>
@@ -83,8 +83,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // These are declared outside the loop. Each field 2 or 4 overwrites them and is then
         // stored, so a repeated field keeps its last value.
-        Proto.SYPHZGame.SYPHZWord.syphzWordType val2 = default(Proto.SYPHZGame.SYPHZWord.syphzWordType);
-        Proto.SYPHZGame.SYPHZWord.ePaoType val4 = default(Proto.SYPHZGame.SYPHZWord.ePaoType); 
+        Proto.SYPHZGame.SYPHZWord.syphzWordType wordType = default(Proto.SYPHZGame.SYPHZWord.syphzWordType);
+        Proto.SYPHZGame.SYPHZWord.ePaoType paoType = default(Proto.SYPHZGame.SYPHZWord.ePaoType); 
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -94,16 +94,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // NoteObject registers the new instance with the reader as soon as it exists,
                     // before any member is set.
                     if (type == null) { Proto.SYPHZGame.SYPHZWord val = (new Proto.SYPHZGame.SYPHZWord()); ProtoBuf.ProtoReader.NoteObject(val, reader); type = val; }
-                    List<int> val3 = (type as Proto.SYPHZGame.SYPHZWord).cards;
-                    if (val3 == null) { val3 = new List<int>(); }
+                    List<int> cards = type.cards;
+                    if (cards == null) { cards = new List<int>(); }
                     // Field 1 is accepted in both protobuf encodings. The packed form is one
                     // length-delimited block of varints; the unpacked form has one header per
                     // card. Either form from a sender decodes to the same card list.
                     if (reader.WireType == ProtoBuf.WireType.String)
                     {
-                        ProtoBuf.SubItemToken val10 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) { val3.Add(reader.ReadInt32()); }
-                        ProtoBuf.ProtoReader.EndSubItem(val10, reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) { cards.Add(reader.ReadInt32()); }
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     }
                     else
                     {
@@ -114,7 +114,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         int num5 = reader.FieldNumber;
                         do
                         {
-                            val3.Add(reader.ReadInt32());
+                            cards.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(num5));
                     }
                     continue;
@@ -123,49 +123,48 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     int num2 = reader.ReadInt32();
                         switch (num2)
                         {
-                            case 0: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi; break;
-                            case 1: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng; break;
-                            case 2: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan; break;
-                            case 3: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei; break;
-                            case 4: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei; break;
-                            case 5: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao; break;
-                            case 6: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti; break;
-                            case 7: val2 = Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi; break;
+                            case 0: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi; break;
+                            case 1: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng; break;
+                            case 2: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan; break;
+                            case 3: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei; break;
+                            case 4: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei; break;
+                            case 5: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao; break;
+                            case 6: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti; break;
+                            case 7: wordType = Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi; break;
                             // An int outside 0 to 7 throws instead of becoming an unnamed enum
                             // value.
                             default: reader.ThrowEnumException(typeof(Proto.SYPHZGame.SYPHZWord.syphzWordType), num2); break;
                         }
-                        (type as Proto.SYPHZGame.SYPHZWord).type = val2;
+                        type.type = wordType;
                         continue;
                 case 3:
                     if (type == null) { Proto.SYPHZGame.SYPHZWord val8 = (new Proto.SYPHZGame.SYPHZWord()); ProtoBuf.ProtoReader.NoteObject(val8, reader); type = val8; }
                     string text = reader.ReadString();
-                    if (text != null) { (type as Proto.SYPHZGame.SYPHZWord).mark = text; }
+                    if (text != null) { type.mark = text; }
                     continue;
                 case 4:
                     if (type == null) { Proto.SYPHZGame.SYPHZWord val9 = (new Proto.SYPHZGame.SYPHZWord()); ProtoBuf.ProtoReader.NoteObject(val9, reader); type = val9; }
                     int num3 = reader.ReadInt32();
                         switch (num3)
                         {
-                            case 0: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao; break;
-                            case 1: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao; break;
-                            case 2: val4 = Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao; break;
+                            case 0: paoType = Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao; break;
+                            case 1: paoType = Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao; break;
+                            case 2: paoType = Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao; break;
                             // Only 0, 1 and 2 are valid. Any other int throws, even though the
                             // field is otherwise optional.
                             default: reader.ThrowEnumException(typeof(Proto.SYPHZGame.SYPHZWord.ePaoType), num3); break;
                         }
-                        (type as Proto.SYPHZGame.SYPHZWord).paoType = val4;
+                        type.paoType = paoType;
                         continue;
                 case 5:
                     if (type == null) { Proto.SYPHZGame.SYPHZWord val11 = (new Proto.SYPHZGame.SYPHZWord()); ProtoBuf.ProtoReader.NoteObject(val11, reader); type = val11; }
-                    int num4 = reader.ReadInt32();
-                        (type as Proto.SYPHZGame.SYPHZWord).huxi = num4;
+                    type.huxi = reader.ReadInt32();
                     continue;
                 // Unknown field numbers are kept as extension data rather than dropped, so Write
                 // can emit them again.
                 default:
                     if (type == null) { Proto.SYPHZGame.SYPHZWord val12 = (new Proto.SYPHZGame.SYPHZWord()); ProtoBuf.ProtoReader.NoteObject(val12, reader); type = val12; }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)type);
+                    reader.AppendExtensionData(type);
                     continue;
             }
 
@@ -173,7 +172,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // A message with no fields still produces a new, registered object, so this method never
         // returns null.
         if (type == null) { Proto.SYPHZGame.SYPHZWord val13 = (new Proto.SYPHZGame.SYPHZWord()); ProtoBuf.ProtoReader.NoteObject(val13, reader); type = val13; }
-        return type as Proto.SYPHZGame.SYPHZWord;
+        return type;
     }
     /// <summary>
     /// This is the writer used when the enum stands alone. It always writes field 1, even for
@@ -183,9 +182,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (myType)
         {
-            case Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.ePaoType.HandPao: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.ePaoType.WeiPao: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.ePaoType.PengPao: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, myType); break;
         }
     }
@@ -214,14 +213,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (myType)
         {
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi: ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Chi: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Peng: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Kan: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Wei: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.ChouWei: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Pao: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Ti: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case Proto.SYPHZGame.SYPHZWord.syphzWordType.Bi: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, myType); break;
         }
     }
@@ -248,8 +247,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(Proto.SYPHZHuxi myType, ProtoBuf.ProtoWriter writer)
     {
-        if (Object.ReferenceEquals(((object)myType).GetType(), typeof(Proto.SYPHZHuxi)) == false)
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.SYPHZHuxi), ((object)myType).GetType());
+        if (Object.ReferenceEquals(myType.GetType(), typeof(Proto.SYPHZHuxi)) == false)
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.SYPHZHuxi), myType.GetType());
         // A seat, id or score of 0 is never written. Decoding into an existing object therefore
         // cannot reset a non-zero value to 0. Decode into a fresh object when that matters.
         int num = myType.seat;
@@ -267,7 +266,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)myType, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(myType, writer);
 
     }
     private static Proto.SYPHZHuxi Read(Proto.SYPHZHuxi type, ProtoBuf.ProtoReader reader)
@@ -279,32 +278,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (type == null) { Proto.SYPHZHuxi val = (new Proto.SYPHZHuxi()); ProtoBuf.ProtoReader.NoteObject(val, reader); type = val; }
-                    int num2 = reader.ReadInt32();
-                        (type as Proto.SYPHZHuxi).seat = num2;
+                    type.seat = reader.ReadInt32();
                     continue;
                 case 2:
                     if (type == null) { Proto.SYPHZHuxi val2 = (new Proto.SYPHZHuxi()); ProtoBuf.ProtoReader.NoteObject(val2, reader); type = val2; }
-                    int num3 = reader.ReadInt32();
-                        (type as Proto.SYPHZHuxi).id = num3;
+                    type.id = reader.ReadInt32();
                     continue;
                 case 3:
                     if (type == null) { Proto.SYPHZHuxi val3 = (new Proto.SYPHZHuxi()); ProtoBuf.ProtoReader.NoteObject(val3, reader); type = val3; }
-                    int num4 = reader.ReadInt32();
-                        (type as Proto.SYPHZHuxi).score = num4;
+                    type.score = reader.ReadInt32();
                     continue;
                 default:
                     if (type == null) { Proto.SYPHZHuxi val4 = (new Proto.SYPHZHuxi()); ProtoBuf.ProtoReader.NoteObject(val4, reader); type = val4; }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)type);
+                    reader.AppendExtensionData(type);
                     continue;
             }
         }
         if (type == null) { Proto.SYPHZHuxi val5 = (new Proto.SYPHZHuxi()); ProtoBuf.ProtoReader.NoteObject(val5, reader); type = val5; }
-        return type as Proto.SYPHZHuxi;
+        return type;
     }
     private static void Write(Proto.SYPHZOption myType, ProtoBuf.ProtoWriter writer)
     {
-        if (Object.ReferenceEquals(((object)myType).GetType(), typeof(Proto.SYPHZOption)) == false)
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.SYPHZOption), ((object)myType).GetType());
+        if (Object.ReferenceEquals(myType.GetType(), typeof(Proto.SYPHZOption)) == false)
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.SYPHZOption), myType.GetType());
         bool flag = myType.zhongzhuang;
         // Only true flags are written. Decoding into an existing object cannot turn a true flag
         // back to false, because a false value never reaches the wire.
@@ -349,7 +345,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteBoolean(flag6, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)myType, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(myType, writer);
 
     }
     /// <summary>
@@ -365,80 +361,72 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (type == null) { Proto.SYPHZOption val = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val, reader); type = val; }
-                    bool flag = reader.ReadBoolean();
-                        (type as Proto.SYPHZOption).zhongzhuang = flag;
+                    type.zhongzhuang = reader.ReadBoolean();
                     continue;
                 case 2:
                     if (type == null) { Proto.SYPHZOption val2 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val2, reader); type = val2; }
-                    bool flag2 = reader.ReadBoolean();
-                        (type as Proto.SYPHZOption).qiangzhihu = flag2;
+                    type.qiangzhihu = reader.ReadBoolean();
                     continue;
                 case 3:
                     if (type == null) { Proto.SYPHZOption val3 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val3, reader); type = val3; }
-                    bool flag3 = reader.ReadBoolean();
-                        (type as Proto.SYPHZOption).liuhudao = flag3;
+                    type.liuhudao = reader.ReadBoolean();
                     continue;
                 case 4:
                     if (type == null) { Proto.SYPHZOption val4 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val4, reader); type = val4; }
-                    bool flag4 = reader.ReadBoolean();
-                        (type as Proto.SYPHZOption).hongheidian = flag4;
+                    type.hongheidian = reader.ReadBoolean();
                     continue;
                 case 5:
                     if (type == null) { Proto.SYPHZOption val5 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val5, reader); type = val5; }
-                    int num2 = reader.ReadInt32();
-                        (type as Proto.SYPHZOption).xingtype = num2;
+                    type.xingtype = reader.ReadInt32();
                     continue;
                 case 6:
                     if (type == null) { Proto.SYPHZOption val6 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val6, reader); type = val6; }
-                    bool flag5 = reader.ReadBoolean();
-                        (type as Proto.SYPHZOption).yiwushi = flag5;
+                    type.yiwushi = reader.ReadBoolean();
                     continue;
                 case 7:
                     if (type == null) { Proto.SYPHZOption val7 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val7, reader); type = val7; }
-                    int num3 = reader.ReadInt32();
-                        (type as Proto.SYPHZOption).qishouhuxi = num3;
+                    type.qishouhuxi = reader.ReadInt32();
                     continue;
                 case 8:
                     if (type == null) { Proto.SYPHZOption val8 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val8, reader); type = val8; }
-                    bool flag6 = reader.ReadBoolean();
-                        (type as Proto.SYPHZOption).bopi = flag6;
+                    type.bopi = reader.ReadBoolean();
                     continue;
                 default:
                     if (type == null) { Proto.SYPHZOption val9 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val9, reader); type = val9; }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)type);
+                    reader.AppendExtensionData(type);
                     continue;
             }
         }
         if (type == null) { Proto.SYPHZOption val10 = (new Proto.SYPHZOption()); ProtoBuf.ProtoReader.NoteObject(val10, reader); type = val10; }
-        return type as Proto.SYPHZOption;
+        return type;
     }
     private static void Write(Proto.WHZGame myType, ProtoBuf.ProtoWriter writer)
     {
-        if (Object.ReferenceEquals(((object)myType).GetType(), typeof(Proto.WHZGame)) == false)
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.WHZGame), ((object)myType).GetType());
+        if (Object.ReferenceEquals(myType.GetType(), typeof(Proto.WHZGame)) == false)
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.WHZGame), myType.GetType());
         // Nested messages are written as length-delimited field 1 and 2 only when set. A null
         // option or result writes nothing.
-        Proto.WHZOption val2 = myType.option;
-        if (object.ReferenceEquals(val2, null)) { }
+        Proto.WHZOption option = myType.option;
+        if (object.ReferenceEquals(option, null)) { }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem frame the nested bytes with their length. They must stay
             // paired around the nested Write, or the fields after it are read at the wrong offset.
-            ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoWriter.StartSubItem(val2, writer);
-            Write(val2, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(val3, writer);
+            ProtoBuf.SubItemToken optionToken = ProtoBuf.ProtoWriter.StartSubItem(option, writer);
+            Write(option, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(optionToken, writer);
         }
-        Proto.WHZGame.WHZResult val4 = myType.result;
-        if (object.ReferenceEquals(val4, null)) { }
+        Proto.WHZGame.WHZResult result = myType.result;
+        if (object.ReferenceEquals(result, null)) { }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken val5 = ProtoBuf.ProtoWriter.StartSubItem(val4, writer);
-            Write(val4, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(val5, writer);
+            ProtoBuf.SubItemToken resultToken = ProtoBuf.ProtoWriter.StartSubItem(result, writer);
+            Write(result, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(resultToken, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)myType, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(myType, writer);
 
     }
     private static Proto.WHZGame Read(Proto.WHZGame type, ProtoBuf.ProtoReader reader)
@@ -453,37 +441,35 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     // The current option is passed in so the nested Read can decode into it
                     // instead of replacing it. The returned instance is stored so an object
                     // created inside the nested Read is kept.
-                    Proto.WHZOption val2 = (type as Proto.WHZGame).option;
+                    Proto.WHZOption existingOption = type.option;
                     // The token from StartSubItem limits the nested Read to this field's length.
                     // EndSubItem then checks that the limit was reached exactly.
-                    ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Proto.WHZOption val4 = Read(val2, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(val3, reader);
-                    Proto.WHZOption val5 = val4;
-                    if (object.ReferenceEquals(val5, null)) { }
-                    else { (type as Proto.WHZGame).option = val5; }
+                    ProtoBuf.SubItemToken optionToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Proto.WHZOption option = Read(existingOption, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(optionToken, reader);
+                    if (object.ReferenceEquals(option, null)) { }
+                    else { type.option = option; }
                     continue;
                 case 2:
                     if (type == null) { Proto.WHZGame val6 = (new Proto.WHZGame()); ProtoBuf.ProtoReader.NoteObject(val6, reader); type = val6; }
                     // Result is handled the same way as option: existing data is decoded into, and
                     // a newly created result is stored back.
-                    Proto.WHZGame.WHZResult val7 = (type as Proto.WHZGame).result;
-                    ProtoBuf.SubItemToken val8 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Proto.WHZGame.WHZResult val9 = Read(val7, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(val8, reader);
-                    Proto.WHZGame.WHZResult val10 = val9;
-                    if (object.ReferenceEquals(val10, null)) { }
-                    else { (type as Proto.WHZGame).result = val10; }
+                    Proto.WHZGame.WHZResult existingResult = type.result;
+                    ProtoBuf.SubItemToken resultToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Proto.WHZGame.WHZResult result = Read(existingResult, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(resultToken, reader);
+                    if (object.ReferenceEquals(result, null)) { }
+                    else { type.result = result; }
                     continue;
                 default:
                     if (type == null) { Proto.WHZGame val11 = (new Proto.WHZGame()); ProtoBuf.ProtoReader.NoteObject(val11, reader); type = val11; }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)type);
+                    reader.AppendExtensionData(type);
                     continue;
             }
 
         }
         if (type == null) { Proto.WHZGame val12 = (new Proto.WHZGame()); ProtoBuf.ProtoReader.NoteObject(val12, reader); type = val12; }
-        return type as Proto.WHZGame;
+        return type;
     }
     /// <summary>
     /// Hu types use wire numbers 1 to 19 and no case writes 0. Any value without a case throws
@@ -493,25 +479,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); switch (myType)
         {
-            case Proto.WHZGame.eWHZHuType.jiudui: ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer); break;
-            case Proto.WHZGame.eWHZHuType.xiangxiangxu: ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer); break;
-            case Proto.WHZGame.eWHZHuType.heihu: ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer); break;
-            case Proto.WHZGame.eWHZHuType.honghu: ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer); break;
-            case Proto.WHZGame.eWHZHuType.yidianhong: ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer); break;
-            case Proto.WHZGame.eWHZHuType.quanpenghu: ProtoBuf.ProtoWriter.WriteInt32((int)(6), writer); break;
-            case Proto.WHZGame.eWHZHuType.waifei: ProtoBuf.ProtoWriter.WriteInt32((int)(7), writer); break;
-            case Proto.WHZGame.eWHZHuType.pengfei: ProtoBuf.ProtoWriter.WriteInt32((int)(8), writer); break;
-            case Proto.WHZGame.eWHZHuType.tianhu: ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer); break;
-            case Proto.WHZGame.eWHZHuType.dihu: ProtoBuf.ProtoWriter.WriteInt32((int)(10), writer); break;
-            case Proto.WHZGame.eWHZHuType.yijuhong: ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer); break;
-            case Proto.WHZGame.eWHZHuType.liangjuhong: ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer); break;
-            case Proto.WHZGame.eWHZHuType.yijuhongyidianhong: ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer); break;
-            case Proto.WHZGame.eWHZHuType.daidihu: ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer); break;
-            case Proto.WHZGame.eWHZHuType.pinghu: ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer); break;
-            case Proto.WHZGame.eWHZHuType.huangzhuang: ProtoBuf.ProtoWriter.WriteInt32((int)(16), writer); break;
-            case Proto.WHZGame.eWHZHuType.dazihu: ProtoBuf.ProtoWriter.WriteInt32((int)(17), writer); break;
-            case Proto.WHZGame.eWHZHuType.xiaozihu: ProtoBuf.ProtoWriter.WriteInt32((int)(18), writer); break;
-            case Proto.WHZGame.eWHZHuType.huahu: ProtoBuf.ProtoWriter.WriteInt32((int)(19), writer); break;
+            case Proto.WHZGame.eWHZHuType.jiudui: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case Proto.WHZGame.eWHZHuType.xiangxiangxu: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case Proto.WHZGame.eWHZHuType.heihu: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+            case Proto.WHZGame.eWHZHuType.honghu: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+            case Proto.WHZGame.eWHZHuType.yidianhong: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+            case Proto.WHZGame.eWHZHuType.quanpenghu: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+            case Proto.WHZGame.eWHZHuType.waifei: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+            case Proto.WHZGame.eWHZHuType.pengfei: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+            case Proto.WHZGame.eWHZHuType.tianhu: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+            case Proto.WHZGame.eWHZHuType.dihu: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+            case Proto.WHZGame.eWHZHuType.yijuhong: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+            case Proto.WHZGame.eWHZHuType.liangjuhong: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+            case Proto.WHZGame.eWHZHuType.yijuhongyidianhong: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+            case Proto.WHZGame.eWHZHuType.daidihu: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+            case Proto.WHZGame.eWHZHuType.pinghu: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+            case Proto.WHZGame.eWHZHuType.huangzhuang: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+            case Proto.WHZGame.eWHZHuType.dazihu: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+            case Proto.WHZGame.eWHZHuType.xiaozihu: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+            case Proto.WHZGame.eWHZHuType.huahu: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, myType); break;
         }
     }
