@@ -35,9 +35,9 @@ using Proto;
               obj = _obj_eventtingcards;
             }
             // When obj already holds a list, values are appended to it rather than replacing it.
-            List<int> l = obj.zimotings;
-            if (l == null) {
-              l = new List<int>();
+            List<int> lst = obj.zimotings;
+            if (lst == null) {
+              lst = new List<int>();
             }
             // Both encodings of a repeated int are accepted. One form is a header per value (tag
             // (2 << 3) | 0 = 0x10). The other is a packed block (tag (2 << 3) | 2 = 0x12, then a
@@ -48,7 +48,7 @@ using Proto;
                 // field 2 entries. The first different header is left for the outer loop.
                 tmp = source.FieldNumber;
                 do {
-                    l.Add(source.ReadInt32());
+                    lst.Add(source.ReadInt32());
                 } while (source.TryReadFieldHeader(tmp));
             }
             else
@@ -58,7 +58,7 @@ using Proto;
                 // length 0 adds nothing.
                 while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                 {
-                    l.Add(source.ReadInt32());
+                    lst.Add(source.ReadInt32());
                 }
                 // Returns the reader to the enclosing message's limits. It must pair with the
                 // StartSubItem above.
@@ -73,15 +73,15 @@ using Proto;
               ProtoBuf.ProtoReader.NoteObject(_obj_eventtingcards, source);
               obj = _obj_eventtingcards;
             }
-            List<int> l = obj.pinghutings;
-            if (l == null) {
-              l = new List<int>();
+            List<int> lst = obj.pinghutings;
+            if (lst == null) {
+              lst = new List<int>();
             }
             if (source.WireType != ProtoBuf.WireType.String)
             {
                 tmp = source.FieldNumber;
                 do {
-                    l.Add(source.ReadInt32());
+                    lst.Add(source.ReadInt32());
                 } while (source.TryReadFieldHeader(tmp));
             }
             else
@@ -89,7 +89,7 @@ using Proto;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
                 while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                 {
-                    l.Add(source.ReadInt32());
+                    lst.Add(source.ReadInt32());
                 }
                 ProtoReader.EndSubItem(_token, source);
             }
@@ -285,8 +285,6 @@ using Proto;
             // entries that follow directly.
             tmp = source.FieldNumber;
             do {
-                List<global::Proto.WHZGame.WHZWord> target = lst;
-                global::Proto.WHZGame.WHZWord subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
                 // Passing null asks for a new WHZWord per entry rather than merging into the
                 // previous one.
@@ -294,8 +292,7 @@ using Proto;
                 // Each entry is length-prefixed, and EndSubItem must follow the nested Read before
                 // the next header is tried.
                 ProtoReader.EndSubItem(_token, source);
-                subItem = _obj_whzword;
-                target.Add(subItem);
+                lst.Add(_obj_whzword);
             } while (source.TryReadFieldHeader(tmp));
             break;
           }
@@ -332,13 +329,10 @@ using Proto;
             }
             tmp = source.FieldNumber;
             do {
-                List<global::Proto.WHZGame.WHZWord> target = lst;
-                global::Proto.WHZGame.WHZWord subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
                 global::Proto.WHZGame.WHZWord _obj_whzword = Read((global::Proto.WHZGame.WHZWord)null, source);
                 ProtoReader.EndSubItem(_token, source);
-                subItem = _obj_whzword;
-                target.Add(subItem);
+                lst.Add(_obj_whzword);
             } while (source.TryReadFieldHeader(tmp));
             break;
           }
@@ -375,13 +369,10 @@ using Proto;
             }
             tmp = source.FieldNumber;
             do {
-                List<global::Proto.WHZGame.WHZWord> target = lst;
-                global::Proto.WHZGame.WHZWord subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
                 global::Proto.WHZGame.WHZWord _obj_whzword = Read((global::Proto.WHZGame.WHZWord)null, source);
                 ProtoReader.EndSubItem(_token, source);
-                subItem = _obj_whzword;
-                target.Add(subItem);
+                lst.Add(_obj_whzword);
             } while (source.TryReadFieldHeader(tmp));
             break;
           }
@@ -562,7 +553,7 @@ using Proto;
           List<int>.Enumerator enumerator = handCards.GetEnumerator();
           while (enumerator.MoveNext())
           {
-                int subItem = (int)enumerator.Current;
+                int subItem = enumerator.Current;
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(subItem, dest);
@@ -636,8 +627,7 @@ using Proto;
             SubItemToken _token = ProtoReader.StartSubItem(source);
             global::Proto.WHZGame.WHZWord _term_whzword = Read(term, source);
             ProtoReader.EndSubItem(_token, source);
-            term = _term_whzword;
-            if (term != null) {
+            if (_term_whzword != null) {
                 obj.chiword = _term_whzword;
             }
             break;
@@ -683,8 +673,7 @@ using Proto;
             SubItemToken _token = ProtoReader.StartSubItem(source);
             global::Proto.WHZGame.WHZFangZi _term_whzfangzi = Read(term, source);
             ProtoReader.EndSubItem(_token, source);
-            term = _term_whzfangzi;
-            if (term != null) {
+            if (_term_whzfangzi != null) {
                 obj.fangzi = _term_whzfangzi;
             }
             break;
@@ -853,13 +842,10 @@ using Proto;
             }
             tmp = source.FieldNumber;
             do {
-                List<global::Proto.WHZHuxi> target = lst;
-                global::Proto.WHZHuxi subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
-                global::Proto.WHZHuxi _tis_whzhuxi = Read((global::Proto.WHZHuxi)null, source);
+                global::Proto.WHZHuxi _obj_whzhuxi = Read((global::Proto.WHZHuxi)null, source);
                 ProtoReader.EndSubItem(_token, source);
-                subItem = _tis_whzhuxi;
-                target.Add(subItem);
+                lst.Add(_obj_whzhuxi);
             } while (source.TryReadFieldHeader(tmp));
             break;
           }
@@ -876,13 +862,10 @@ using Proto;
             }
             tmp = source.FieldNumber;
             do {
-                List<global::Proto.WHZHuxi> target = lst;
-                global::Proto.WHZHuxi subItem;
                 SubItemToken _token = ProtoReader.StartSubItem(source);
-                global::Proto.WHZHuxi _tis_whzhuxi = Read((global::Proto.WHZHuxi)null, source);
+                global::Proto.WHZHuxi _obj_whzhuxi = Read((global::Proto.WHZHuxi)null, source);
                 ProtoReader.EndSubItem(_token, source);
-                subItem = _tis_whzhuxi;
-                target.Add(subItem);
+                lst.Add(_obj_whzhuxi);
             } while (source.TryReadFieldHeader(tmp));
             break;
           }

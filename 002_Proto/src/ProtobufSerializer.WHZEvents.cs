@@ -65,8 +65,8 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         else
         {
         }
-        System.Collections.Generic.List<int> hand_ = obj.handCards;
-        if(hand_ == null)
+        System.Collections.Generic.List<int> handCards = obj.handCards;
+        if(handCards == null)
         {
         }
         else
@@ -74,39 +74,39 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             // Cards are written unpacked, each with its own header. With card values 0–127, a hand
             // of 3 costs 3 × (1 + 1) = 6 bytes. Order is kept. A null list and an empty list both
             // write nothing, so a reader cannot tell them apart.
-            foreach (int hand__ in hand_)
+            foreach (int card in handCards)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(card, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangzi_ = obj.fangzi;
-        if(fangzi_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangziList = obj.fangzi;
+        if(fangziList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZFangZi fangzi__ in fangzi_)
+            foreach (global::Proto.WHZGame.WHZFangZi fangzi in fangziList)
             {
                 // Each group is a separate field-6 entry with its own length prefix, so the list
                 // order is the order on the wire.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi__, writer);
-                Write(fangzi__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi, writer);
+                Write(fangzi, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcards_ = obj.badcards;
-        if(badcards_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcardsList = obj.badcards;
+        if(badcardsList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZBadCards badcards__ in badcards_)
+            foreach (global::Proto.WHZGame.WHZBadCards badcards in badcardsList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards__, writer);
-                Write(badcards__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards, writer);
+                Write(badcards, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -137,7 +137,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created only when the first field arrives. It is registered
                     // with NoteObject so the reader can track it. An obj passed in by the caller
                     // is filled in place.
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
                 }
@@ -151,7 +151,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
                 }
@@ -163,10 +163,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::Proto.WHZGame.WHZWord readWord = Read(value, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::Proto.WHZGame.WHZWord word = readWord;
-                    if((object)word != null)
+                    if(readWord != null)
                     {
-                        obj.word = word;
+                        obj.word = readWord;
                     }
                     continue;
                 }
@@ -176,7 +175,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
                 }
@@ -189,7 +188,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
                 }
@@ -202,13 +201,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<int> hands = obj.handCards;
-                    if((object)hands == null)
+                    if(hands == null)
                     {
                         hands = new global::System.Collections.Generic.List<int>();
                     }
@@ -247,13 +246,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangziList = obj.fangzi;
-                    if((object)fangziList == null)
+                    if(fangziList == null)
                     {
                         fangziList = new global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi>();
                     }
@@ -262,13 +261,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     number = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> list = fangziList;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each group is read into a fresh object (null target). Entries are
                         // appended in stream order and are never merged with items already read.
                         global::Proto.WHZGame.WHZFangZi item = Read((global::Proto.WHZGame.WHZFangZi)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(item);
+                        fangziList.Add(item);
                     } while (reader.TryReadFieldHeader(number));
                     continue;
                 }
@@ -278,40 +276,39 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcardsList = obj.badcards;
-                    if((object)badcardsList == null)
+                    if(badcardsList == null)
                     {
                         badcardsList = new global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards>();
                     }
                     number = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> list = badcardsList;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Discard groups follow the same rule as field 6: each entry is a new
                         // object, appended in the order received.
                         global::Proto.WHZGame.WHZBadCards item = Read((global::Proto.WHZGame.WHZBadCards)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(item);
+                        badcardsList.Add(item);
                     } while (reader.TryReadFieldHeader(number));
                     continue;
                 }
             }  
             // Any field number not handled above ends up here. Its raw bytes are kept on obj so
             // that Write can emit them again.
-            if((object)obj == null)
+            if(obj == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
             }
             reader.AppendExtensionData(obj);
         }
         // An empty message still produces a new instance, so this method never returns null.
-        if((object)obj == null)
+        if(obj == null)
         {
             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPengCard(), reader);
         }
@@ -369,43 +366,43 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         else
         {
         }
-        System.Collections.Generic.List<int> hand_ = obj.handCards;
-        if(hand_ == null)
+        System.Collections.Generic.List<int> handCards = obj.handCards;
+        if(handCards == null)
         {
         }
         else
         {
-            foreach (int hand__ in hand_)
+            foreach (int card in handCards)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(card, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangzi_ = obj.fangzi;
-        if(fangzi_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangziList = obj.fangzi;
+        if(fangziList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZFangZi fangzi__ in fangzi_)
+            foreach (global::Proto.WHZGame.WHZFangZi fangzi in fangziList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi__, writer);
-                Write(fangzi__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi, writer);
+                Write(fangzi, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcards_ = obj.badcards;
-        if(badcards_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcardsList = obj.badcards;
+        if(badcardsList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZBadCards badcards__ in badcards_)
+            foreach (global::Proto.WHZGame.WHZBadCards badcards in badcardsList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards__, writer);
-                Write(badcards__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards, writer);
+                Write(badcards, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -449,7 +446,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
@@ -463,7 +460,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
@@ -472,10 +469,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::Proto.WHZGame.WHZWord readWord = Read(value, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::Proto.WHZGame.WHZWord word = readWord;
-                    if((object)word != null)
+                    if(readWord != null)
                     {
-                        obj.word = word;
+                        obj.word = readWord;
                     }
                     continue;
                 }
@@ -485,7 +481,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
@@ -498,7 +494,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
@@ -511,13 +507,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<int> hands = obj.handCards;
-                    if((object)hands == null)
+                    if(hands == null)
                     {
                         hands = new global::System.Collections.Generic.List<int>();
                     }
@@ -547,24 +543,23 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangziList = obj.fangzi;
-                    if((object)fangziList == null)
+                    if(fangziList == null)
                     {
                         fangziList = new global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi>();
                     }
                     number = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> list = fangziList;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Proto.WHZGame.WHZFangZi item = Read((global::Proto.WHZGame.WHZFangZi)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(item);
+                        fangziList.Add(item);
                     } while (reader.TryReadFieldHeader(number));
                     continue;
                 }
@@ -574,24 +569,23 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcardsList = obj.badcards;
-                    if((object)badcardsList == null)
+                    if(badcardsList == null)
                     {
                         badcardsList = new global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards>();
                     }
                     number = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> list = badcardsList;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Proto.WHZGame.WHZBadCards item = Read((global::Proto.WHZGame.WHZBadCards)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(item);
+                        badcardsList.Add(item);
                     } while (reader.TryReadFieldHeader(number));
                     continue;
                 }
@@ -601,7 +595,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
@@ -614,7 +608,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
                 }
@@ -622,13 +616,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 obj.fromseat = number;
                 continue;
             }  
-            if((object)obj == null)
+            if(obj == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
             }
             reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZPiao(), reader);
         }
@@ -686,43 +680,43 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         else
         {
         }
-        System.Collections.Generic.List<int> hand_ = obj.handCards;
-        if(hand_ == null)
+        System.Collections.Generic.List<int> handCards = obj.handCards;
+        if(handCards == null)
         {
         }
         else
         {
-            foreach (int hand__ in hand_)
+            foreach (int card in handCards)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(card, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangzi_ = obj.fangzi;
-        if(fangzi_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangziList = obj.fangzi;
+        if(fangziList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZFangZi fangzi__ in fangzi_)
+            foreach (global::Proto.WHZGame.WHZFangZi fangzi in fangziList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi__, writer);
-                Write(fangzi__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi, writer);
+                Write(fangzi, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcards_ = obj.badcards;
-        if(badcards_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcardsList = obj.badcards;
+        if(badcardsList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZBadCards badcards__ in badcards_)
+            foreach (global::Proto.WHZGame.WHZBadCards badcards in badcardsList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards__, writer);
-                Write(badcards__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards, writer);
+                Write(badcards, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -744,7 +738,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
                 }
@@ -758,7 +752,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
                 }
@@ -767,10 +761,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::Proto.WHZGame.WHZWord readWord = Read(value, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::Proto.WHZGame.WHZWord word = readWord;
-                    if((object)word != null)
+                    if(readWord != null)
                     {
-                        obj.word = word;
+                        obj.word = readWord;
                     }
                     continue;
                 }
@@ -780,7 +773,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
                 }
@@ -793,7 +786,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
                 }
@@ -806,13 +799,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<int> hands = obj.handCards;
-                    if((object)hands == null)
+                    if(hands == null)
                     {
                         hands = new global::System.Collections.Generic.List<int>();
                     }
@@ -841,24 +834,23 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangziList = obj.fangzi;
-                    if((object)fangziList == null)
+                    if(fangziList == null)
                     {
                         fangziList = new global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi>();
                     }
                     number = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> list = fangziList;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Proto.WHZGame.WHZFangZi item = Read((global::Proto.WHZGame.WHZFangZi)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(item);
+                        fangziList.Add(item);
                     } while (reader.TryReadFieldHeader(number));
                     continue;
                 }
@@ -868,35 +860,34 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                    if((object)obj == null)
+                    if(obj == null)
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
                 }
                 {
                     global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcardsList = obj.badcards;
-                    if((object)badcardsList == null)
+                    if(badcardsList == null)
                     {
                         badcardsList = new global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards>();
                     }
                     number = reader.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> list = badcardsList;
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Proto.WHZGame.WHZBadCards item = Read((global::Proto.WHZGame.WHZBadCards)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list.Add(item);
+                        badcardsList.Add(item);
                     } while (reader.TryReadFieldHeader(number));
                     continue;
                 }
             }  
-            if((object)obj == null)
+            if(obj == null)
             {
                 global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
             }
             reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.EventWHZQin(), reader);
         }
@@ -953,43 +944,43 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         else
         {
         }
-        System.Collections.Generic.List<int> hand_ = obj.handCards;
-        if(hand_ == null)
+        System.Collections.Generic.List<int> handCards = obj.handCards;
+        if(handCards == null)
         {
         }
         else
         {
-            foreach (int hand__ in hand_)
+            foreach (int card in handCards)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(hand__, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(card, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangzi_ = obj.fangzi;
-        if(fangzi_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZFangZi> fangziList = obj.fangzi;
+        if(fangziList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZFangZi fangzi__ in fangzi_)
+            foreach (global::Proto.WHZGame.WHZFangZi fangzi in fangziList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi__, writer);
-                Write(fangzi__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(fangzi, writer);
+                Write(fangzi, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcards_ = obj.badcards;
-        if(badcards_ == null)
+        System.Collections.Generic.List<global::Proto.WHZGame.WHZBadCards> badcardsList = obj.badcards;
+        if(badcardsList == null)
         {
         }
         else
         {
-            foreach (global::Proto.WHZGame.WHZBadCards badcards__ in badcards_)
+            foreach (global::Proto.WHZGame.WHZBadCards badcards in badcardsList)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards__, writer);
-                Write(badcards__, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(badcards, writer);
+                Write(badcards, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }

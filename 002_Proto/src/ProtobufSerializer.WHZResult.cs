@@ -14,19 +14,19 @@
 					// The instance is created only when the first field arrives, so a
 					// caller-supplied object is filled in place. NoteObject registers the new
 					// object with the reader before any nested read can need it.
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					intValue = source.ReadInt32();
 					instance.id = intValue;
 				}
 				else if (field == 2)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					intValue = source.ReadInt32();
 					instance.owner = intValue;
 				}
 				else if (field == 3)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					var leftCards = instance.leftcards;
 					if (leftCards == null) leftCards = new System.Collections.Generic.List<int>();
 					// A length-delimited wire type means the sender packed all values into one
@@ -60,7 +60,7 @@
 				}
 				else if (field == 4)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					var players = instance.players;
 					if (players == null) players = new System.Collections.Generic.List<Proto.WHZGame.WHZResultPlayer>();
 					int fieldNumber = source.FieldNumber;
@@ -75,13 +75,13 @@
 				}
 				else if (field == 5)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					bool showFinal = source.ReadBoolean();
 					instance.showfinal = showFinal;
 				}
 				else if (field == 6)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					// Only the three known result types are accepted. Any other number throws
 					// rather than being stored as an undefined enum value.
 					int rawResultType = source.ReadInt32();
@@ -104,43 +104,42 @@
 				}
 				else if (field == 9)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					intValue = source.ReadInt32();
 					instance.thisround = intValue;
 				}
 				else if (field == 10)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					intValue = source.ReadInt32();
 					instance.totalround = intValue;
 				}
 				else if (field == 11)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					intValue = source.ReadInt32();
 					instance.hupaiseat = intValue;
 				}
 				else if (field == 12)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					intValue = source.ReadInt32();
 					instance.fangpaoseat = intValue;
 				}
 				else if (field == 13)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					// The existing option is passed in, so a repeated field 13 merges into it. The
 					// member is replaced only when the nested read returns an object.
 					Proto.WHZOption existingOption = instance.option;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					Proto.WHZOption readOption = Read(existingOption, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					Proto.WHZOption option = readOption;
-					if ((object)option != null) instance.option = option;
+					if (readOption != null) instance.option = readOption;
 				}
 				else if (field == 14)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					intValue = source.ReadInt32();
 					instance.hallid = intValue;
 				}
@@ -148,13 +147,13 @@
 				{
 					// Unmapped field numbers, including 7 and 8 here, are kept as extension data
 					// so that Write can append them again unchanged.
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
 				}
 			}
 			// A message with no fields still yields a fresh, registered instance, so this method
 			// never returns null.
-			if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResult()), source);
+			if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResult(), source);
 			return instance;
 		}
 		private static void Write(Proto.WHZGame.WHZResultPlayer instance, ProtoBuf.ProtoWriter dest)
@@ -182,7 +181,7 @@
 						// Each word becomes its own length-delimited field-2 entry. The reader
 						// collects consecutive entries into one list.
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)word, dest);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(word, dest);
 						Write(word, dest);
 						ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 					}
@@ -305,7 +304,7 @@
 				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem must bracket the nested Write so the length of the
 				// sub-message can be recorded in front of its body.
-				ProtoBuf.SubItemToken huDataToken = ProtoBuf.ProtoWriter.StartSubItem((object)huData, dest);
+				ProtoBuf.SubItemToken huDataToken = ProtoBuf.ProtoWriter.StartSubItem(huData, dest);
 				Write(huData, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(huDataToken, dest);
 			}
@@ -332,7 +331,7 @@
 					{
 						Proto.WHZGame.WHZWord handWord = handWordEnumerator.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
-						ProtoBuf.SubItemToken handWordToken = ProtoBuf.ProtoWriter.StartSubItem((object)handWord, dest);
+						ProtoBuf.SubItemToken handWordToken = ProtoBuf.ProtoWriter.StartSubItem(handWord, dest);
 						Write(handWord, dest);
 						ProtoBuf.ProtoWriter.EndSubItem(handWordToken, dest);
 					}
@@ -353,13 +352,13 @@
 				int intValue;
 				if (field == 1)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.seat = intValue;
 				}
 				else if (field == 2)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					var words = instance.words;
 					if (words == null) words = new System.Collections.Generic.List<Proto.WHZGame.WHZWord>();
 					int fieldNumber = source.FieldNumber;
@@ -377,7 +376,7 @@
 				}
 				else if (field == 3)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					var cards = instance.cards;
 					if (cards == null) cards = new System.Collections.Generic.List<int>();
 					bool packed = source.WireType == ProtoBuf.WireType.String;
@@ -406,7 +405,7 @@
 				}
 				else if (field == 4)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					string headImgUrl = source.ReadString();
 					// A null result keeps whatever the instance already held, while an empty
 					// string is stored.
@@ -414,37 +413,37 @@
 				}
 				else if (field == 5)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.id = intValue;
 				}
 				else if (field == 6)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					string nickname = source.ReadString();
 					if (nickname != null) instance.nickname = nickname;
 				}
 				else if (field == 7)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.sex = intValue;
 				}
 				else if (field == 8)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.shencount = intValue;
 				}
 				else if (field == 9)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.huocount = intValue;
 				}
 				else if (field == 10)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					var waiyuan = instance.waiyuan;
 					if (waiyuan == null) waiyuan = new System.Collections.Generic.List<int>();
 					bool packed = source.WireType == ProtoBuf.WireType.String;
@@ -473,7 +472,7 @@
 				}
 				else if (field == 11)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					var neiyuan = instance.neiyuan;
 					if (neiyuan == null) neiyuan = new System.Collections.Generic.List<int>();
 					bool packed = source.WireType == ProtoBuf.WireType.String;
@@ -502,43 +501,42 @@
 				}
 				else if (field == 12)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.hupaicount = intValue;
 				}
 				else if (field == 13)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.totalscore = intValue;
 				}
 				else if (field == 14)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					Proto.WHZGame.WHZHuData existingHuData = instance.huData;
 					var token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Existing hand data is passed in, so a repeated field 14 updates that object
 					// instead of starting a new one.
 					Proto.WHZGame.WHZHuData readHuData = Read(existingHuData, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					Proto.WHZGame.WHZHuData huData = readHuData;
-					if ((object)huData != null) instance.huData = huData;
+					if (readHuData != null) instance.huData = readHuData;
 				}
 				else if (field == 15)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					intValue = source.ReadInt32();
 					instance.localScore = intValue;
 				}
 				else if (field == 16)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					bool isZuoXing = source.ReadBoolean();
 					instance.isZuoXing = isZuoXing;
 				}
 				else if (field == 17)
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					var handWords = instance.handwords;
 					if (handWords == null) handWords = new System.Collections.Generic.List<Proto.WHZGame.WHZWord>();
 					int fieldNumber = source.FieldNumber;
@@ -556,11 +554,11 @@
 				}
 				else
 				{
-					if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+					if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
 				}
 			}
-			if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject((object)(instance = new Proto.WHZGame.WHZResultPlayer()), source);
+			if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Proto.WHZGame.WHZResultPlayer(), source);
 			return instance;
 		}
 		private static void Write(Proto.WHZGame.WHZWord instance, ProtoBuf.ProtoWriter dest)
@@ -618,7 +616,7 @@
 						// Any value outside the mapped members throws instead of writing a number
 						// the other side cannot decode. By this point the field-2 header has
 						// already gone out.
-						ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)type);
+						ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
 						break;
 				}
 			}
@@ -643,7 +641,7 @@
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
-						ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)piaoTypeNW);
+						ProtoBuf.ProtoWriter.ThrowEnumException(dest, piaoTypeNW);
 						break;
 				}
 			}
@@ -662,7 +660,7 @@
 						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					default:
-						ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)piaoTypePS);
+						ProtoBuf.ProtoWriter.ThrowEnumException(dest, piaoTypePS);
 						break;
 				}
 			}

@@ -25,9 +25,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // These enum locals start at the enum default and change only on a recognised wire value.
         // An unrecognised value throws before anything is assigned to the object.
-        Proto.WHZGame.WHZWord.whzWordType proto_2_C_type = new Proto.WHZGame.WHZWord.whzWordType();
-        Proto.WHZGame.WHZWord.ePiaoTypeNW proto_4_C_piaoTypeNW = new Proto.WHZGame.WHZWord.ePiaoTypeNW();
-        Proto.WHZGame.WHZWord.ePiaoTypePS proto_5_C_piaoTypePS = new Proto.WHZGame.WHZWord.ePiaoTypePS();
+        Proto.WHZGame.WHZWord.whzWordType type = new Proto.WHZGame.WHZWord.whzWordType();
+        Proto.WHZGame.WHZWord.ePiaoTypeNW piaoTypeNW = new Proto.WHZGame.WHZWord.ePiaoTypeNW();
+        Proto.WHZGame.WHZWord.ePiaoTypePS piaoTypePS = new Proto.WHZGame.WHZWord.ePiaoTypePS();
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch (num)
             {
@@ -43,7 +43,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // Values are added to the list rather than replacing it, so a message that
                         // repeats field 1 collects all of its values in stream order.
-                        System.Collections.Generic.List<int> proto_0_C_cards = this_.cards ?? new System.Collections.Generic.List<int>();
+                        System.Collections.Generic.List<int> cards = this_.cards ?? new System.Collections.Generic.List<int>();
                         // Field 1 accepts both encodings of a repeated int. A length-delimited
                         // wire type means packed: one header, a byte length, then the varints,
                         // e.g. 0x0A 0x02 0x05 0x07 for cards 5 and 7. Any other wire type is the
@@ -52,7 +52,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-                                proto_0_C_cards.Add(source.ReadInt32());
+                                cards.Add(source.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         else
@@ -62,7 +62,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             // TryReadFieldHeader takes the next header only when it carries this
                             // same field number, so a run of unpacked entries is read here and any
                             // other field is left for the outer loop.
-                            do proto_0_C_cards.Add(source.ReadInt32());
+                            do cards.Add(source.ReadInt32());
                             while (source.TryReadFieldHeader(field_number));
                         }
                         break;
@@ -75,43 +75,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             this_ = new Proto.WHZGame.WHZWord();
                             ProtoBuf.ProtoReader.NoteObject(this_, source);
                         }
-                        int proto_3_value = source.ReadInt32();
+                        int rawType = source.ReadInt32();
                         // Wire value 2 has no whzWordType member here, so it throws like any other
                         // unknown number. This mapping must stay identical to the one in
                         // Write(whzWordType), or words written by one side fail to read on the
                         // other.
-                        switch (proto_3_value)
+                        switch (rawType)
                         {
                             case 0:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Chi;
+                                type = Proto.WHZGame.WHZWord.whzWordType.Chi;
                                 break;
 
                             case 1:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Peng;
+                                type = Proto.WHZGame.WHZWord.whzWordType.Peng;
                                 break;
 
                             case 3:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Wai;
+                                type = Proto.WHZGame.WHZWord.whzWordType.Wai;
                                 break;
 
                             case 4:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.ChouWai;
+                                type = Proto.WHZGame.WHZWord.whzWordType.ChouWai;
                                 break;
 
                             case 5:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Piao;
+                                type = Proto.WHZGame.WHZWord.whzWordType.Piao;
                                 break;
 
                             case 6:
-                                proto_2_C_type = Proto.WHZGame.WHZWord.whzWordType.Qin;
+                                type = Proto.WHZGame.WHZWord.whzWordType.Qin;
                                 break;
 
                             default:
-                                source.ThrowEnumException(typeof(Proto.WHZGame.WHZWord.whzWordType), proto_3_value);
+                                source.ThrowEnumException(typeof(Proto.WHZGame.WHZWord.whzWordType), rawType);
                                 break;
                         }
 
-                        this_.type = proto_2_C_type;
+                        this_.type = type;
                         break;
                     }
 
@@ -133,23 +133,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             this_ = new Proto.WHZGame.WHZWord();
                             ProtoBuf.ProtoReader.NoteObject(this_, source);
                         }
-                        int proto_6_value = source.ReadInt32();
-                        switch (proto_6_value)
+                        int rawPiaoTypeNW = source.ReadInt32();
+                        switch (rawPiaoTypeNW)
                         {
                             case 0:
-                                proto_4_C_piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao;
+                                piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.ZiPiao;
                                 break;
 
                             case 1:
-                                proto_4_C_piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.WaiPiao;
+                                piaoTypeNW = Proto.WHZGame.WHZWord.ePiaoTypeNW.WaiPiao;
                                 break;
 
                             default:
-                                source.ThrowEnumException(typeof(Proto.WHZGame.WHZWord.ePiaoTypeNW), proto_6_value);
+                                source.ThrowEnumException(typeof(Proto.WHZGame.WHZWord.ePiaoTypeNW), rawPiaoTypeNW);
                                 break;
                         }
 
-                        this_.piaoTypeNW = proto_4_C_piaoTypeNW;
+                        this_.piaoTypeNW = piaoTypeNW;
                         break;
                     }
 
@@ -160,23 +160,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             this_ = new Proto.WHZGame.WHZWord();
                             ProtoBuf.ProtoReader.NoteObject(this_, source);
                         }
-                        int proto_7_value = source.ReadInt32();
-                        switch (proto_7_value)
+                        int rawPiaoTypePS = source.ReadInt32();
+                        switch (rawPiaoTypePS)
                         {
                             case 0:
-                                proto_5_C_piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao;
+                                piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.PengPiao;
                                 break;
 
                             case 1:
-                                proto_5_C_piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.ShouPiao;
+                                piaoTypePS = Proto.WHZGame.WHZWord.ePiaoTypePS.ShouPiao;
                                 break;
 
                             default:
-                                source.ThrowEnumException(typeof(Proto.WHZGame.WHZWord.ePiaoTypePS), proto_7_value);
+                                source.ThrowEnumException(typeof(Proto.WHZGame.WHZWord.ePiaoTypePS), rawPiaoTypePS);
                                 break;
                         }
 
-                        this_.piaoTypePS = proto_5_C_piaoTypePS;
+                        this_.piaoTypePS = piaoTypePS;
                         break;
                     }
 
@@ -410,27 +410,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (this_.GetType() != typeof(Proto.WHZHuxi))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.WHZHuxi), this_.GetType());
-        int proto_0_value = this_.seat;
+        int seat = this_.seat;
         // Zero ints are omitted, as with protobuf defaults. A reader that sees no field leaves the
         // member untouched, so zero round-trips only when the target object also starts at zero.
-        if (proto_0_value != 0)
+        if (seat != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_0_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(seat, sink);
         }
-        int proto_1_value = this_.id;
-        if (proto_1_value != 0)
+        int id = this_.id;
+        if (id != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_1_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(id, sink);
         }
         // A negative score is written by WriteInt32 as a sign-extended varint, so -1 takes ten
         // bytes after its header while small positive scores take one.
-        int proto_2_value = this_.score;
-        if (proto_2_value != 0)
+        int score = this_.score;
+        if (score != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_2_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(score, sink);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(this_, sink);
     }
@@ -505,49 +505,49 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.WHZOption), this_.GetType());
         // All option ints share the zero-omission rule, so an option with every value at its
         // default serialises to no bytes besides any extension data.
-        int proto_0_value = this_.type;
-        if (proto_0_value != 0)
+        int type = this_.type;
+        if (type != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_0_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(type, sink);
         }
-        int proto_1_value = this_.fengding;
-        if (proto_1_value != 0)
+        int fengding = this_.fengding;
+        if (fengding != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_1_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(fengding, sink);
         }
-        int proto_2_value = this_.hutype;
-        if (proto_2_value != 0)
+        int hutype = this_.hutype;
+        if (hutype != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_2_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(hutype, sink);
         }
         // Booleans are written only when true, because false is the wire default and costs no
         // bytes. True on field 4 is the bytes 0x20 0x01.
-        bool proto_3_value = this_.mingtang;
-        if (proto_3_value != false)
+        bool mingtang = this_.mingtang;
+        if (mingtang != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteBoolean(proto_3_value, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(mingtang, sink);
         }
-        bool proto_4_value = this_.dazihu;
-        if (proto_4_value != false)
+        bool dazihu = this_.dazihu;
+        if (dazihu != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteBoolean(proto_4_value, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(dazihu, sink);
         }
-        bool proto_5_value = this_.xiaozihu;
-        if (proto_5_value != false)
+        bool xiaozihu = this_.xiaozihu;
+        if (xiaozihu != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteBoolean(proto_5_value, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(xiaozihu, sink);
         }
-        bool proto_6_value = this_.huahu;
-        if (proto_6_value != false)
+        bool huahu = this_.huahu;
+        if (huahu != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteBoolean(proto_6_value, sink);
+            ProtoBuf.ProtoWriter.WriteBoolean(huahu, sink);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(this_, sink);
     }
@@ -664,20 +664,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (this_.GetType() != typeof(Proto.XTPHZGame))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XTPHZGame), this_.GetType());
-        Proto.XTPHZOption proto_0_value = this_.option;
-        if (proto_0_value != null) 
+        Proto.XTPHZOption option = this_.option;
+        if (option != null) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, sink);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(proto_0_value, sink);
-            Write(proto_0_value, sink);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(option, sink);
+            Write(option, sink);
             ProtoBuf.ProtoWriter.EndSubItem(token, sink);
         }
-        Proto.XTPHZGame.XTPHZResult proto_1_value = this_.result;
-        if (proto_1_value != null) 
+        Proto.XTPHZGame.XTPHZResult result = this_.result;
+        if (result != null) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(proto_1_value, sink);
-            Write(proto_1_value, sink);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(result, sink);
+            Write(result, sink);
             ProtoBuf.ProtoWriter.EndSubItem(token, sink);
         }
         // Extension data always goes last, after the known fields, whatever field numbers it
@@ -700,14 +700,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         // The current option is handed to Read, so a second field 1 in the same
                         // stream merges into the object already read instead of replacing it, as
                         // protobuf expects for a singular message field.
-                        Proto.XTPHZOption proto_0_value = this_.option;
+                        Proto.XTPHZOption option = this_.option;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        proto_0_value = Read(proto_0_value, source);
+                        option = Read(option, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // The member is replaced only by a non-null result, so an existing option
                         // is never overwritten with null.
-                        if (proto_0_value != null)
-                            this_.option = proto_0_value;
+                        if (option != null)
+                            this_.option = option;
                         break;
                     }
 
@@ -718,12 +718,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             this_ = new Proto.XTPHZGame();
                             ProtoBuf.ProtoReader.NoteObject(this_, source);
                         }
-                        Proto.XTPHZGame.XTPHZResult proto_1_value = this_.result;
+                        Proto.XTPHZGame.XTPHZResult result = this_.result;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        proto_1_value = Read(proto_1_value, source);
+                        result = Read(result, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if (proto_1_value != null)
-                            this_.result = proto_1_value;
+                        if (result != null)
+                            this_.result = result;
                         break;
                     }
 
@@ -800,29 +800,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (this_.GetType() != typeof(Proto.XTPHZGame.XTPHZBadCards))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XTPHZGame.XTPHZBadCards), this_.GetType());
-        int proto_0_value = this_.seat;
-        if (proto_0_value != 0)
+        int seat = this_.seat;
+        if (seat != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_0_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(seat, sink);
         }
-        System.Collections.Generic.List<int> proto_1_value = this_.cards;
-        if (proto_1_value != null) 
+        System.Collections.Generic.List<int> cards = this_.cards;
+        if (cards != null) 
         {
             // The list enumerator is disposed in finally even if a write throws. Changing the list
             // while it is being written makes MoveNext throw InvalidOperationException.
-            System.Collections.Generic.List<int>.Enumerator proto_2_collection = proto_1_value.GetEnumerator(); try
+            System.Collections.Generic.List<int>.Enumerator enumerator = cards.GetEnumerator(); try
             {
-                while (proto_2_collection.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    int cards = proto_2_collection.Current;
+                    int card = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, sink);
-                    ProtoBuf.ProtoWriter.WriteInt32(cards, sink);
+                    ProtoBuf.ProtoWriter.WriteInt32(card, sink);
                 }
             }
             finally
             {
-                proto_2_collection.Dispose();
+                enumerator.Dispose();
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(this_, sink);
@@ -851,20 +851,20 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             this_ = new Proto.XTPHZGame.XTPHZBadCards();
                             ProtoBuf.ProtoReader.NoteObject(this_, source);
                         }
-                        System.Collections.Generic.List<int> proto_0_C_cards = this_.cards ?? new System.Collections.Generic.List<int>();
+                        System.Collections.Generic.List<int> cards = this_.cards ?? new System.Collections.Generic.List<int>();
                         // Same packed-or-unpacked rule as the WHZWord cards, here on field 2, so
                         // the packed form starts with the header byte 0x12.
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-                                proto_0_C_cards.Add(source.ReadInt32());
+                                cards.Add(source.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         else
                         {
                             int field_number = source.FieldNumber;
-                            do proto_0_C_cards.Add(source.ReadInt32());
+                            do cards.Add(source.ReadInt32());
                             while (source.TryReadFieldHeader(field_number));
                         }
                         break;
@@ -897,23 +897,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (this_.GetType() != typeof(Proto.XTPHZGame.XTPHZChiWords))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XTPHZGame.XTPHZChiWords), this_.GetType());
-        System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord> proto_0_value = this_.xtphzWords;
-        if (proto_0_value != null) 
+        System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord> xtphzWords = this_.xtphzWords;
+        if (xtphzWords != null) 
         {
-            System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord>.Enumerator proto_1_collection = proto_0_value.GetEnumerator(); try
+            System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord>.Enumerator enumerator = xtphzWords.GetEnumerator(); try
             {
-                while (proto_1_collection.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    Proto.XTPHZGame.XTPHZWord xtphzWords = proto_1_collection.Current;
+                    Proto.XTPHZGame.XTPHZWord word = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, sink);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(xtphzWords, sink);
-                    Write(xtphzWords, sink);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(word, sink);
+                    Write(word, sink);
                     ProtoBuf.ProtoWriter.EndSubItem(token, sink);
                 }
             }
             finally
             {
-                proto_1_collection.Dispose();
+                enumerator.Dispose();
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(this_, sink);
@@ -931,19 +931,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                             this_ = new Proto.XTPHZGame.XTPHZChiWords();
                             ProtoBuf.ProtoReader.NoteObject(this_, source);
                         }
-                        System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord> proto_0_C_xtphzWords = this_.xtphzWords ?? new System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord>();
+                        System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord> xtphzWords = this_.xtphzWords ?? new System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord>();
                         // A run of consecutive field 1 entries is consumed in this loop. Entries
                         // separated by other fields come back through this case on a later pass.
                         int field_number = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord> collection = proto_0_C_xtphzWords;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh object, because null is passed in,
                             // so list entries never merge with one another.
-                            Proto.XTPHZGame.XTPHZWord proto_1_value = Read((Proto.XTPHZGame.XTPHZWord)null, source);
+                            Proto.XTPHZGame.XTPHZWord word = Read((Proto.XTPHZGame.XTPHZWord)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            collection.Add(proto_1_value);
+                            xtphzWords.Add(word);
                         }
                         while (source.TryReadFieldHeader(field_number));
                         break;
@@ -976,29 +975,29 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         if (this_.GetType() != typeof(Proto.XTPHZGame.XTPHZFangZi))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XTPHZGame.XTPHZFangZi), this_.GetType());
-        int proto_0_value = this_.seat;
-        if (proto_0_value != 0)
+        int seat = this_.seat;
+        if (seat != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, sink);
-            ProtoBuf.ProtoWriter.WriteInt32(proto_0_value, sink);
+            ProtoBuf.ProtoWriter.WriteInt32(seat, sink);
         }
-        System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord> proto_1_value = this_.fangzis;
-        if (proto_1_value != null) 
+        System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord> fangzis = this_.fangzis;
+        if (fangzis != null) 
         {
-            System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord>.Enumerator proto_2_collection = proto_1_value.GetEnumerator(); try
+            System.Collections.Generic.List<Proto.XTPHZGame.XTPHZWord>.Enumerator enumerator = fangzis.GetEnumerator(); try
             {
-                while (proto_2_collection.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    Proto.XTPHZGame.XTPHZWord fangzis = proto_2_collection.Current;
+                    Proto.XTPHZGame.XTPHZWord word = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, sink);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(fangzis, sink);
-                    Write(fangzis, sink);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(word, sink);
+                    Write(word, sink);
                     ProtoBuf.ProtoWriter.EndSubItem(token, sink);
                 }
             }
             finally
             {
-                proto_2_collection.Dispose();
+                enumerator.Dispose();
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(this_, sink);

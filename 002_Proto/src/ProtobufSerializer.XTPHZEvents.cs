@@ -125,13 +125,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Proto.WHZGame.WHZFangZi> target = fangzi;
 					SubItemToken itemToken = ProtoReader.StartSubItem(source);
 					// Each list element starts from null, so it becomes a new object rather than
 					// merging into the element before it.
 					Proto.WHZGame.WHZFangZi item = Read((Proto.WHZGame.WHZFangZi)null, source);
 					ProtoReader.EndSubItem(itemToken, source);
-					target.Add(item);
+					fangzi.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -152,11 +151,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Proto.WHZGame.WHZBadCards> target = badcards;
 					SubItemToken itemToken = ProtoReader.StartSubItem(source);
 					Proto.WHZGame.WHZBadCards item = Read((Proto.WHZGame.WHZBadCards)null, source);
 					ProtoReader.EndSubItem(itemToken, source);
-					target.Add(item);
+					badcards.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -675,11 +673,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Proto.XTPHZHuxi> target = localHuxi;
 					SubItemToken itemToken = ProtoReader.StartSubItem(source);
 					Proto.XTPHZHuxi item = Read((Proto.XTPHZHuxi)null, source);
 					ProtoReader.EndSubItem(itemToken, source);
-					target.Add(item);
+					localHuxi.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -700,11 +697,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 				fieldNumber = source.FieldNumber;
 				do
 				{
-					List<Proto.XTPHZHuxi> target = totalhuxi;
 					SubItemToken itemToken = ProtoReader.StartSubItem(source);
 					Proto.XTPHZHuxi item = Read((Proto.XTPHZHuxi)null, source);
 					ProtoReader.EndSubItem(itemToken, source);
-					target.Add(item);
+					totalhuxi.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;

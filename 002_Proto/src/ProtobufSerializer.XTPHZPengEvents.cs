@@ -55,10 +55,10 @@ using Proto;
                     // and the unpacked form, which Write produces, is 28 03 28 07.
                     if (source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        var handCardsreader = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var handCardsToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             handCards.Add(source.ReadInt32());
-                        global::ProtoBuf.ProtoReader.EndSubItem(handCardsreader, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(handCardsToken, source);
                     }
                     else
                     {
@@ -243,10 +243,10 @@ using Proto;
                     // read here, as in EventXTPHZPao.
                     if (source.WireType == global::ProtoBuf.WireType.String)
                     {
-                        var handCardsreader = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var handCardsToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             handCards.Add(source.ReadInt32());
-                        global::ProtoBuf.ProtoReader.EndSubItem(handCardsreader, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(handCardsToken, source);
                     }
                     else
                     {
