@@ -31,7 +31,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     obj = new Proto.XTPHZGame.XTPHZFangZi();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.seat = (int)(reader.ReadInt32());
+                obj.seat = reader.ReadInt32();
                 break;
             }
             case 2: {
@@ -42,20 +42,19 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 // The field number is remembered so the loop below consumes only consecutive
                 // repeats of field 2. Repeats separated by other fields come back through the
                 // switch and still append to the same list.
-                int nval_ = reader.FieldNumber;
-                List<Proto.XTPHZGame.XTPHZWord> nv_ = obj.fangzis;
-                if(nv_ == null) {
-                    nv_ = new List<Proto.XTPHZGame.XTPHZWord>();
+                int fieldNumber = reader.FieldNumber;
+                List<Proto.XTPHZGame.XTPHZWord> list = obj.fangzis;
+                if(list == null) {
+                    list = new List<Proto.XTPHZGame.XTPHZWord>();
                 }
                 do {
-                    List<Proto.XTPHZGame.XTPHZWord> nv__ = nv_;
                     // StartSubItem limits reading to the nested word's length prefix, and
                     // EndSubItem restores the outer limit.
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    Proto.XTPHZGame.XTPHZWord nvval_ = Read((Proto.XTPHZGame.XTPHZWord)null, reader);
+                    Proto.XTPHZGame.XTPHZWord word = Read((Proto.XTPHZGame.XTPHZWord)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    nv__.Add(nvval_);
-                } while (reader.TryReadFieldHeader(nval_));
+                    list.Add(word);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             }
@@ -148,7 +147,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     obj = new Proto.XTPHZGame.XTPHZHuData();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.score = (int)(reader.ReadInt32());
+                obj.score = reader.ReadInt32();
                 break;
             }
             case 2: {
@@ -156,7 +155,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     obj = new Proto.XTPHZGame.XTPHZHuData();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.hucard = (int)(reader.ReadInt32());
+                obj.hucard = reader.ReadInt32();
                 break;
             }
             case 3: {
@@ -164,7 +163,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     obj = new Proto.XTPHZGame.XTPHZHuData();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.hucardtype = (int)(reader.ReadInt32());
+                obj.hucardtype = reader.ReadInt32();
                 break;
             }
             case 4: {
@@ -174,34 +173,33 @@ public sealed partial class ProtobufSerializer : TypeModel {
                 }
                 // Appends to the existing list, so reading into a populated object merges the
                 // entries.
-                Proto.XTPHZGame.eXTPHZHuType nvval_ = default(Proto.XTPHZGame.eXTPHZHuType); List<Proto.XTPHZGame.eXTPHZHuType> nv_ = obj.huType;
-                if(nv_ == null) {
-                    nv_ = new List<Proto.XTPHZGame.eXTPHZHuType>();
+                Proto.XTPHZGame.eXTPHZHuType huType = default(Proto.XTPHZGame.eXTPHZHuType); List<Proto.XTPHZGame.eXTPHZHuType> list = obj.huType;
+                if(list == null) {
+                    list = new List<Proto.XTPHZGame.eXTPHZHuType>();
                 }
                 // A wire type other than length-delimited means the unpacked form: one varint per
                 // header.
                 if (reader.WireType != WireType.String)
                 {
-                    int nval_ = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
-                        List<Proto.XTPHZGame.eXTPHZHuType> nv__ = nv_;
-                        int nnvval_ = reader.ReadInt32();
-switch(nnvval_)
+                        int raw = reader.ReadInt32();
+switch(raw)
 {
 case 1:
-    nvval_ = (Proto.XTPHZGame.eXTPHZHuType)nnvval_;
+    huType = (Proto.XTPHZGame.eXTPHZHuType)raw;
     break;
 case 2:
-    nvval_ = (Proto.XTPHZGame.eXTPHZHuType)nnvval_;
+    huType = (Proto.XTPHZGame.eXTPHZHuType)raw;
     break;
 default:
     // An unknown hu type throws instead of being stored, so a value outside 1–2 from the sender
     // fails the whole read.
-    reader.ThrowEnumException(typeof(Proto.XTPHZGame.eXTPHZHuType), nnvval_);
+    reader.ThrowEnumException(typeof(Proto.XTPHZGame.eXTPHZHuType), raw);
     break;
 }
-                        nv__.Add(nvval_);
-                    } while (reader.TryReadFieldHeader(nval_));
+                        list.Add(huType);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -210,21 +208,20 @@ default:
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        List<Proto.XTPHZGame.eXTPHZHuType> nv__ = nv_;
-                        int nnvval_ = reader.ReadInt32();
-switch(nnvval_)
+                        int raw = reader.ReadInt32();
+switch(raw)
 {
 case 1:
-    nvval_ = (Proto.XTPHZGame.eXTPHZHuType)nnvval_;
+    huType = (Proto.XTPHZGame.eXTPHZHuType)raw;
     break;
 case 2:
-    nvval_ = (Proto.XTPHZGame.eXTPHZHuType)nnvval_;
+    huType = (Proto.XTPHZGame.eXTPHZHuType)raw;
     break;
 default:
-    reader.ThrowEnumException(typeof(Proto.XTPHZGame.eXTPHZHuType), nnvval_);
+    reader.ThrowEnumException(typeof(Proto.XTPHZGame.eXTPHZHuType), raw);
     break;
 }
-                        nv__.Add(nvval_);
+                        list.Add(huType);
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -381,7 +378,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.id = (int)(reader.ReadInt32());
+                obj.id = reader.ReadInt32();
                 break;
             }
             case 2: {
@@ -389,7 +386,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.owner = (int)(reader.ReadInt32());
+                obj.owner = reader.ReadInt32();
                 break;
             }
             case 3: {
@@ -398,17 +395,17 @@ default:
                     ProtoReader.NoteObject(obj, reader);
                 }
                 // Appends to the existing card list rather than replacing it.
-                int nval_; List<int> nv_ = obj.leftcards;
-                if(nv_ == null) {
-                    nv_ = new List<int>();
+                int fieldNumber; List<int> list = obj.leftcards;
+                if(list == null) {
+                    list = new List<int>();
                 }
                 // Accepts both encodings for packed-compatible varint lists.
                 if (reader.WireType != WireType.String)
                 {
-                    nval_ = reader.FieldNumber;
+                    fieldNumber = reader.FieldNumber;
                     do {
-                        nv_.Add(reader.ReadInt32());
-                    } while (reader.TryReadFieldHeader(nval_));
+                        list.Add(reader.ReadInt32());
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -416,7 +413,7 @@ default:
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        nv_.Add(reader.ReadInt32());
+                        list.Add(reader.ReadInt32());
                     }
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -427,20 +424,19 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                int nval_ = reader.FieldNumber;
-                List<Proto.XTPHZGame.XTPHZResultPlayer> nv_ = obj.players;
-                if(nv_ == null) {
-                    nv_ = new List<Proto.XTPHZGame.XTPHZResultPlayer>();
+                int fieldNumber = reader.FieldNumber;
+                List<Proto.XTPHZGame.XTPHZResultPlayer> list = obj.players;
+                if(list == null) {
+                    list = new List<Proto.XTPHZGame.XTPHZResultPlayer>();
                 }
                 do {
-                    List<Proto.XTPHZGame.XTPHZResultPlayer> nv__ = nv_;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each player is decoded into a new instance, never into an existing entry, so
                     // a merge appends players.
-                    Proto.XTPHZGame.XTPHZResultPlayer nvval_ = Read((Proto.XTPHZGame.XTPHZResultPlayer)null, reader);
+                    Proto.XTPHZGame.XTPHZResultPlayer player = Read((Proto.XTPHZGame.XTPHZResultPlayer)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    nv__.Add(nvval_);
-                } while (reader.TryReadFieldHeader(nval_));
+                    list.Add(player);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             }
             case 5: {
@@ -448,7 +444,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.showfinal = (bool)(reader.ReadBoolean());
+                obj.showfinal = reader.ReadBoolean();
                 break;
             }
             case 6: {
@@ -458,24 +454,24 @@ default:
                 }
                 // 0–2 map to the three known results. Any other number throws instead of producing
                 // an undefined enum value.
-                Proto.gameResultType nvval_ = default(Proto.gameResultType);
-int nv_ = reader.ReadInt32();
-switch(nv_)
+                Proto.gameResultType resultType = default(Proto.gameResultType);
+int raw = reader.ReadInt32();
+switch(raw)
 {
 case 0:
-    nvval_ = Proto.gameResultType.Normal;
+    resultType = Proto.gameResultType.Normal;
     break;
 case 1:
-    nvval_ = Proto.gameResultType.Huangzhuang;
+    resultType = Proto.gameResultType.Huangzhuang;
     break;
 case 2:
-    nvval_ = Proto.gameResultType.JieSan;
+    resultType = Proto.gameResultType.JieSan;
     break;
 default:
-    reader.ThrowEnumException(typeof(Proto.gameResultType), nv_);
+    reader.ThrowEnumException(typeof(Proto.gameResultType), raw);
     break;
 }
-                obj.resultType = nvval_;
+                obj.resultType = resultType;
                 break;
             }
             case 7: {
@@ -483,7 +479,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.thisround = (int)(reader.ReadInt32());
+                obj.thisround = reader.ReadInt32();
                 break;
             }
             case 8: {
@@ -491,7 +487,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.totalround = (int)(reader.ReadInt32());
+                obj.totalround = reader.ReadInt32();
                 break;
             }
             case 9: {
@@ -499,7 +495,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.hupaiseat = (int)(reader.ReadInt32());
+                obj.hupaiseat = reader.ReadInt32();
                 break;
             }
             case 10: {
@@ -507,7 +503,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.fangpaoseat = (int)(reader.ReadInt32());
+                obj.fangpaoseat = reader.ReadInt32();
                 break;
             }
             case 11: {
@@ -517,14 +513,13 @@ default:
                 }
                 // Decodes into the existing option when there is one, so repeated field-11 entries
                 // merge.
-                Proto.XTPHZOption nvval_; Proto.XTPHZOption nv_ = obj.option;
+                Proto.XTPHZOption option; Proto.XTPHZOption existing = obj.option;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                nvval_ = Read(nv_, reader); ProtoReader.EndSubItem(token, reader);
-                Proto.XTPHZOption _nvval = nvval_;
+                option = Read(existing, reader); ProtoReader.EndSubItem(token, reader);
                 // The option is assigned only for a non-null result, so an existing option is
                 // never cleared here.
-                if (_nvval != null) {
-                    obj.option = _nvval;
+                if (option != null) {
+                    obj.option = option;
                 }
                 break;
             }
@@ -533,7 +528,7 @@ default:
                     obj = new Proto.XTPHZGame.XTPHZResult();
                     ProtoReader.NoteObject(obj, reader);
                 }
-                obj.hallid = (int)(reader.ReadInt32());
+                obj.hallid = reader.ReadInt32();
                 break;
             }
             }

@@ -44,13 +44,12 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				// case.
 				do
 				{
-					global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> __old = words;
 					g::SubItemToken __token = g::ProtoReader.StartSubItem(source);
 					// Null is passed so each element is a fresh XTPHZWord and never merges into an
 					// earlier item.
 					global::Proto.XTPHZGame.XTPHZWord __item = ProtobufSerializer.Read((global::Proto.XTPHZGame.XTPHZWord)null, source);
 					g::ProtoReader.EndSubItem(__token, source);
-					__old.Add(__item);
+					words.Add(__item);
 				}
 				while (source.TryReadFieldHeader(__fieldNumber));
 				continue;
@@ -174,10 +173,9 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				// kept.
 				global::Proto.XTPHZGame.XTPHZHuData newObj = ProtobufSerializer.Read(obj, source);
 				g::ProtoReader.EndSubItem(token, source);
-				global::Proto.XTPHZGame.XTPHZHuData newRef = newObj;
-				if (newRef != null)
+				if (newObj != null)
 				{
-					value.huData = (newRef);
+					value.huData = newObj;
 				}
 				continue;
 			}
@@ -213,11 +211,10 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				int __fieldNumber = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> __old = handwords;
 					g::SubItemToken __token = g::ProtoReader.StartSubItem(source);
 					global::Proto.XTPHZGame.XTPHZWord __item = ProtobufSerializer.Read((global::Proto.XTPHZGame.XTPHZWord)null, source);
 					g::ProtoReader.EndSubItem(__token, source);
-					__old.Add(__item);
+					handwords.Add(__item);
 				}
 				while (source.TryReadFieldHeader(__fieldNumber));
 				continue;
@@ -232,7 +229,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				// Field numbers not listed, such as 8, 15 and 16, are stored as extension data
 				// instead of failing. The matching Write appends them again, so they survive a
 				// round trip.
-				source.AppendExtensionData((g::IExtensible)value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
@@ -265,8 +262,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		}
 		else
 		{
-			System.Collections.Generic.List<int> cards_collVal = cards;
-			foreach (int cards_collItem in cards_collVal)
+			foreach (int cards_collItem in cards)
 			{
 				g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
 				g::ProtoWriter.WriteInt32(cards_collItem, dest);
@@ -367,7 +363,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		}
 		// Extension data goes last, so unknown fields captured on read are re-emitted after all
 		// known fields.
-		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+		g::ProtoWriter.AppendExtensionData(value, dest);
 	}
 	/// <summary>
 	/// The same merge rules apply as for the player result: the instance is created at the first
@@ -511,7 +507,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 					g::ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
-				source.AppendExtensionData((g::IExtensible)value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
@@ -665,7 +661,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		else
 		{
 		}
-		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+		g::ProtoWriter.AppendExtensionData(value, dest);
 	}
 	private static global::Proto.XTPHZHuxi Read(global::Proto.XTPHZHuxi value, g::ProtoReader source)
 	{
@@ -708,7 +704,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 					g::ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
-				source.AppendExtensionData((g::IExtensible)value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
@@ -748,7 +744,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		else
 		{
 		}
-		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+		g::ProtoWriter.AppendExtensionData(value, dest);
 	}
 	private static global::Proto.XTPHZOption Read(global::Proto.XTPHZOption value, g::ProtoReader source)
 	{
@@ -782,7 +778,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 					g::ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
-				source.AppendExtensionData((g::IExtensible)value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
@@ -806,7 +802,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		global::Proto.XXGHZOption option = value.option;
 		// One token serves both sub-items; this works only because the first is ended before the
 		// second starts.
-		g::SubItemToken __value_option;
+		g::SubItemToken token;
 		if (option == null)
 		{
 		}
@@ -815,9 +811,9 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 			// Nested messages are length-delimited. StartSubItem and EndSubItem fill in the length
 			// once the body is written.
 			g::ProtoWriter.WriteFieldHeader(1, g::WireType.String, dest);
-			__value_option = g::ProtoWriter.StartSubItem(option, dest);
+			token = g::ProtoWriter.StartSubItem(option, dest);
 			ProtobufSerializer.Write(option, dest);
-			g::ProtoWriter.EndSubItem(__value_option, dest);
+			g::ProtoWriter.EndSubItem(token, dest);
 		}
 		global::Proto.XXGHZGame.XXGHZResult result = value.result;
 		if (result == null)
@@ -826,11 +822,11 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		else
 		{
 			g::ProtoWriter.WriteFieldHeader(2, g::WireType.String, dest);
-			__value_option = g::ProtoWriter.StartSubItem(result, dest);
+			token = g::ProtoWriter.StartSubItem(result, dest);
 			ProtobufSerializer.Write(result, dest);
-			g::ProtoWriter.EndSubItem(__value_option, dest);
+			g::ProtoWriter.EndSubItem(token, dest);
 		}
-		g::ProtoWriter.AppendExtensionData((g::IExtensible)value, dest);
+		g::ProtoWriter.AppendExtensionData(value, dest);
 	}
 	private static global::Proto.XXGHZGame Read(global::Proto.XXGHZGame value, g::ProtoReader source)
 	{
@@ -853,10 +849,9 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
 				global::Proto.XXGHZOption newObj = ProtobufSerializer.Read(obj, source);
 				g::ProtoReader.EndSubItem(token, source);
-				global::Proto.XXGHZOption newRef = newObj;
-				if (newRef != null)
+				if (newObj != null)
 				{
-					value.option = (newRef);
+					value.option = newObj;
 				}
 				continue;
 			}
@@ -873,10 +868,9 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
 				global::Proto.XXGHZGame.XXGHZResult newObj = ProtobufSerializer.Read(obj, source);
 				g::ProtoReader.EndSubItem(token, source);
-				global::Proto.XXGHZGame.XXGHZResult newRef = newObj;
-				if (newRef != null)
+				if (newObj != null)
 				{
-					value.result = (newRef);
+					value.result = newObj;
 				}
 				continue;
 			}
@@ -887,7 +881,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 					g::ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
-				source.AppendExtensionData((g::IExtensible)value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}

@@ -120,8 +120,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         global::System.Collections.Generic.List<int> cards = obj.cards;
         if (cards != null)
         {
-            global::System.Collections.Generic.List<int> list = cards;
-            foreach (int num2 in list)
+            foreach (int num2 in cards)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num2, dest);
@@ -171,8 +170,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                     // Write emits only the unpacked form.
                     if (source.WireType != WireType.String)
                     {
-                        int i = source.FieldNumber;
-                        // TryReadFieldHeader(i) consumes the next header only if it repeats the
+                        int fieldNumber = source.FieldNumber;
+                        // TryReadFieldHeader consumes the next header only if it repeats the
                         // same field number, so a run of consecutive entries is read in one pass.
                         // Another field in between ends the run, and a later entry of this field
                         // re-enters this branch and appends to the same list.
@@ -180,11 +179,11 @@ public sealed partial class ProtobufSerializer : TypeModel
                         {
                             list.Add(source.ReadInt32());
                         }
-                        while (source.TryReadFieldHeader(i));
+                        while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        SubItemToken value3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         // HasSubValue stays true until the packed block's length prefix is used
                         // up, so an empty block adds nothing.
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
@@ -192,7 +191,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             list.Add(source.ReadInt32());
                         }
 
-                        ProtoReader.EndSubItem(value3, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                 }
             }
@@ -205,8 +204,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     obj = value4;
                 }
 
-                int num = source.ReadInt32();
-                obj.seat = num;
+                obj.seat = source.ReadInt32();
             }
         }
 
@@ -228,8 +226,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> ghzWords = obj.ghzWords;
         if (ghzWords != null)
         {
-            global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = ghzWords;
-            foreach (Proto.XXGHZGame.XXGHZWord obj2 in list)
+            foreach (Proto.XXGHZGame.XXGHZWord obj2 in ghzWords)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // Each word is length-delimited. StartSubItem opens the length prefix and
@@ -273,18 +270,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 // Entries of field 1 are read only as length-delimited messages. Each one is
                 // decoded into a fresh XXGHZWord, because null is passed, and appended in wire
                 // order.
-                int i = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list2 = list;
                     // The token limits the nested Read to this entry's bytes, and EndSubItem
                     // returns the reader to the enclosing message.
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     Proto.XXGHZGame.XXGHZWord item = Read((Proto.XXGHZGame.XXGHZWord)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(item);
+                    list.Add(item);
                 }
-                while (source.TryReadFieldHeader(i));
+                while (source.TryReadFieldHeader(fieldNumber));
             }
         }
 
@@ -311,8 +307,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> fangzis = obj.fangzis;
         if (fangzis != null)
         {
-            global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = fangzis;
-            foreach (Proto.XXGHZGame.XXGHZWord obj2 in list)
+            foreach (Proto.XXGHZGame.XXGHZWord obj2 in fangzis)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 SubItemToken token2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -357,11 +352,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                     int num = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         Proto.XXGHZGame.XXGHZWord item = Read((Proto.XXGHZGame.XXGHZWord)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(num));
                 }
@@ -375,8 +369,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     obj = value4;
                 }
 
-                int num2 = source.ReadInt32();
-                obj.seat = num2;
+                obj.seat = source.ReadInt32();
             }
         }
 
@@ -421,8 +414,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         global::System.Collections.Generic.List<Proto.XXGHZGame.eXXGHZHuType> huType = obj.huType;
         if (huType != null)
         {
-            global::System.Collections.Generic.List<Proto.XXGHZGame.eXXGHZHuType> list = huType;
-            foreach (Proto.XXGHZGame.eXXGHZHuType obj2 in list)
+            foreach (Proto.XXGHZGame.eXXGHZHuType obj2 in huType)
             {
                 // Each hu type gets its own field-4 header, tag byte 0x20. This mapping must stay
                 // identical to the standalone eXXGHZHuType Write and to both decode switches in
@@ -513,10 +505,9 @@ public sealed partial class ProtobufSerializer : TypeModel
                             // only ever emits the unpacked form.
                             if (source.WireType != WireType.String)
                             {
-                                int i = source.FieldNumber;
+                                int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    global::System.Collections.Generic.List<Proto.XXGHZGame.eXXGHZHuType> list2 = list;
                                     // This uses the same number-to-member table as the standalone
                                     // enum Read, and the two must be changed together.
                                     int raw = source.ReadInt32();
@@ -560,16 +551,15 @@ public sealed partial class ProtobufSerializer : TypeModel
                                             break;
                                     }
 
-                                    list2.Add(value);
+                                    list.Add(value);
                                 }
-                                while (source.TryReadFieldHeader(i));
+                                while (source.TryReadFieldHeader(fieldNumber));
                             }
                             else
                             {
-                                SubItemToken value7 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
-                                    global::System.Collections.Generic.List<Proto.XXGHZGame.eXXGHZHuType> list3 = list;
                                     int raw2 = source.ReadInt32();
                                     switch (raw2)
                                     {
@@ -611,10 +601,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                                             break;
                                     }
 
-                                    list3.Add(value);
+                                    list.Add(value);
                                 }
 
-                                ProtoReader.EndSubItem(value7, source);
+                                ProtoReader.EndSubItem(token, source);
                             }
                         }
                     }
@@ -627,8 +617,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                             obj = value2;
                         }
 
-                        int num = source.ReadInt32();
-                        obj.hucardtype = num;
+                        obj.hucardtype = source.ReadInt32();
                     }
                 }
                 else
@@ -640,8 +629,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         obj = value3;
                     }
 
-                    int num2 = source.ReadInt32();
-                    obj.hucard = num2;
+                    obj.hucard = source.ReadInt32();
                 }
             }
             else
@@ -653,8 +641,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     obj = value4;
                 }
 
-                int num3 = source.ReadInt32();
-                obj.score = num3;
+                obj.score = source.ReadInt32();
             }
         }
 
@@ -691,11 +678,9 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Remaining cards go out unpacked under field 3, tag byte 0x18, with one header per card
         // in list order.
         global::System.Collections.Generic.List<int> leftcards = obj.leftcards;
-        global::System.Collections.Generic.List<int> list;
         if (leftcards != null)
         {
-            list = leftcards;
-            foreach (int num3 in list)
+            foreach (int num3 in leftcards)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
@@ -705,8 +690,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZResultPlayer> players = obj.players;
         if (players != null)
         {
-            global::System.Collections.Generic.List<Proto.XXGHZGame.XXGHZResultPlayer> list2 = players;
-            foreach (Proto.XXGHZGame.XXGHZResultPlayer obj2 in list2)
+            foreach (Proto.XXGHZGame.XXGHZResultPlayer obj2 in players)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 token = ProtoWriter.StartSubItem(obj2, dest);

@@ -12,7 +12,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // sub-item. That is the only way this loop ends.
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
             ProtoBuf.SubItemToken token;
             switch (num)
             {
@@ -22,38 +21,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZHuCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.seat = num2;
+                instance.seat = source.ReadInt32();
                 continue;
             case 2:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZHuCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.card = num2;
+                instance.card = source.ReadInt32();
                 continue;
             case 3:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZHuCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.hutype = num2;
+                instance.hutype = source.ReadInt32();
                 continue;
             case 4:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZHuCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Consecutive entries with this field number are read in one pass, because
                 // TryReadFieldHeader consumes the next header only when it repeats the same
@@ -81,8 +73,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZHuCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 huxiList = instance.totalhuxi;
                 if (huxiList == null)
@@ -100,11 +91,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZHuCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.fangpaoseat = num2;
+                instance.fangpaoseat = source.ReadInt32();
                 continue;
             }
             // Only field numbers without a case reach this point. Known fields leave the switch
@@ -112,21 +101,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             if ((object) instance == null)
             {
                 instance = new Proto.EventXXGHZHuCard();
-                object state = instance;
-                ProtoBuf.ProtoReader.NoteObject(state, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // The raw bytes of the unknown field are kept on the instance. Write hands them back
             // through AppendExtensionData, so fields from a newer schema survive a read-write
             // round trip.
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         // A message with no fields still yields a new default instance. With an empty input this
         // method never returns null, even when the caller passes null.
         if ((object) instance == null)
         {
             instance = new Proto.EventXXGHZHuCard();
-            object state = instance;
-            ProtoBuf.ProtoReader.NoteObject(state, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -159,7 +146,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         }
         // Kept unknown fields go last, after every known field. Readers accept fields in any
         // order, so this does not affect decoding.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -177,36 +164,30 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZLiangZhang();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int num2 = source.ReadInt32();
-                instance.seat = num2;
+                instance.seat = source.ReadInt32();
                 continue;
             case 2:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZLiangZhang();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.card = num2;
+                instance.card = source.ReadInt32();
                 continue;
             }
             if ((object) instance == null)
             {
                 instance = new Proto.EventXXGHZLiangZhang();
-                object state = instance;
-                ProtoBuf.ProtoReader.NoteObject(state, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if ((object) instance == null)
         {
             instance = new Proto.EventXXGHZLiangZhang();
-            object state = instance;
-            ProtoBuf.ProtoReader.NoteObject(state, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -299,7 +280,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -313,32 +294,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             int num2;
             ProtoBuf.SubItemToken token;
-            int tmp;
             switch (num)
             {
             case 1:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                tmp = source.ReadInt32();
-                instance.paoseat = tmp;
+                instance.paoseat = source.ReadInt32();
                 continue;
             case 2:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
                 // The current word is passed in, so a second field 2 in the same message is merged
                 // into the object the first one produced rather than replacing it.
-                Proto.XXGHZGame.XXGHZWord XXGHZWord = Read(instance.word, source);
+                Proto.XXGHZGame.XXGHZWord word = Read(instance.word, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                Proto.XXGHZGame.XXGHZWord word = XXGHZWord;
                 // The word is assigned only when the nested Read returns a non-null result, so an
                 // existing word is never cleared here.
                 if (word != null)
@@ -348,28 +324,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                tmp = source.ReadInt32();
-                instance.localHuxi = tmp;
+                instance.localHuxi = source.ReadInt32();
                 continue;
             case 4:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                tmp = source.ReadInt32();
-                instance.totalhuxi = tmp;
+                instance.totalhuxi = source.ReadInt32();
                 continue;
             case 5:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 System.Collections.Generic.List<int> handCards = instance.handCards;
                 if (handCards == null)
@@ -400,8 +371,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> fangziList = instance.fangzi;
                 if (fangziList == null)
@@ -419,8 +389,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> badCardsList = instance.badcards;
                 if (badCardsList == null)
@@ -438,36 +407,30 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                tmp = source.ReadInt32();
-                instance.leftcount = tmp;
+                instance.leftcount = source.ReadInt32();
                 continue;
             case 9:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPao();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                tmp = source.ReadInt32();
-                instance.fromseat = tmp;
+                instance.fromseat = source.ReadInt32();
                 continue;
             }
             if ((object) instance == null)
             {
                 instance = new Proto.EventXXGHZPao();
-                object state = instance;
-                ProtoBuf.ProtoReader.NoteObject(state, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if ((object) instance == null)
         {
             instance = new Proto.EventXXGHZPao();
-            object state = instance;
-            ProtoBuf.ProtoReader.NoteObject(state, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -543,7 +506,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -555,7 +518,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2;
             ProtoBuf.SubItemToken token;
             switch (num)
             {
@@ -563,23 +525,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.seat = num2;
+                instance.seat = source.ReadInt32();
                 continue;
             case 2:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 token = ProtoBuf.ProtoReader.StartSubItem(source);
-                Proto.XXGHZGame.XXGHZWord XXGHZWord = Read(instance.word, source);
+                Proto.XXGHZGame.XXGHZWord word = Read(instance.word, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                Proto.XXGHZGame.XXGHZWord word = XXGHZWord;
                 if (word != null)
                     instance.word = word;
                 continue;
@@ -587,28 +545,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.localHuxi = num2;
+                instance.localHuxi = source.ReadInt32();
                 continue;
             case 4:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.totalhuxi = num2;
+                instance.totalhuxi = source.ReadInt32();
                 continue;
             case 5:
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 System.Collections.Generic.List<int> handCards = instance.handCards;
                 if (handCards == null)
@@ -634,8 +587,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> fangziList = instance.fangzi;
                 if (fangziList == null)
@@ -653,8 +605,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> badCardsList = instance.badcards;
                 if (badCardsList == null)
@@ -672,26 +623,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 if ((object) instance == null)
                 {
                     instance = new Proto.EventXXGHZPengCard();
-                    object state = instance;
-                    ProtoBuf.ProtoReader.NoteObject(state, source);
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                num2 = source.ReadInt32();
-                instance.pengtype = num2;
+                instance.pengtype = source.ReadInt32();
                 continue;
             }
             if ((object) instance == null)
             {
                 instance = new Proto.EventXXGHZPengCard();
-                object state = instance;
-                ProtoBuf.ProtoReader.NoteObject(state, source);
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if ((object) instance == null)
         {
             instance = new Proto.EventXXGHZPengCard();
-            object state = instance;
-            ProtoBuf.ProtoReader.NoteObject(state, source);
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -765,6 +712,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -35,18 +35,18 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.XTPHZGame.XTPHZWord tmp5;
-                object oldVal5 = value.word;
+                Proto.XTPHZGame.XTPHZWord oldVal5 = value.word;
                 // Limits reading to the length-prefixed bytes of the nested word. EndSubItem then
                 // checks the block was used up exactly and returns the reader to this message.
                 ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(source);
                 // The current word is passed in so that a second field-2 block merges into the
                 // object already read instead of replacing it, following protobuf merge rules.
-                tmp5 = Read((Proto.XTPHZGame.XTPHZWord)oldVal5, source);
+                tmp5 = Read(oldVal5, source);
                 ProtoBuf.ProtoReader.EndSubItem(token5, source);
                 // A null result keeps the word already held.
                 if (tmp5 != null)
                 {
-                    value.word = (Proto.XTPHZGame.XTPHZWord)tmp5;
+                    value.word = tmp5;
                 }
                 break;
             }
@@ -58,13 +58,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.XTPHZGame.XTPHZWord tmp6;
-                object oldVal6 = value.fangwords1;
+                Proto.XTPHZGame.XTPHZWord oldVal6 = value.fangwords1;
                 ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(source);
-                tmp6 = Read((Proto.XTPHZGame.XTPHZWord)oldVal6, source);
+                tmp6 = Read(oldVal6, source);
                 ProtoBuf.ProtoReader.EndSubItem(token6, source);
                 if (tmp6 != null)
                 {
-                    value.fangwords1 = (Proto.XTPHZGame.XTPHZWord)tmp6;
+                    value.fangwords1 = tmp6;
                 }
                 break;
             }
@@ -76,13 +76,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.XTPHZGame.XTPHZWord tmp7;
-                object oldVal7 = value.fangwords2;
+                Proto.XTPHZGame.XTPHZWord oldVal7 = value.fangwords2;
                 ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(source);
-                tmp7 = Read((Proto.XTPHZGame.XTPHZWord)oldVal7, source);
+                tmp7 = Read(oldVal7, source);
                 ProtoBuf.ProtoReader.EndSubItem(token7, source);
                 if (tmp7 != null)
                 {
-                    value.fangwords2 = (Proto.XTPHZGame.XTPHZWord)tmp7;
+                    value.fangwords2 = tmp7;
                 }
                 break;
             }
@@ -278,13 +278,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.XXGHZGame.XXGHZWord tmp11;
-                object oldVal11 = value.word;
+                Proto.XXGHZGame.XXGHZWord oldVal11 = value.word;
                 ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoReader.StartSubItem(source);
-                tmp11 = Read((Proto.XXGHZGame.XXGHZWord)oldVal11, source);
+                tmp11 = Read(oldVal11, source);
                 ProtoBuf.ProtoReader.EndSubItem(token11, source);
                 if (tmp11 != null)
                 {
-                    value.word = (Proto.XXGHZGame.XXGHZWord)tmp11;
+                    value.word = tmp11;
                 }
                 break;
             }
@@ -296,13 +296,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.XXGHZGame.XXGHZWord tmp12;
-                object oldVal12 = value.fangwords1;
+                Proto.XXGHZGame.XXGHZWord oldVal12 = value.fangwords1;
                 ProtoBuf.SubItemToken token12 = ProtoBuf.ProtoReader.StartSubItem(source);
-                tmp12 = Read((Proto.XXGHZGame.XXGHZWord)oldVal12, source);
+                tmp12 = Read(oldVal12, source);
                 ProtoBuf.ProtoReader.EndSubItem(token12, source);
                 if (tmp12 != null)
                 {
-                    value.fangwords1 = (Proto.XXGHZGame.XXGHZWord)tmp12;
+                    value.fangwords1 = tmp12;
                 }
                 break;
             }
@@ -314,13 +314,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.XXGHZGame.XXGHZWord tmp13;
-                object oldVal13 = value.fangwords2;
+                Proto.XXGHZGame.XXGHZWord oldVal13 = value.fangwords2;
                 ProtoBuf.SubItemToken token13 = ProtoBuf.ProtoReader.StartSubItem(source);
-                tmp13 = Read((Proto.XXGHZGame.XXGHZWord)oldVal13, source);
+                tmp13 = Read(oldVal13, source);
                 ProtoBuf.ProtoReader.EndSubItem(token13, source);
                 if (tmp13 != null)
                 {
-                    value.fangwords2 = (Proto.XXGHZGame.XXGHZWord)tmp13;
+                    value.fangwords2 = tmp13;
                 }
                 break;
             }
@@ -525,13 +525,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.CSMJOption tmp17;
-                object oldVal17 = value.option;
+                Proto.CSMJOption oldVal17 = value.option;
                 ProtoBuf.SubItemToken token17 = ProtoBuf.ProtoReader.StartSubItem(source);
-                tmp17 = Read((Proto.CSMJOption)oldVal17, source);
+                tmp17 = Read(oldVal17, source);
                 ProtoBuf.ProtoReader.EndSubItem(token17, source);
                 if (tmp17 != null)
                 {
-                    value.option = (Proto.CSMJOption)tmp17;
+                    value.option = tmp17;
                 }
                 break;
             }
@@ -543,13 +543,13 @@ public sealed partial class ProtobufSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
                 Proto.CSMJGame.CSMJResult tmp18;
-                object oldVal18 = value.result;
+                Proto.CSMJGame.CSMJResult oldVal18 = value.result;
                 ProtoBuf.SubItemToken token18 = ProtoBuf.ProtoReader.StartSubItem(source);
-                tmp18 = Read((Proto.CSMJGame.CSMJResult)oldVal18, source);
+                tmp18 = Read(oldVal18, source);
                 ProtoBuf.ProtoReader.EndSubItem(token18, source);
                 if (tmp18 != null)
                 {
-                    value.result = (Proto.CSMJGame.CSMJResult)tmp18;
+                    value.result = tmp18;
                 }
                 break;
             }
@@ -582,8 +582,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // header, so wire order follows list order.
         if (tmp19 != null)
         {
-            System.Collections.Generic.List<Proto.CSMJGame.CSMJWord> list = tmp19;
-            foreach (Proto.CSMJGame.CSMJWord item19 in list)
+            foreach (Proto.CSMJGame.CSMJWord item19 in tmp19)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token19 = ProtoBuf.ProtoWriter.StartSubItem(item19, dest);
@@ -609,8 +608,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 System.Collections.Generic.List<Proto.CSMJGame.CSMJWord> value20 = value.csmjWords;
                 if (value20 == null)
                 {
-                    var tmp21 = new System.Collections.Generic.List<Proto.CSMJGame.CSMJWord>();
-                    value20 = tmp21;
+                    value20 = new System.Collections.Generic.List<Proto.CSMJGame.CSMJWord>();
                 }
                 // A repeated field arrives as one header per element, all with the same number.
                 // The loop keeps reading while the next header matches. For example, three words
@@ -618,13 +616,12 @@ public sealed partial class ProtobufSerializer : TypeModel
                 int num21 = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<Proto.CSMJGame.CSMJWord> list = value20;
                     ProtoBuf.SubItemToken token21 = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Each element is read from null, so it is built fresh instead of merging into
                     // the element read before it.
                     Proto.CSMJGame.CSMJWord item22 = Read((Proto.CSMJGame.CSMJWord)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token21, source);
-                    list.Add(item22);
+                    value20.Add(item22);
                 }
                 while (source.TryReadFieldHeader(num21));
                 break;
@@ -664,8 +661,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         // list writes nothing.
         if (tmp23 != null)
         {
-            System.Collections.Generic.List<Proto.CSMJGame.CSMJWord> list = tmp23;
-            foreach (Proto.CSMJGame.CSMJWord item23 in list)
+            foreach (Proto.CSMJGame.CSMJWord item23 in tmp23)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token23 = ProtoBuf.ProtoWriter.StartSubItem(item23, dest);
@@ -702,19 +698,17 @@ public sealed partial class ProtobufSerializer : TypeModel
                 System.Collections.Generic.List<Proto.CSMJGame.CSMJWord> value24 = value.fangzis;
                 if (value24 == null)
                 {
-                    var tmp25 = new System.Collections.Generic.List<Proto.CSMJGame.CSMJWord>();
-                    value24 = tmp25;
+                    value24 = new System.Collections.Generic.List<Proto.CSMJGame.CSMJWord>();
                 }
                 // Same repeated-field loop as for csmjWords. Consecutive field-2 headers are
                 // gathered in one pass, and each fangzi is read as a fresh word.
                 int num25 = source.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<Proto.CSMJGame.CSMJWord> list = value24;
                     ProtoBuf.SubItemToken token25 = ProtoBuf.ProtoReader.StartSubItem(source);
                     Proto.CSMJGame.CSMJWord item26 = Read((Proto.CSMJGame.CSMJWord)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token25, source);
-                    list.Add(item26);
+                    value24.Add(item26);
                 }
                 while (source.TryReadFieldHeader(num25));
                 break;

@@ -34,8 +34,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         // nested items are decoded.
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.id = num2;
+                    result.id = source.ReadInt32();
                     break;
                 }
                 case 2:
@@ -45,8 +44,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResult();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.owner = num2;
+                    result.owner = source.ReadInt32();
                     break;
                 }
                 case 3:
@@ -76,12 +74,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken num4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             list.Add(source.ReadInt32());
                         }
-                        global::ProtoBuf.ProtoReader.EndSubItem(num4, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 }
@@ -115,8 +113,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResult();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    bool flag = source.ReadBoolean();
-                    result.showfinal = flag;
+                    result.showfinal = source.ReadBoolean();
                     break;
                 }
                 case 6:
@@ -156,8 +153,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResult();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.thisround = num2;
+                    result.thisround = source.ReadInt32();
                     break;
                 }
                 case 8:
@@ -167,8 +163,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResult();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.totalround = num2;
+                    result.totalround = source.ReadInt32();
                     break;
                 }
                 case 9:
@@ -178,8 +173,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResult();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.hupaiseat = num2;
+                    result.hupaiseat = source.ReadInt32();
                     break;
                 }
                 case 10:
@@ -189,8 +183,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResult();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.fangpaoseat = num2;
+                    result.fangpaoseat = source.ReadInt32();
                     break;
                 }
                 case 11:
@@ -207,10 +200,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     field = Read(field, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    XXGHZOption value = field;
-                    if (value != null)
+                    if (field != null)
                     {
-                        result.option = value;
+                        result.option = field;
                     }
                     break;
                 }
@@ -221,8 +213,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResult();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.hallid = num2;
+                    result.hallid = source.ReadInt32();
                     break;
                 }
                 default:
@@ -240,7 +231,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        object obj = result;
+        XXGHZResult obj = result;
         // A message with no fields still yields a registered empty object, never null.
         if (object.ReferenceEquals(result, null))
         {
@@ -248,7 +239,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoReader.NoteObject(emptyResult, source);
             obj = emptyResult;
         }
-        return (XXGHZResult)obj;
+        return obj;
     }
 
     /// <summary>
@@ -437,8 +428,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.seat = num2;
+                    result.seat = source.ReadInt32();
                     break;
                 }
                 case 2:
@@ -483,12 +473,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken num4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             list.Add(source.ReadInt32());
                         }
-                        global::ProtoBuf.ProtoReader.EndSubItem(num4, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 }
@@ -513,8 +503,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.id = num2;
+                    result.id = source.ReadInt32();
                     break;
                 }
                 case 6:
@@ -538,8 +527,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.sex = num2;
+                    result.sex = source.ReadInt32();
                     break;
                 }
                 case 9:
@@ -549,8 +537,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.hupaicount = num2;
+                    result.hupaicount = source.ReadInt32();
                     break;
                 }
                 case 10:
@@ -560,8 +547,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.dianpaocount = num2;
+                    result.dianpaocount = source.ReadInt32();
                     break;
                 }
                 case 11:
@@ -571,8 +557,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.totalscore = num2;
+                    result.totalscore = source.ReadInt32();
                     break;
                 }
                 case 12:
@@ -588,10 +573,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     field = Read(field, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    XXGHZHuData value = field;
-                    if (value != null)
+                    if (field != null)
                     {
-                        result.huData = value;
+                        result.huData = field;
                     }
                     break;
                 }
@@ -602,8 +586,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.localScore = num2;
+                    result.localScore = source.ReadInt32();
                     break;
                 }
                 case 14:
@@ -613,8 +596,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.jiafancount = num2;
+                    result.jiafancount = source.ReadInt32();
                     break;
                 }
                 case 15:
@@ -624,8 +606,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.zimocount = num2;
+                    result.zimocount = source.ReadInt32();
                     break;
                 }
                 case 16:
@@ -635,8 +616,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    int num2 = source.ReadInt32();
-                    result.jiepaocount = num2;
+                    result.jiepaocount = source.ReadInt32();
                     break;
                 }
                 case 17:
@@ -667,8 +647,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         result = new XXGHZResultPlayer();
                         global::ProtoBuf.ProtoReader.NoteObject(result, source);
                     }
-                    bool flag = source.ReadBoolean();
-                    result.datuo = flag;
+                    result.datuo = source.ReadBoolean();
                     break;
                 }
                 default:
@@ -685,14 +664,14 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        object obj = result;
+        XXGHZResultPlayer obj = result;
         if (object.ReferenceEquals(result, null))
         {
             XXGHZResultPlayer emptyPlayer = new XXGHZResultPlayer();
             global::ProtoBuf.ProtoReader.NoteObject(emptyPlayer, source);
             obj = emptyPlayer;
         }
-        return (XXGHZResultPlayer)obj;
+        return obj;
     }
 
     /// <summary>
