@@ -27,10 +27,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
           // Scalars arrive as varints. Seat 1 is encoded as 08 01: the header byte is (1 << 3) | 0
           // for a varint, followed by the value.
-          obj0.seat = reader.ReadInt32();
+          instance.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -39,8 +38,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          obj0.canChi = reader.ReadInt32();
+          instance.canChi = reader.ReadInt32();
           break;
         }
         case 3: {
@@ -49,8 +47,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          obj0.canpeng = reader.ReadInt32();
+          instance.canpeng = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -59,8 +56,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = obj0.chiword;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = instance.chiword;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord>();
           }
@@ -69,16 +65,15 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           // leaves the header for the outer loop.
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> tmpList = list;
             // Each entry is length-prefixed. StartSubItem limits the reader to that length, so the
             // nested Read stops at the entry's end. EndSubItem must pair with it before the next
             // header is read.
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Null is passed so every entry becomes a separate new object rather than being merged
             // into an earlier one.
-            object tmpVal = ((Proto.XXGHZGame.XXGHZWord)Read((Proto.XXGHZGame.XXGHZWord)null, reader));
+            Proto.XXGHZGame.XXGHZWord item = Read((Proto.XXGHZGame.XXGHZWord)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZWord)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -88,8 +83,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = obj0.fangwords1;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = instance.fangwords1;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord>();
           }
@@ -97,11 +91,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           // read in one pass.
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZWord)Read((Proto.XXGHZGame.XXGHZWord)null, reader));
+            Proto.XXGHZGame.XXGHZWord item = Read((Proto.XXGHZGame.XXGHZWord)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZWord)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -111,18 +104,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = obj0.fangwords2;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> list = instance.fangwords2;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord>();
           }
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZWord> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZWord)Read((Proto.XXGHZGame.XXGHZWord)null, reader));
+            Proto.XXGHZGame.XXGHZWord item = Read((Proto.XXGHZGame.XXGHZWord)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZWord)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -132,8 +123,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          Proto.EventXXGHZPengChiHuTip obj0 = ((Proto.EventXXGHZPengChiHuTip)instance);
-          obj0.canHu = reader.ReadInt32();
+          instance.canHu = reader.ReadInt32();
           break;
         }
         // Field numbers this method does not know are stored in the instance's extension data.
@@ -144,7 +134,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZPengChiHuTip)obj;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+          reader.AppendExtensionData(instance);
           break;
         }
       }
@@ -156,7 +146,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoReader.NoteObject(obj, reader);
       instance = (Proto.EventXXGHZPengChiHuTip)obj;
     }
-    return ((Proto.EventXXGHZPengChiHuTip)instance);
+    return instance;
   }
   /// <summary>
   /// Writes EventXXGHZReadyTi as fields 1 to 7. The numbers and wire types here must stay in step
@@ -166,19 +156,18 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(Proto.EventXXGHZReadyTi instance, ProtoBuf.ProtoWriter writer) {
     // Only the exact type is accepted. A subclass would have its extra members silently dropped,
     // so it throws instead.
-    if (((object)instance).GetType() != typeof(Proto.EventXXGHZReadyTi)) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventXXGHZReadyTi), ((object)instance).GetType());
+    if (instance.GetType() != typeof(Proto.EventXXGHZReadyTi)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventXXGHZReadyTi), instance.GetType());
     }
-    Proto.EventXXGHZReadyTi obj = ((Proto.EventXXGHZReadyTi)instance);
     // A zero value is not written at all, and the reader then leaves the field at its default, so
     // 0 and absent cannot be told apart. A negative value is sign-extended to 64 bits: -1 takes
     // ten bytes, while 0 to 127 take one.
-    int tmpSeat = ((int)(obj).seat);
+    int tmpSeat = instance.seat;
     if (tmpSeat != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpSeat, writer);
     }
-    Proto.XXGHZGame.XXGHZWord tmpWord = ((Proto.XXGHZGame.XXGHZWord)(obj).word);
+    Proto.XXGHZGame.XXGHZWord tmpWord = instance.word;
     if (tmpWord != null) {
       // The header byte is (2 << 3) | 2 = 0x12, a length-delimited field. A null word writes
       // nothing.
@@ -189,42 +178,39 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
       Write(tmpWord, writer);
       ProtoBuf.ProtoWriter.EndSubItem(tmpWordToken, writer);
     }
-    int tmpLocalHuxi = ((int)(obj).localHuxi);
+    int tmpLocalHuxi = instance.localHuxi;
     if (tmpLocalHuxi != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpLocalHuxi, writer);
     }
-    int tmpTotalhuxi = ((int)(obj).totalhuxi);
+    int tmpTotalhuxi = instance.totalhuxi;
     if (tmpTotalhuxi != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpTotalhuxi, writer);
     }
-    System.Collections.Generic.List<int> tmpHandCards = ((System.Collections.Generic.List<int>)(obj).handCards);
+    System.Collections.Generic.List<int> tmpHandCards = instance.handCards;
     // A null list and an empty list both write nothing. Each element gets its own header, not a
     // packed block: [3, 5] becomes 28 03 28 05, where 0x28 = (5 << 3) | 0.
     if (tmpHandCards != null) {
-      System.Collections.Generic.List<int> list = tmpHandCards;
-      foreach (int s in list) {
+      foreach (int s in tmpHandCards) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(s, writer);
       }
     }
-    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpFangzi = ((System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi>)(obj).fangzi);
+    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpFangzi = instance.fangzi;
     if (tmpFangzi != null) {
-      System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = tmpFangzi;
       // Each entry is written as its own field 6 message, so the reader sees a run of repeated
       // headers and collects them back in the same order.
-      foreach (Proto.XXGHZGame.XXGHZFangZi s in list) {
+      foreach (Proto.XXGHZGame.XXGHZFangZi s in tmpFangzi) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken tmpFangziToken = ProtoBuf.ProtoWriter.StartSubItem(s, writer);
         Write(s, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmpFangziToken, writer);
       }
     }
-    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpBadcards = ((System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards>)(obj).badcards);
+    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpBadcards = instance.badcards;
     if (tmpBadcards != null) {
-      System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = tmpBadcards;
-      foreach (Proto.XXGHZGame.XXGHZBadCards s in list) {
+      foreach (Proto.XXGHZGame.XXGHZBadCards s in tmpBadcards) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken tmpBadcardsToken = ProtoBuf.ProtoWriter.StartSubItem(s, writer);
         Write(s, writer);
@@ -232,7 +218,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
       }
     }
     // Unknown fields kept from an earlier read are written last, after all known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// Reads one EventXXGHZReadyTi. This follows the same rules as the other Read methods: lazy
@@ -248,8 +234,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          obj0.seat = reader.ReadInt32();
+          instance.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -258,18 +243,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
           // The current word is passed into the nested Read. If field 2 appears more than once,
           // the later occurrence merges into the same object rather than replacing it.
-          Proto.XXGHZGame.XXGHZWord tmp = obj0.word;
+          Proto.XXGHZGame.XXGHZWord existing = instance.word;
           ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-          Proto.XXGHZGame.XXGHZWord obj1 = Read(tmp, reader);
+          Proto.XXGHZGame.XXGHZWord word = Read(existing, reader);
           ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-          Proto.XXGHZGame.XXGHZWord obj2 = ((Proto.XXGHZGame.XXGHZWord)obj1);
           // The field is assigned only when the nested Read produced an object, so an existing
           // word is never overwritten with null.
-          if (obj2 != null) {
-            obj0.word = obj2;
+          if (word != null) {
+            instance.word = word;
           }
           break;
         }
@@ -279,8 +262,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          obj0.localHuxi = reader.ReadInt32();
+          instance.localHuxi = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -289,8 +271,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          obj0.totalhuxi = reader.ReadInt32();
+          instance.totalhuxi = reader.ReadInt32();
           break;
         }
         case 5: {
@@ -299,8 +280,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          System.Collections.Generic.List<int> list = obj0.handCards;
+          System.Collections.Generic.List<int> list = instance.handCards;
           if (list == null) {
             list = new System.Collections.Generic.List<int>();
           }
@@ -330,8 +310,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = obj0.fangzi;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = instance.fangzi;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi>();
           }
@@ -339,11 +318,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
           // headers is gathered here before control returns to the outer loop.
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZFangZi)Read((Proto.XXGHZGame.XXGHZFangZi)null, reader));
+            Proto.XXGHZGame.XXGHZFangZi item = Read((Proto.XXGHZGame.XXGHZFangZi)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZFangZi)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -353,18 +331,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          Proto.EventXXGHZReadyTi obj0 = ((Proto.EventXXGHZReadyTi)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = obj0.badcards;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = instance.badcards;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards>();
           }
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZBadCards)Read((Proto.XXGHZGame.XXGHZBadCards)null, reader));
+            Proto.XXGHZGame.XXGHZBadCards item = Read((Proto.XXGHZGame.XXGHZBadCards)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZBadCards)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -376,7 +352,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZReadyTi)obj;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+          reader.AppendExtensionData(instance);
           break;
         }
       }
@@ -386,7 +362,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoReader.NoteObject(obj, reader);
       instance = (Proto.EventXXGHZReadyTi)obj;
     }
-    return ((Proto.EventXXGHZReadyTi)instance);
+    return instance;
   }
   /// <summary>
   /// EventXXGHZTi uses the same field layout as EventXXGHZReadyTi: 1 seat, 2 word, 3 localHuxi, 4
@@ -394,58 +370,54 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
   /// method and the Read below.
   /// </summary>
   private static void Write(Proto.EventXXGHZTi instance, ProtoBuf.ProtoWriter writer) {
-    if (((object)instance).GetType() != typeof(Proto.EventXXGHZTi)) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventXXGHZTi), ((object)instance).GetType());
+    if (instance.GetType() != typeof(Proto.EventXXGHZTi)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventXXGHZTi), instance.GetType());
     }
-    Proto.EventXXGHZTi obj = ((Proto.EventXXGHZTi)instance);
     // Zero-valued ints are skipped on write. Zero therefore reads back as the field's default, not
     // as an explicit value.
-    int tmpSeat = ((int)(obj).seat);
+    int tmpSeat = instance.seat;
     if (tmpSeat != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpSeat, writer);
     }
-    Proto.XXGHZGame.XXGHZWord tmpWord = ((Proto.XXGHZGame.XXGHZWord)(obj).word);
+    Proto.XXGHZGame.XXGHZWord tmpWord = instance.word;
     if (tmpWord != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken tmpWordToken = ProtoBuf.ProtoWriter.StartSubItem(tmpWord, writer);
       Write(tmpWord, writer);
       ProtoBuf.ProtoWriter.EndSubItem(tmpWordToken, writer);
     }
-    int tmpLocalHuxi = ((int)(obj).localHuxi);
+    int tmpLocalHuxi = instance.localHuxi;
     if (tmpLocalHuxi != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpLocalHuxi, writer);
     }
-    int tmpTotalhuxi = ((int)(obj).totalhuxi);
+    int tmpTotalhuxi = instance.totalhuxi;
     if (tmpTotalhuxi != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpTotalhuxi, writer);
     }
-    System.Collections.Generic.List<int> tmpHandCards = ((System.Collections.Generic.List<int>)(obj).handCards);
+    System.Collections.Generic.List<int> tmpHandCards = instance.handCards;
     if (tmpHandCards != null) {
-      System.Collections.Generic.List<int> list = tmpHandCards;
-      foreach (int s in list) {
+      foreach (int s in tmpHandCards) {
         // Elements are written unpacked, one header each. The Read below accepts this form as well
         // as the packed one.
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(s, writer);
       }
     }
-    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpFangzi = ((System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi>)(obj).fangzi);
+    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpFangzi = instance.fangzi;
     if (tmpFangzi != null) {
-      System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = tmpFangzi;
-      foreach (Proto.XXGHZGame.XXGHZFangZi s in list) {
+      foreach (Proto.XXGHZGame.XXGHZFangZi s in tmpFangzi) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken tmpFangziToken = ProtoBuf.ProtoWriter.StartSubItem(s, writer);
         Write(s, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmpFangziToken, writer);
       }
     }
-    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpBadcards = ((System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards>)(obj).badcards);
+    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpBadcards = instance.badcards;
     if (tmpBadcards != null) {
-      System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = tmpBadcards;
-      foreach (Proto.XXGHZGame.XXGHZBadCards s in list) {
+      foreach (Proto.XXGHZGame.XXGHZBadCards s in tmpBadcards) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken tmpBadcardsToken = ProtoBuf.ProtoWriter.StartSubItem(s, writer);
         Write(s, writer);
@@ -454,7 +426,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     // Extension data goes after field 7, so unknown fields always follow the known ones in the
     // output.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// Reads one EventXXGHZTi. Field handling matches the EventXXGHZReadyTi reader case for case.
@@ -469,8 +441,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          obj0.seat = reader.ReadInt32();
+          instance.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -479,16 +450,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
           // As in the other readers, an existing word is merged into rather than replaced when
           // field 2 repeats.
-          Proto.XXGHZGame.XXGHZWord tmp = obj0.word;
+          Proto.XXGHZGame.XXGHZWord existing = instance.word;
           ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-          Proto.XXGHZGame.XXGHZWord obj1 = Read(tmp, reader);
+          Proto.XXGHZGame.XXGHZWord word = Read(existing, reader);
           ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-          Proto.XXGHZGame.XXGHZWord obj2 = ((Proto.XXGHZGame.XXGHZWord)obj1);
-          if (obj2 != null) {
-            obj0.word = obj2;
+          if (word != null) {
+            instance.word = word;
           }
           break;
         }
@@ -498,8 +467,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          obj0.localHuxi = reader.ReadInt32();
+          instance.localHuxi = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -508,8 +476,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          obj0.totalhuxi = reader.ReadInt32();
+          instance.totalhuxi = reader.ReadInt32();
           break;
         }
         case 5: {
@@ -518,8 +485,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          System.Collections.Generic.List<int> list = obj0.handCards;
+          System.Collections.Generic.List<int> list = instance.handCards;
           if (list == null) {
             list = new System.Collections.Generic.List<int>();
           }
@@ -546,18 +512,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = obj0.fangzi;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = instance.fangzi;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi>();
           }
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZFangZi)Read((Proto.XXGHZGame.XXGHZFangZi)null, reader));
+            Proto.XXGHZGame.XXGHZFangZi item = Read((Proto.XXGHZGame.XXGHZFangZi)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZFangZi)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -567,18 +531,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          Proto.EventXXGHZTi obj0 = ((Proto.EventXXGHZTi)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = obj0.badcards;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = instance.badcards;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards>();
           }
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZBadCards)Read((Proto.XXGHZGame.XXGHZBadCards)null, reader));
+            Proto.XXGHZGame.XXGHZBadCards item = Read((Proto.XXGHZGame.XXGHZBadCards)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZBadCards)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -588,7 +550,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZTi)obj;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+          reader.AppendExtensionData(instance);
           break;
         }
       }
@@ -598,61 +560,57 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoReader.NoteObject(obj, reader);
       instance = (Proto.EventXXGHZTi)obj;
     }
-    return ((Proto.EventXXGHZTi)instance);
+    return instance;
   }
   /// <summary>
   /// EventXXGHZWei has the same layout as EventXXGHZTi plus field 8, leftcount, which is written
   /// after badcards.
   /// </summary>
   private static void Write(Proto.EventXXGHZWei instance, ProtoBuf.ProtoWriter writer) {
-    if (((object)instance).GetType() != typeof(Proto.EventXXGHZWei)) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventXXGHZWei), ((object)instance).GetType());
+    if (instance.GetType() != typeof(Proto.EventXXGHZWei)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.EventXXGHZWei), instance.GetType());
     }
-    Proto.EventXXGHZWei obj = ((Proto.EventXXGHZWei)instance);
-    int tmpSeat = ((int)(obj).seat);
+    int tmpSeat = instance.seat;
     if (tmpSeat != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpSeat, writer);
     }
-    Proto.XXGHZGame.XXGHZWord tmpWord = ((Proto.XXGHZGame.XXGHZWord)(obj).word);
+    Proto.XXGHZGame.XXGHZWord tmpWord = instance.word;
     if (tmpWord != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken tmpWordToken = ProtoBuf.ProtoWriter.StartSubItem(tmpWord, writer);
       Write(tmpWord, writer);
       ProtoBuf.ProtoWriter.EndSubItem(tmpWordToken, writer);
     }
-    int tmpLocalHuxi = ((int)(obj).localHuxi);
+    int tmpLocalHuxi = instance.localHuxi;
     if (tmpLocalHuxi != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpLocalHuxi, writer);
     }
-    int tmpTotalhuxi = ((int)(obj).totalhuxi);
+    int tmpTotalhuxi = instance.totalhuxi;
     if (tmpTotalhuxi != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpTotalhuxi, writer);
     }
-    System.Collections.Generic.List<int> tmpHandCards = ((System.Collections.Generic.List<int>)(obj).handCards);
+    System.Collections.Generic.List<int> tmpHandCards = instance.handCards;
     if (tmpHandCards != null) {
-      System.Collections.Generic.List<int> list = tmpHandCards;
-      foreach (int s in list) {
+      foreach (int s in tmpHandCards) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(s, writer);
       }
     }
-    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpFangzi = ((System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi>)(obj).fangzi);
+    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpFangzi = instance.fangzi;
     if (tmpFangzi != null) {
-      System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = tmpFangzi;
-      foreach (Proto.XXGHZGame.XXGHZFangZi s in list) {
+      foreach (Proto.XXGHZGame.XXGHZFangZi s in tmpFangzi) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken tmpFangziToken = ProtoBuf.ProtoWriter.StartSubItem(s, writer);
         Write(s, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmpFangziToken, writer);
       }
     }
-    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpBadcards = ((System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards>)(obj).badcards);
+    System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpBadcards = instance.badcards;
     if (tmpBadcards != null) {
-      System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = tmpBadcards;
-      foreach (Proto.XXGHZGame.XXGHZBadCards s in list) {
+      foreach (Proto.XXGHZGame.XXGHZBadCards s in tmpBadcards) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken tmpBadcardsToken = ProtoBuf.ProtoWriter.StartSubItem(s, writer);
         Write(s, writer);
@@ -661,13 +619,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
     }
     // A leftcount of 0 is not sent, so a reader cannot tell 0 from absent. A non-zero value uses
     // header 0x40, which is (8 << 3) | 0.
-    int tmpLeftcount = ((int)(obj).leftcount);
+    int tmpLeftcount = instance.leftcount;
     if (tmpLeftcount != default(int)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(tmpLeftcount, writer);
     }
     // Unknown fields come after field 8.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
   /// Reads one EventXXGHZWei. Fields 1 to 7 behave as in the EventXXGHZTi reader, and field 8 adds
@@ -683,8 +641,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.seat = reader.ReadInt32();
+          instance.seat = reader.ReadInt32();
           break;
         }
         case 2: {
@@ -693,14 +650,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          Proto.XXGHZGame.XXGHZWord tmp = obj0.word;
+          Proto.XXGHZGame.XXGHZWord existing = instance.word;
           ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-          Proto.XXGHZGame.XXGHZWord obj1 = Read(tmp, reader);
+          Proto.XXGHZGame.XXGHZWord word = Read(existing, reader);
           ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-          Proto.XXGHZGame.XXGHZWord obj2 = ((Proto.XXGHZGame.XXGHZWord)obj1);
-          if (obj2 != null) {
-            obj0.word = obj2;
+          if (word != null) {
+            instance.word = word;
           }
           break;
         }
@@ -710,8 +665,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.localHuxi = reader.ReadInt32();
+          instance.localHuxi = reader.ReadInt32();
           break;
         }
         case 4: {
@@ -720,8 +674,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.totalhuxi = reader.ReadInt32();
+          instance.totalhuxi = reader.ReadInt32();
           break;
         }
         case 5: {
@@ -730,8 +683,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          System.Collections.Generic.List<int> list = obj0.handCards;
+          System.Collections.Generic.List<int> list = instance.handCards;
           if (list == null) {
             list = new System.Collections.Generic.List<int>();
           }
@@ -758,18 +710,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = obj0.fangzi;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> list = instance.fangzi;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi>();
           }
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZFangZi> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZFangZi)Read((Proto.XXGHZGame.XXGHZFangZi)null, reader));
+            Proto.XXGHZGame.XXGHZFangZi item = Read((Proto.XXGHZGame.XXGHZFangZi)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZFangZi)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -779,18 +729,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = obj0.badcards;
+          System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> list = instance.badcards;
           if (list == null) {
             list = new System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards>();
           }
           int tmpFieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Proto.XXGHZGame.XXGHZBadCards> tmpList = list;
             ProtoBuf.SubItemToken tmpToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-            object tmpVal = ((Proto.XXGHZGame.XXGHZBadCards)Read((Proto.XXGHZGame.XXGHZBadCards)null, reader));
+            Proto.XXGHZGame.XXGHZBadCards item = Read((Proto.XXGHZGame.XXGHZBadCards)null, reader);
             ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-            tmpList.Add(((Proto.XXGHZGame.XXGHZBadCards)tmpVal));
+            list.Add(item);
           } while (reader.TryReadFieldHeader(tmpFieldNumber));
           break;
         }
@@ -802,8 +750,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          Proto.EventXXGHZWei obj0 = ((Proto.EventXXGHZWei)instance);
-          obj0.leftcount = reader.ReadInt32();
+          instance.leftcount = reader.ReadInt32();
           break;
         }
         default: {
@@ -812,7 +759,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(obj, reader);
             instance = (Proto.EventXXGHZWei)obj;
           }
-          reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+          reader.AppendExtensionData(instance);
           break;
         }
       }
@@ -824,6 +771,6 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoReader.NoteObject(obj, reader);
       instance = (Proto.EventXXGHZWei)obj;
     }
-    return ((Proto.EventXXGHZWei)instance);
+    return instance;
   }
 }

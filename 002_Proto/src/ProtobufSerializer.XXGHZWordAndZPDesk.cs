@@ -9,8 +9,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static Proto.XXGHZGame.XXGHZWord Read(Proto.XXGHZGame.XXGHZWord t, ProtoBuf.ProtoReader source)
 	{
-		Proto.XXGHZGame.XXGHZWord.ghzWordType x0 = default(Proto.XXGHZGame.XXGHZWord.ghzWordType);
-		Proto.XXGHZGame.XXGHZWord.ePaoType x1 = default(Proto.XXGHZGame.XXGHZWord.ePaoType);
+		Proto.XXGHZGame.XXGHZWord.ghzWordType wordType = default(Proto.XXGHZGame.XXGHZWord.ghzWordType);
+		Proto.XXGHZGame.XXGHZWord.ePaoType paoType = default(Proto.XXGHZGame.XXGHZWord.ePaoType);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) switch (num)
 		{
@@ -53,44 +53,44 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					t = new Proto.XXGHZGame.XXGHZWord();
 					ProtoBuf.ProtoReader.NoteObject(t, source);
 				}
-				int x3 = source.ReadInt32();
+				int typeNumber = source.ReadInt32();
 				// Wire numbers 0 to 8 map to members in declaration order, and any other number
 				// throws. A new member needs a case here, in the standalone Read and in the Write
 				// below.
-				switch (x3)
+				switch (typeNumber)
 				{
 					case 0:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi;
 						break;
 					case 1:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng;
 						break;
 					case 2:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan;
 						break;
 					case 3:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei;
 						break;
 					case 4:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei;
 						break;
 					case 5:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao;
 						break;
 					case 6:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti;
 						break;
 					case 7:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi;
 						break;
 					case 8:
-						x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi;
+						wordType = Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi;
 						break;
 					default:
-						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), x3);
+						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), typeNumber);
 						break;
 				}
-				t.type = x0;
+				t.type = wordType;
 				break;
 			case 3:
 				if (t == null)
@@ -98,10 +98,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					t = new Proto.XXGHZGame.XXGHZWord();
 					ProtoBuf.ProtoReader.NoteObject(t, source);
 				}
-				string x2 = source.ReadString();
+				string mark = source.ReadString();
 				// mark is assigned only for a non-null string; otherwise an existing value is
 				// kept.
-				if (x2 != null) t.mark = x2;
+				if (mark != null) t.mark = mark;
 				break;
 			case 4:
 				if (t == null)
@@ -109,23 +109,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					t = new Proto.XXGHZGame.XXGHZWord();
 					ProtoBuf.ProtoReader.NoteObject(t, source);
 				}
-				int x4 = source.ReadInt32();
-				switch (x4)
+				int paoNumber = source.ReadInt32();
+				switch (paoNumber)
 				{
 					case 0:
-						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao;
+						paoType = Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao;
 						break;
 					case 1:
-						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao;
+						paoType = Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao;
 						break;
 					case 2:
-						x1 = Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao;
+						paoType = Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao;
 						break;
 					default:
-						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), x4);
+						source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), paoNumber);
 						break;
 				}
-				t.paoType = x1;
+				t.paoType = paoType;
 				break;
 			case 5:
 				if (t == null)
@@ -186,24 +186,24 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static Proto.XXGHZGame.XXGHZWord.ePaoType Read(Proto.XXGHZGame.XXGHZWord.ePaoType value, ProtoBuf.ProtoReader source)
 	{
-		Proto.XXGHZGame.XXGHZWord.ePaoType x0 = default(Proto.XXGHZGame.XXGHZWord.ePaoType);
-		int x1 = source.ReadInt32();
-		switch (x1)
+		Proto.XXGHZGame.XXGHZWord.ePaoType result = default(Proto.XXGHZGame.XXGHZWord.ePaoType);
+		int number = source.ReadInt32();
+		switch (number)
 		{
 			case 0:
-				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao;
+				result = Proto.XXGHZGame.XXGHZWord.ePaoType.HandPao;
 				break;
 			case 1:
-				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao;
+				result = Proto.XXGHZGame.XXGHZWord.ePaoType.WeiPao;
 				break;
 			case 2:
-				x0 = Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao;
+				result = Proto.XXGHZGame.XXGHZWord.ePaoType.PengPao;
 				break;
 			default:
-				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), x1);
+				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ePaoType), number);
 				break;
 		}
-		return x0;
+		return result;
 	}
 
 	private static void Write(Proto.XXGHZGame.XXGHZWord.ghzWordType value, ProtoBuf.ProtoWriter dest)
@@ -246,42 +246,42 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 
 	private static Proto.XXGHZGame.XXGHZWord.ghzWordType Read(Proto.XXGHZGame.XXGHZWord.ghzWordType value, ProtoBuf.ProtoReader source)
 	{
-		Proto.XXGHZGame.XXGHZWord.ghzWordType x0 = default(Proto.XXGHZGame.XXGHZWord.ghzWordType);
-		int x1 = source.ReadInt32();
-		switch (x1)
+		Proto.XXGHZGame.XXGHZWord.ghzWordType result = default(Proto.XXGHZGame.XXGHZWord.ghzWordType);
+		int number = source.ReadInt32();
+		switch (number)
 		{
 			case 0:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.Chi;
 				break;
 			case 1:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.Peng;
 				break;
 			case 2:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.Kan;
 				break;
 			case 3:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.Wei;
 				break;
 			case 4:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.ChouWei;
 				break;
 			case 5:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.Pao;
 				break;
 			case 6:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.Ti;
 				break;
 			case 7:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.Bi;
 				break;
 			case 8:
-				x0 = Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi;
+				result = Proto.XXGHZGame.XXGHZWord.ghzWordType.ReadyTi;
 				break;
 			default:
-				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), x1);
+				source.ThrowEnumException(typeof(Proto.XXGHZGame.XXGHZWord.ghzWordType), number);
 				break;
 		}
-		return x0;
+		return result;
 	}
 
 	private static void Write(Proto.XXGHZHuxi value, ProtoBuf.ProtoWriter dest)
@@ -289,27 +289,27 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// Exact type check: a subclass instance throws, since this writer knows only the fields
 		// declared on XXGHZHuxi.
 		if (value.GetType() != typeof(Proto.XXGHZHuxi)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XXGHZHuxi), value.GetType());
-		var x0 = value.seat;
+		var seat = value.seat;
 		// Zero is the default and is omitted, so a reader cannot tell seat 0 from an absent seat.
 		// For example, seat 2, id 0 and score 5 writes only fields 1 and 3.
-		if (x0 != 0)
+		if (seat != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x0, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(seat, dest);
 		}
-		var x1 = value.id;
-		if (x1 != 0)
+		var id = value.id;
+		if (id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		}
-		var x2 = value.score;
-		if (x2 != 0)
+		var score = value.score;
+		if (score != 0)
 		{
 			// WriteInt32 encodes a negative score as a ten-byte varint, sign-extended to 64 bits.
 			// Values from 0 to 127 take one byte.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(score, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -363,19 +363,19 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(Proto.XXGHZOption value, ProtoBuf.ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(Proto.XXGHZOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.XXGHZOption), value.GetType());
-		var x0 = value.baihujiesuan;
+		var baihujiesuan = value.baihujiesuan;
 		// Only true is written; false is the omitted default. A reader starting from a fresh
 		// object therefore sees false for a missing flag.
-		if (x0 == true)
+		if (baihujiesuan == true)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(x0, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(baihujiesuan, dest);
 		}
-		var x1 = value.datuo;
-		if (x1 == true)
+		var datuo = value.datuo;
+		if (datuo == true)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(x1, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(datuo, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -449,11 +449,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		var x4 = value.players;
 		if (x4 != null)
 		{
-			var x3 = x4;
-			foreach (var x5 in x3)
+			foreach (var x5 in x4)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				global::ProtoBuf.SubItemToken x6 = ProtoBuf.ProtoWriter.StartSubItem((object)x5, dest);
+				global::ProtoBuf.SubItemToken x6 = ProtoBuf.ProtoWriter.StartSubItem(x5, dest);
 				Write(x5, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(x6, dest);
 			}
@@ -520,7 +519,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			// Each variant's game data is nested only when set. Several may be present at once,
 			// since nothing here keeps them exclusive.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-			var x10 = ProtoBuf.ProtoWriter.StartSubItem((object)x11, dest);
+			var x10 = ProtoBuf.ProtoWriter.StartSubItem(x11, dest);
 			Write(x11, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x10, dest);
 		}
@@ -528,7 +527,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x13 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-			var x12 = ProtoBuf.ProtoWriter.StartSubItem((object)x13, dest);
+			var x12 = ProtoBuf.ProtoWriter.StartSubItem(x13, dest);
 			Write(x13, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x12, dest);
 		}
@@ -536,7 +535,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x15 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-			var x14 = ProtoBuf.ProtoWriter.StartSubItem((object)x15, dest);
+			var x14 = ProtoBuf.ProtoWriter.StartSubItem(x15, dest);
 			Write(x15, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x14, dest);
 		}
@@ -544,7 +543,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x17 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-			var x16 = ProtoBuf.ProtoWriter.StartSubItem((object)x17, dest);
+			var x16 = ProtoBuf.ProtoWriter.StartSubItem(x17, dest);
 			Write(x17, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x16, dest);
 		}
@@ -643,8 +642,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		var x34 = value.canhuseat;
 		if (x34 != null)
 		{
-			var x33 = x34;
-			foreach (var x35 in x33)
+			foreach (var x35 in x34)
 			{
 				// Seat lists are written unpacked, with a separate field-28 header before every
 				// element. An empty list writes nothing, the same as null.
@@ -655,8 +653,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		var x37 = value.canpengseat;
 		if (x37 != null)
 		{
-			var x36 = x37;
-			foreach (var x38 in x36)
+			foreach (var x38 in x37)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(x38, dest);
@@ -665,8 +662,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		var x40 = value.canchiseat;
 		if (x40 != null)
 		{
-			var x39 = x40;
-			foreach (var x41 in x39)
+			foreach (var x41 in x40)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(x41, dest);
@@ -675,8 +671,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		var x43 = value.canpaoseat;
 		if (x43 != null)
 		{
-			var x42 = x43;
-			foreach (var x44 in x42)
+			foreach (var x44 in x43)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(x44, dest);
@@ -698,7 +693,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x48 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(34, WireType.String, dest);
-			var x47 = ProtoBuf.ProtoWriter.StartSubItem((object)x48, dest);
+			var x47 = ProtoBuf.ProtoWriter.StartSubItem(x48, dest);
 			Write(x48, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x47, dest);
 		}
@@ -706,7 +701,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x50 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(35, WireType.String, dest);
-			var x49 = ProtoBuf.ProtoWriter.StartSubItem((object)x50, dest);
+			var x49 = ProtoBuf.ProtoWriter.StartSubItem(x50, dest);
 			Write(x50, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x49, dest);
 		}
@@ -714,7 +709,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x52 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(36, WireType.String, dest);
-			var x51 = ProtoBuf.ProtoWriter.StartSubItem((object)x52, dest);
+			var x51 = ProtoBuf.ProtoWriter.StartSubItem(x52, dest);
 			Write(x52, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x51, dest);
 		}
@@ -722,7 +717,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x54 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(37, WireType.String, dest);
-			var x53 = ProtoBuf.ProtoWriter.StartSubItem((object)x54, dest);
+			var x53 = ProtoBuf.ProtoWriter.StartSubItem(x54, dest);
 			Write(x54, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x53, dest);
 		}
@@ -730,7 +725,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (x56 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
-			var x55 = ProtoBuf.ProtoWriter.StartSubItem((object)x56, dest);
+			var x55 = ProtoBuf.ProtoWriter.StartSubItem(x56, dest);
 			Write(x56, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(x55, dest);
 		}
@@ -748,7 +743,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>Reads a ZPDesk, merging into obj when given; an empty message still yields a new desk.</summary>
 	private static Proto.ZPDesk Read(Proto.ZPDesk obj, ProtoBuf.ProtoReader source)
 	{
-		Proto.gameType x0 = default(Proto.gameType);
+		Proto.gameType gameType = default(Proto.gameType);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0) switch (num)
 		{
@@ -782,17 +777,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var x1 = obj.players;
-				if (x1 == null) x1 = new System.Collections.Generic.List<Proto.ZPPlayer>();
-				int x2 = source.FieldNumber;
+				var players = obj.players;
+				if (players == null) players = new System.Collections.Generic.List<Proto.ZPPlayer>();
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					global::ProtoBuf.SubItemToken x3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					Proto.ZPPlayer x4 = Read((Proto.ZPPlayer)null, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(x3, source);
-					x1.Add(x4);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					Proto.ZPPlayer player = Read((Proto.ZPPlayer)null, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					players.Add(player);
 				}
-				while (source.TryReadFieldHeader(x2));
+				while (source.TryReadFieldHeader(fieldNumber));
 				break;
 			case 5:
 				if (obj == null)
@@ -816,41 +811,41 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				int x5 = source.ReadInt32();
-				switch (x5)
+				int gameTypeNumber = source.ReadInt32();
+				switch (gameTypeNumber)
 				{
 					case 0:
-						x0 = Proto.gameType.PENGHUZI;
+						gameType = Proto.gameType.PENGHUZI;
 						break;
 					case 1:
-						x0 = Proto.gameType.WAIHUZI;
+						gameType = Proto.gameType.WAIHUZI;
 						break;
 					case 2:
-						x0 = Proto.gameType.LIUHUQIANG;
+						gameType = Proto.gameType.LIUHUQIANG;
 						break;
 					case 3:
-						x0 = Proto.gameType.GOAHUZI;
+						gameType = Proto.gameType.GOAHUZI;
 						break;
 					case 4:
-						x0 = Proto.gameType.XTPAOHUZI;
+						gameType = Proto.gameType.XTPAOHUZI;
 						break;
 					case 5:
-						x0 = Proto.gameType.SYPAOHUZI;
+						gameType = Proto.gameType.SYPAOHUZI;
 						break;
 					case 11:
-						x0 = Proto.gameType.ZHUANZHUAN;
+						gameType = Proto.gameType.ZHUANZHUAN;
 						break;
 					case 12:
-						x0 = Proto.gameType.HONGZHONG;
+						gameType = Proto.gameType.HONGZHONG;
 						break;
 					case 13:
-						x0 = Proto.gameType.CHANGSHA;
+						gameType = Proto.gameType.CHANGSHA;
 						break;
 					default:
-						source.ThrowEnumException(typeof(Proto.gameType), x5);
+						source.ThrowEnumException(typeof(Proto.gameType), gameTypeNumber);
 						break;
 				}
-				obj.gameType = x0;
+				obj.gameType = gameType;
 				break;
 			case 8:
 				if (obj == null)

@@ -185,11 +185,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				}
 				// Passes the existing value in, so a second occurrence of this field merges into
 				// it. The property is only replaced when the nested read returns non-null.
-				Proto.PHZGame.PHZResult phzResult2 = obj.phzResult;
+				Proto.PHZGame.PHZResult existing = obj.phzResult;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Proto.PHZGame.PHZResult phzResult3 = Read(phzResult2, reader);
+				Proto.PHZGame.PHZResult phzResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Proto.PHZGame.PHZResult phzResult = phzResult3;
 				if (phzResult != null) {
 					obj.phzResult = phzResult;
 				}
@@ -201,11 +200,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
 				}
-				Proto.WHZGame.WHZResult whzResult2 = obj.whzResult;
+				Proto.WHZGame.WHZResult existing = obj.whzResult;
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				Proto.WHZGame.WHZResult whzResult3 = Read(whzResult2, reader);
+				Proto.WHZGame.WHZResult whzResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token2, reader);
-				Proto.WHZGame.WHZResult whzResult = whzResult3;
 				if (whzResult != null) {
 					obj.whzResult = whzResult;
 				}
@@ -217,11 +215,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj4, reader);
 					obj = obj4;
 				}
-				Proto.LHQGame.LHQResult lhqResult2 = obj.lhqResult;
+				Proto.LHQGame.LHQResult existing = obj.lhqResult;
 				SubItemToken token3 = ProtoReader.StartSubItem(reader);
-				Proto.LHQGame.LHQResult lhqResult3 = Read(lhqResult2, reader);
+				Proto.LHQGame.LHQResult lhqResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token3, reader);
-				Proto.LHQGame.LHQResult lhqResult = lhqResult3;
 				if (lhqResult != null) {
 					obj.lhqResult = lhqResult;
 				}
@@ -233,11 +230,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj5, reader);
 					obj = obj5;
 				}
-				Proto.XTPHZGame.XTPHZResult xtphzResult2 = obj.xtphzResult;
+				Proto.XTPHZGame.XTPHZResult existing = obj.xtphzResult;
 				SubItemToken token4 = ProtoReader.StartSubItem(reader);
-				Proto.XTPHZGame.XTPHZResult xtphzResult3 = Read(xtphzResult2, reader);
+				Proto.XTPHZGame.XTPHZResult xtphzResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token4, reader);
-				Proto.XTPHZGame.XTPHZResult xtphzResult = xtphzResult3;
 				if (xtphzResult != null) {
 					obj.xtphzResult = xtphzResult;
 				}
@@ -249,11 +245,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj6, reader);
 					obj = obj6;
 				}
-				Proto.SYPHZGame.SYPHZResult result = obj.syphzResult;
+				Proto.SYPHZGame.SYPHZResult existing = obj.syphzResult;
 				SubItemToken token5 = ProtoReader.StartSubItem(reader);
-				Proto.SYPHZGame.SYPHZResult syphzResult2 = Read(result, reader);
+				Proto.SYPHZGame.SYPHZResult syphzResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token5, reader);
-				Proto.SYPHZGame.SYPHZResult syphzResult = syphzResult2;
 				if (syphzResult != null) {
 					obj.syphzResult = syphzResult;
 				}
@@ -265,11 +260,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj7, reader);
 					obj = obj7;
 				}
-				Proto.XXGHZGame.XXGHZResult xxghzResult2 = obj.xxghzResult;
+				Proto.XXGHZGame.XXGHZResult existing = obj.xxghzResult;
 				SubItemToken token6 = ProtoReader.StartSubItem(reader);
-				Proto.XXGHZGame.XXGHZResult xxghzResult3 = Read(xxghzResult2, reader);
+				Proto.XXGHZGame.XXGHZResult xxghzResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token6, reader);
-				Proto.XXGHZGame.XXGHZResult xxghzResult = xxghzResult3;
 				if (xxghzResult != null) {
 					obj.xxghzResult = xxghzResult;
 				}
@@ -281,11 +275,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj8, reader);
 					obj = obj8;
 				}
-				Proto.ZZMJGame.ZZMJResult zzmjResult2 = obj.zzmjResult;
+				Proto.ZZMJGame.ZZMJResult existing = obj.zzmjResult;
 				SubItemToken token7 = ProtoReader.StartSubItem(reader);
-				Proto.ZZMJGame.ZZMJResult zzmjResult3 = Read(zzmjResult2, reader);
+				Proto.ZZMJGame.ZZMJResult zzmjResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token7, reader);
-				Proto.ZZMJGame.ZZMJResult zzmjResult = zzmjResult3;
 				if (zzmjResult != null) {
 					obj.zzmjResult = zzmjResult;
 				}
@@ -297,11 +290,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj9, reader);
 					obj = obj9;
 				}
-				Proto.CSMJGame.CSMJResult csmjResult2 = obj.csmjResult;
+				Proto.CSMJGame.CSMJResult existing = obj.csmjResult;
 				SubItemToken token8 = ProtoReader.StartSubItem(reader);
-				Proto.CSMJGame.CSMJResult csmjResult3 = Read(csmjResult2, reader);
+				Proto.CSMJGame.CSMJResult csmjResult = Read(existing, reader);
 				ProtoReader.EndSubItem(token8, reader);
-				Proto.CSMJGame.CSMJResult csmjResult = csmjResult3;
 				if (csmjResult != null) {
 					obj.csmjResult = csmjResult;
 				}
@@ -347,8 +339,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		List<int> handCards = obj.handCards;
 		if (handCards != null) {
-			List<int> list = handCards;
-			foreach (int item in list) {
+			foreach (int item in handCards) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
@@ -390,11 +381,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				}
 				// An existing word is passed to the nested read, so a repeated field 2 merges into
 				// it instead of replacing it.
-				Proto.ZZMJGame.ZZMJWord word2 = obj.word;
+				Proto.ZZMJGame.ZZMJWord existing = obj.word;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Proto.ZZMJGame.ZZMJWord zZMJWord = Read(word2, reader);
+				Proto.ZZMJGame.ZZMJWord word = Read(existing, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Proto.ZZMJGame.ZZMJWord word = zZMJWord;
 				if (word != null) {
 					obj.word = word;
 				}
@@ -506,8 +496,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		List<Proto.MJScore> localScore = obj.localScore;
 		if (localScore != null) {
-			List<Proto.MJScore> list = localScore;
-			foreach (Proto.MJScore item in list) {
+			foreach (Proto.MJScore item in localScore) {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
@@ -516,8 +505,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		List<Proto.MJScore> totalScore = obj.totalScore;
 		if (totalScore != null) {
-			List<Proto.MJScore> list2 = totalScore;
-			foreach (Proto.MJScore item2 in list2) {
+			foreach (Proto.MJScore item2 in totalScore) {
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
 				SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
 				Write(item2, writer);
@@ -593,11 +581,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				// a fresh MJScore read from its own length-prefixed sub-message.
 				int field = reader.FieldNumber;
 				do {
-					List<Proto.MJScore> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					Proto.MJScore item = Read((Proto.MJScore)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(field));
 				continue;
@@ -664,8 +651,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 		}
 		List<int> handCards = obj.handCards;
 		if (handCards != null) {
-			List<int> list = handCards;
-			foreach (int item in list) {
+			foreach (int item in handCards) {
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(item, writer);
 			}
@@ -699,11 +685,10 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(obj3, reader);
 					obj = obj3;
 				}
-				Proto.ZZMJGame.ZZMJWord word2 = obj.word;
+				Proto.ZZMJGame.ZZMJWord existing = obj.word;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Proto.ZZMJGame.ZZMJWord zZMJWord = Read(word2, reader);
+				Proto.ZZMJGame.ZZMJWord word = Read(existing, reader);
 				ProtoReader.EndSubItem(token, reader);
-				Proto.ZZMJGame.ZZMJWord word = zZMJWord;
 				if (word != null) {
 					obj.word = word;
 				}

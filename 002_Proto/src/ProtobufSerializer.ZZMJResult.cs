@@ -26,12 +26,10 @@ public sealed partial class ProtobufSerializer : TypeModel
             switch (field)
             {
             case 1:
-                value = reader.ReadInt32();
-                obj.score = value;
+                obj.score = reader.ReadInt32();
                 break;
             case 2:
-                value = reader.ReadInt32();
-                obj.hucard = value;
+                obj.hucard = reader.ReadInt32();
                 break;
             case 3:
                 value = reader.ReadInt32();

@@ -70,7 +70,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         if (num != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int)num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         // Unknown fields kept from an earlier read are written after the known ones. This lets
         // data from a newer schema survive a read and write round trip.
@@ -110,11 +110,11 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             // TryReadFieldHeader reads the next header only if it matches this
                             // field number. For example, cards [3, 7] written unpacked arrive as
                             // two field-1 varints and become two list entries here.
-                            int read = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
                                 list.Add(source.ReadInt32());
-                            } while (source.TryReadFieldHeader(read));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                     }
                     break;
@@ -170,10 +170,9 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 5:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJGame.ZZMJWord(), source);
-                        int read = source.ReadInt32();
                         // The seat is stored as read, with no range check. A negative value is
                         // accepted.
-                        obj.fangpenggangseat = read;
+                        obj.fangpenggangseat = source.ReadInt32();
                     }
                     break;
                 default:
@@ -374,15 +373,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadInt32();
-                        obj.rounds = tmp;
+                        obj.rounds = source.ReadInt32();
                     }
                     break;
                 case 2:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadInt32();
-                        obj.peoplecount = tmp;
+                        obj.peoplecount = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -390,50 +387,43 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
                         // Booleans travel as varints. ReadBoolean treats any nonzero value as
                         // true.
-                        var tmp = source.ReadBoolean();
-                        obj.dianpaohu = tmp;
+                        obj.dianpaohu = source.ReadBoolean();
                     }
                     break;
                 case 4:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadBoolean();
-                        obj.zimohu = tmp;
+                        obj.zimohu = source.ReadBoolean();
                     }
                     break;
                 case 5:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadBoolean();
-                        obj.qidui = tmp;
+                        obj.qidui = source.ReadBoolean();
                     }
                     break;
                 case 6:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadBoolean();
-                        obj.zhuangxian = tmp;
+                        obj.zhuangxian = source.ReadBoolean();
                     }
                     break;
                 case 7:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadInt32();
-                        obj.zaniaocount = tmp;
+                        obj.zaniaocount = source.ReadInt32();
                     }
                     break;
                 case 8:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadBoolean();
-                        obj.quanzhongfanbei = tmp;
+                        obj.quanzhongfanbei = source.ReadBoolean();
                     }
                     break;
                 case 9:
                     {
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto.ZZMJOption(), source);
-                        var tmp = source.ReadBoolean();
-                        obj.hongzhong = tmp;
+                        obj.hongzhong = source.ReadBoolean();
                     }
                     break;
                 default:

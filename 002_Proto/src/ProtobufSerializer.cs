@@ -390,7 +390,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null) { var newobj = new global::Proto.Battle(); ProtoReader.NoteObject(newobj, reader); obj = newobj;}
                     // A null string leaves the existing battletime in place instead of overwriting
                     // it.
-                    var __x2 = reader.ReadString(); if (__x2 != null) obj.battletime = __x2;
+                    var battletime = reader.ReadString(); if (battletime != null) obj.battletime = battletime;
                     break;
                 case 3:
                     if (obj == null) { var newobj = new global::Proto.Battle(); ProtoReader.NoteObject(newobj, reader); obj = newobj;}
@@ -412,7 +412,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 5:
                     if (obj == null) { var newobj = new global::Proto.Battle(); ProtoReader.NoteObject(newobj, reader); obj = newobj;}
-                    var __x5 = reader.ReadString(); if (__x5 != null) obj.id = __x5;
+                    var id = reader.ReadString(); if (id != null) obj.id = id;
                     break;
                 case 6:
                     if (obj == null) { var newobj = new global::Proto.Battle(); ProtoReader.NoteObject(newobj, reader); obj = newobj;}
