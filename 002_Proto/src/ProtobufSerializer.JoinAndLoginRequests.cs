@@ -25,7 +25,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteInt32(field1, dest);
 		}
 		Proto.eInterActionType field2 = extensionObject.type;
-		if (field2 != (Proto.eInterActionType)0) {
+		if (field2 != Proto.eInterActionType.SystemSound) {
 			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			// Only members 0 to 3 can be written. Any other number cast to the enum throws here
 			// instead of being sent raw. For example, type 3 goes out as 10 03.
@@ -33,16 +33,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 				default:
 					ProtoWriter.ThrowEnumException(dest, field2);
 					break;
-				case (Proto.eInterActionType)0:
+				case Proto.eInterActionType.SystemSound:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case (Proto.eInterActionType)1:
+				case Proto.eInterActionType.Text:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case (Proto.eInterActionType)2:
+				case Proto.eInterActionType.Luyin:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case (Proto.eInterActionType)3:
+				case Proto.eInterActionType.BiaoQing:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 			}
@@ -90,16 +90,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 							source.ThrowEnumException(typeof(Proto.eInterActionType), typeValue);
 							break;
 						case 0:
-							field2 = (Proto.eInterActionType)0;
+							field2 = Proto.eInterActionType.SystemSound;
 							break;
 						case 1:
-							field2 = (Proto.eInterActionType)1;
+							field2 = Proto.eInterActionType.Text;
 							break;
 						case 2:
-							field2 = (Proto.eInterActionType)2;
+							field2 = Proto.eInterActionType.Luyin;
 							break;
 						case 3:
-							field2 = (Proto.eInterActionType)3;
+							field2 = Proto.eInterActionType.BiaoQing;
 							break;
 					}
 					extensionObject.type = field2;
@@ -469,37 +469,37 @@ public sealed partial class ProtobufSerializer : TypeModel
 		Proto.gameType field6 = extensionObject.gameType;
 		// Only 0 to 5 and 11 to 13 are valid members. A value such as 6 or 10 throws during Write,
 		// part way through the message.
-		if (field6 != (Proto.gameType)0) {
+		if (field6 != Proto.gameType.PENGHUZI) {
 			ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			switch (field6) {
 				default:
 					ProtoWriter.ThrowEnumException(dest, field6);
 					break;
-				case (Proto.gameType)0:
+				case Proto.gameType.PENGHUZI:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case (Proto.gameType)1:
+				case Proto.gameType.WAIHUZI:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case (Proto.gameType)2:
+				case Proto.gameType.LIUHUQIANG:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case (Proto.gameType)3:
+				case Proto.gameType.GOAHUZI:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case (Proto.gameType)4:
+				case Proto.gameType.XTPAOHUZI:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case (Proto.gameType)5:
+				case Proto.gameType.SYPAOHUZI:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case (Proto.gameType)11:
+				case Proto.gameType.ZHUANZHUAN:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case (Proto.gameType)12:
+				case Proto.gameType.HONGZHONG:
 					ProtoWriter.WriteInt32(12, dest);
 					break;
-				case (Proto.gameType)13:
+				case Proto.gameType.CHANGSHA:
 					ProtoWriter.WriteInt32(13, dest);
 					break;
 			}
@@ -585,31 +585,31 @@ public sealed partial class ProtobufSerializer : TypeModel
 							source.ThrowEnumException(typeof(Proto.gameType), gameTypeValue);
 							break;
 						case 0:
-							field6 = (Proto.gameType)0;
+							field6 = Proto.gameType.PENGHUZI;
 							break;
 						case 1:
-							field6 = (Proto.gameType)1;
+							field6 = Proto.gameType.WAIHUZI;
 							break;
 						case 2:
-							field6 = (Proto.gameType)2;
+							field6 = Proto.gameType.LIUHUQIANG;
 							break;
 						case 3:
-							field6 = (Proto.gameType)3;
+							field6 = Proto.gameType.GOAHUZI;
 							break;
 						case 4:
-							field6 = (Proto.gameType)4;
+							field6 = Proto.gameType.XTPAOHUZI;
 							break;
 						case 5:
-							field6 = (Proto.gameType)5;
+							field6 = Proto.gameType.SYPAOHUZI;
 							break;
 						case 11:
-							field6 = (Proto.gameType)11;
+							field6 = Proto.gameType.ZHUANZHUAN;
 							break;
 						case 12:
-							field6 = (Proto.gameType)12;
+							field6 = Proto.gameType.HONGZHONG;
 							break;
 						case 13:
-							field6 = (Proto.gameType)13;
+							field6 = Proto.gameType.CHANGSHA;
 							break;
 					}
 					extensionObject.gameType = field6;
@@ -657,13 +657,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 				default:
 					ProtoWriter.ThrowEnumException(dest, extensionObject);
 					break;
-				case (Proto.C2SLogin.SexType)0:
+				case Proto.C2SLogin.SexType.Not:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case (Proto.C2SLogin.SexType)1:
+				case Proto.C2SLogin.SexType.Male:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case (Proto.C2SLogin.SexType)2:
+				case Proto.C2SLogin.SexType.Female:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 			}
@@ -680,13 +680,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 					source.ThrowEnumException(typeof(Proto.C2SLogin.SexType), sexValue);
 					break;
 				case 0:
-					field1 = (Proto.C2SLogin.SexType)0;
+					field1 = Proto.C2SLogin.SexType.Not;
 					break;
 				case 1:
-					field1 = (Proto.C2SLogin.SexType)1;
+					field1 = Proto.C2SLogin.SexType.Male;
 					break;
 				case 2:
-					field1 = (Proto.C2SLogin.SexType)2;
+					field1 = Proto.C2SLogin.SexType.Female;
 					break;
 			}
             return field1;
