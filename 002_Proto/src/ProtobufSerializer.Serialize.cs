@@ -51,10 +51,6 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.C2SJoinHall)value, dest); break;
             case 12 :
                 Write((Proto.C2SJoinRoom)value, dest); break;
-            // Nested types follow their parent directly. 38 is CSMJGame, and 39 to 48 are the
-            // types inside it, including the two declared one level deeper inside CSMJWord at 46
-            // and 47. eCSMJHuType comes last at 48 because "e" sorts after "c" once case is
-            // ignored.
             case 13 :
                 Write((Proto.C2SLHQChiGroup)value, dest); break;
             case 14 :
@@ -63,9 +59,6 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.C2SLHQOutCard)value, dest); break;
             case 16 :
                 Write((Proto.C2SLogin)value, dest); break;
-            // eGangType and eWordType are also declared under ZZMJGame.ZZMJWord, at 249 and 250.
-            // Only the parent path tells the two pairs apart. A case copied between the groups
-            // without changing that path casts to the other game's type.
             case 17 :
                 Write((Proto.C2SLogin.SexType)value, dest); break;
             case 18 :
@@ -74,10 +67,6 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.C2SPHZChiGroup)value, dest); break;
             case 20 :
                 Write((Proto.C2SPHZDaNiao)value, dest); break;
-            // evCode at 53 comes before EventBuZhang here only because letter case is ignored:
-            // "evc" sorts ahead of "eve". An ordinal, case-sensitive order would put every
-            // capitalised Event name before eActionType, eInterActionType and evCode, and would
-            // shift all of these keys.
             case 21 :
                 Write((Proto.C2SPHZOutCard)value, dest); break;
             case 22 :
@@ -112,6 +101,10 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.C2SXXGHZKaiPao)value, dest); break;
             case 37 :
                 Write((Proto.C2SXXGHZOutCard)value, dest); break;
+            // Nested types follow their parent directly. 38 is CSMJGame, and 39 to 48 are the
+            // types inside it, including the two declared one level deeper inside CSMJWord at 46
+            // and 47. eCSMJHuType comes last at 48 because "e" sorts after "c" once case is
+            // ignored.
             case 38 :
                 Write((Proto.CSMJGame)value, dest); break;
             case 39 :
@@ -128,6 +121,9 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.CSMJGame.CSMJResultPlayer)value, dest); break;
             case 45 :
                 Write((Proto.CSMJGame.CSMJWord)value, dest); break;
+            // eGangType and eWordType are also declared under ZZMJGame.ZZMJWord, at 249 and 250.
+            // Only the parent path tells the two pairs apart. A case copied between the groups
+            // without changing that path casts to the other game's type.
             case 46 :
                 Write((Proto.CSMJGame.CSMJWord.eGangType)value, dest); break;
             case 47 :
@@ -142,6 +138,10 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.eActionType)value, dest); break;
             case 52 :
                 Write((Proto.eInterActionType)value, dest); break;
+            // evCode at 53 comes before EventBuZhang here only because letter case is ignored:
+            // "evc" sorts ahead of "eve". An ordinal, case-sensitive order would put every
+            // capitalised Event name before eActionType, eInterActionType and evCode, and would
+            // shift all of these keys.
             case 53 :
                 Write((Proto.evCode)value, dest); break;
             case 54 :
@@ -164,8 +164,6 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.EventDistanceTip)value, dest); break;
             case 63 :
                 Write((Proto.EventInteraction)value, dest); break;
-            // HallRecord and its own nested PlayerBattleInfo at 141 sit two levels under Hall and
-            // still sort straight after their parents, ahead of LHQGame.
             case 64 :
                 Write((Proto.EventLHQBadCard)value, dest); break;
             case 65 :
@@ -318,6 +316,8 @@ public sealed partial class ProtobufSerializer: ProtoBuf.Meta.TypeModel
                 Write((Proto.gameType)value, dest); break;
             case 139 :
                 Write((Proto.Hall)value, dest); break;
+            // HallRecord and its own nested PlayerBattleInfo at 141 sit two levels under Hall and
+            // still sort straight after their parents, ahead of LHQGame.
             case 140 :
                 Write((Proto.Hall.HallRecord)value, dest); break;
             case 141 :
