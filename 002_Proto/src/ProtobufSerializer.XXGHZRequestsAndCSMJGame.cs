@@ -772,11 +772,6 @@ public sealed partial class ProtobufSerializer : TypeModel
             else if (tmp27 == Proto.CSMJGame.eCSMJHuType.GangKaiHu) ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QiangGangHu) ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             else if (tmp27 == Proto.CSMJGame.eCSMJHuType.qiDui) ProtoBuf.ProtoWriter.WriteInt32(12, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PINGHU) ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.TianHu) ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.DiHu) ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.QingYiSe) ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-            else if (tmp27 == Proto.CSMJGame.eCSMJHuType.PengPengHu) ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             else ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp27);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
