@@ -247,7 +247,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 						word = item;
 					}
 					// Field numbers this reader does not know are kept as extension data on the
-					// object, and line 90 writes them back out, so a read-then-write keeps fields
+					// object, and Write(CSMJWord) writes them back out, so a read-then-write keeps fields
 					// added by a newer sender.
 					reader.AppendExtensionData(word);
 				}

@@ -672,7 +672,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         records = new List<Proto.Hall.HallRecord>();
                     }
                     int num1;
-                    // The current field number (9) is kept so the loop above reads only further
+                    // The current field number (9) is kept so the loop below reads only further
                     // entries of this same field and stops at anything else.
                     num1 = source.FieldNumber;
                     do

@@ -504,7 +504,7 @@ private static global::Proto.C2SCreateRoom Read(global::Proto.C2SCreateRoom obj,
 private static void Write(global::Proto.C2SDeleteHall obj, global::ProtoBuf.ProtoWriter dest)
 {
     if (obj.GetType() != typeof(global::Proto.C2SDeleteHall)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.C2SDeleteHall), obj.GetType());
-    if((obj.hallname != null) && !System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetBytes("")).Equals(obj.hallname))
+    if((obj.hallname != null) && !"".Equals(obj.hallname))
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(obj.hallname, dest);
