@@ -7,17 +7,17 @@ using Proto;
     public sealed partial class ProtobufSerializer : TypeModel
     {
         /// <summary>
-        /// Reads an EventLHQHuCard, merging into a when it is non-null and otherwise creating one.
+        /// Reads an EventLHQHuCard, merging into obj when it is non-null and otherwise creating one.
         /// Known fields are 1 seat, 2 card, 3 hutype, 4 localHuxi, 5 totalhuxi and 6 fangpaoseat;
         /// any other number goes to extension data.
         /// </summary>
-        private static EventLHQHuCard Read(EventLHQHuCard a, ProtoReader b)
+        private static EventLHQHuCard Read(EventLHQHuCard obj, ProtoReader reader)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the current message or sub-message, which
             // ends the loop. Every branch ends in continue so control comes back here for the next
             // header.
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 // Field numbers are tested from 1 upward. The innermost test handles the highest
                 // known number, and anything that falls past it is treated as unknown.
@@ -36,21 +36,21 @@ using Proto;
                                         // The instance is created at the first field actually seen
                                         // and registered with the reader through NoteObject before
                                         // any value is stored on it.
-                                        if (a == null)
-                                            ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                                        a.fangpaoseat = b.ReadInt32();
+                                        if (obj == null)
+                                            ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
+                                        obj.fangpaoseat = reader.ReadInt32();
                                         continue;
                                     }
-                                    if (a == null)
-                                        ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                                    if (obj == null)
+                                        ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
                                     // Unknown fields are copied raw into the object's extension
                                     // data, so a later Write can emit them again unchanged.
-                                    b.AppendExtensionData(a);
+                                    reader.AppendExtensionData(obj);
                                     continue;
                                 }
-                                if (a == null)
-                                    ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                                List<LHQHuxi> totalhuxi = a.totalhuxi;
+                                if (obj == null)
+                                    ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
+                                List<LHQHuxi> totalhuxi = obj.totalhuxi;
                                 if (totalhuxi == null)
                                     totalhuxi = new List<LHQHuxi>();
                                 // The field number is captured so the do/while consumes every
@@ -58,105 +58,105 @@ using Proto;
                                 // TryReadFieldHeader advances only when the next header carries
                                 // the same number; otherwise it leaves that header for the outer
                                 // loop.
-                                int num2 = b.FieldNumber;
+                                int num2 = reader.FieldNumber;
                                 do
                                 {
                                     // Each element is length-prefixed. StartSubItem limits reading
                                     // to that length, and EndSubItem must receive the same token
                                     // to move past the element.
-                                    SubItemToken token = ProtoReader.StartSubItem(b);
-                                    LHQHuxi lhqHuxi = Read((LHQHuxi) null, b);
-                                    ProtoReader.EndSubItem(token, b);
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                    LHQHuxi lhqHuxi = Read((LHQHuxi) null, reader);
+                                    ProtoReader.EndSubItem(token, reader);
                                     totalhuxi.Add(lhqHuxi);
                                 }
-                                while (b.TryReadFieldHeader(num2));
+                                while (reader.TryReadFieldHeader(num2));
                                 continue;
                             }
-                            if (a == null)
-                                ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
+                            if (obj == null)
+                                ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
                             // Here localHuxi and totalhuxi are repeated LHQHuxi messages. In
                             // EventLHQPao and EventLHQPengCard the same field numbers carry plain
                             // ints.
-                            List<LHQHuxi> localHuxi = a.localHuxi;
+                            List<LHQHuxi> localHuxi = obj.localHuxi;
                             if (localHuxi == null)
                                 localHuxi = new List<LHQHuxi>();
-                            int num1 = b.FieldNumber;
+                            int num1 = reader.FieldNumber;
                             do
                             {
-                                SubItemToken token = ProtoReader.StartSubItem(b);
-                                LHQHuxi lhqHuxi = Read((LHQHuxi) null, b);
-                                ProtoReader.EndSubItem(token, b);
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                LHQHuxi lhqHuxi = Read((LHQHuxi) null, reader);
+                                ProtoReader.EndSubItem(token, reader);
                                 localHuxi.Add(lhqHuxi);
                             }
-                            while (b.TryReadFieldHeader(num1));
+                            while (reader.TryReadFieldHeader(num1));
                             continue;
                         }
-                        if (a == null)
-                            ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                        a.hutype = b.ReadInt32();
+                        if (obj == null)
+                            ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
+                        obj.hutype = reader.ReadInt32();
                         continue;
                     }
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                    a.card = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
+                    obj.card = reader.ReadInt32();
                     continue;
                 }
-                if (a == null)
-                    ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-                a.seat = b.ReadInt32();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
+                obj.seat = reader.ReadInt32();
             }
             // A message with no fields still yields a fresh instance, so the caller never gets
             // null back.
-            if (a == null)
-                ProtoReader.NoteObject(a = new EventLHQHuCard(), b);
-            return a;
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new EventLHQHuCard(), reader);
+            return obj;
         }
 
         /// <summary>
-        /// Writes the known fields in ascending number order, then extension data. a must not be
+        /// Writes the known fields in ascending number order, then extension data. obj must not be
         /// null, because GetType is called on it first.
         /// </summary>
-        private static void Write(EventLHQPao a, ProtoWriter b)
+        private static void Write(EventLHQPao obj, ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass is rejected because this writer would
             // drop any members the subclass adds.
-            if (a.GetType() != typeof(EventLHQPao))
-                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPao), a.GetType());
-            int paoseat = a.paoseat;
+            if (obj.GetType() != typeof(EventLHQPao))
+                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPao), obj.GetType());
+            int paoseat = obj.paoseat;
             // Zero is never written. On read an absent field leaves the target's existing value,
             // so zero and absent look the same on the wire. Example: paoseat 2 writes the bytes 08
             // 02, while paoseat 0 writes nothing.
             if (paoseat != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Values are written as varints. A negative int is sign-extended to ten bytes, so
                 // -1 costs eleven bytes including the header, while 3 costs two.
-                ProtoWriter.WriteInt32(paoseat, b);
+                ProtoWriter.WriteInt32(paoseat, writer);
             }
-            LHQGame.LHQWord word = a.word;
+            LHQGame.LHQWord word = obj.word;
             if (word != null)
             {
                 // Field 2 with the String wire type has the header byte 0x12. StartSubItem leaves
                 // room for a length prefix, which EndSubItem fills in once the nested word is
                 // written.
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(word, b);
-                Write(word, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(word, writer);
+                Write(word, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            int localHuxi = a.localHuxi;
+            int localHuxi = obj.localHuxi;
             if (localHuxi != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(localHuxi, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(localHuxi, writer);
             }
-            int totalhuxi = a.totalhuxi;
+            int totalhuxi = obj.totalhuxi;
             if (totalhuxi != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(totalhuxi, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(totalhuxi, writer);
             }
-            List<int> handCards = a.handCards;
+            List<int> handCards = obj.handCards;
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
             if (handCards != null)
@@ -164,51 +164,51 @@ using Proto;
                 {
                     // Cards are written unpacked, with one header per card. For example, cards 3
                     // and 7 become 28 03 28 07. The reader also accepts the packed form.
-                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(num, b);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+                    ProtoWriter.WriteInt32(num, writer);
                 }
-            List<LHQGame.LHQFangZi> fangzi = a.fangzi;
+            List<LHQGame.LHQFangZi> fangzi = obj.fangzi;
             if (fangzi != null)
                 foreach (LHQGame.LHQFangZi instance in fangzi)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
-                    Write(instance, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+                    Write(instance, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
-            List<LHQGame.LHQBadCards> badcards = a.badcards;
+            List<LHQGame.LHQBadCards> badcards = obj.badcards;
             if (badcards != null)
                 foreach (LHQGame.LHQBadCards instance in badcards)
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
-                    Write(instance, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+                    Write(instance, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
-            int leftcount = a.leftcount;
+            int leftcount = obj.leftcount;
             if (leftcount != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-                ProtoWriter.WriteInt32(leftcount, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(leftcount, writer);
             }
-            int fromseat = a.fromseat;
+            int fromseat = obj.fromseat;
             if (fromseat != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-                ProtoWriter.WriteInt32(fromseat, b);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(fromseat, writer);
             }
             // Extension data kept from an earlier read goes after all known fields.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Mirror of Write(EventLHQPao). Field 9 fromseat is the highest known number; 10 and above
         /// go to extension data.
         /// </summary>
-        private static EventLHQPao Read(EventLHQPao a, ProtoReader b)
+        private static EventLHQPao Read(EventLHQPao obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
@@ -228,200 +228,200 @@ using Proto;
                                             {
                                                 if (num == 9)
                                                 {
-                                                    if (a == null)
-                                                        ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                                                    a.fromseat = b.ReadInt32();
+                                                    if (obj == null)
+                                                        ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                                                    obj.fromseat = reader.ReadInt32();
                                                     continue;
                                                 }
-                                                if (a == null)
-                                                    ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                                                if (obj == null)
+                                                    ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
                                                 // The instance is created first so unknown data
                                                 // always has an object to attach to, even when it is
                                                 // the first field in the message.
-                                                b.AppendExtensionData(a);
+                                                reader.AppendExtensionData(obj);
                                                 continue;
                                             }
-                                            if (a == null)
-                                                ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                                            a.leftcount = b.ReadInt32();
+                                            if (obj == null)
+                                                ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                                            obj.leftcount = reader.ReadInt32();
                                             continue;
                                         }
-                                        if (a == null)
-                                            ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                                        List<LHQGame.LHQBadCards> lhqBadCardsList = a.badcards;
+                                        if (obj == null)
+                                            ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                                        List<LHQGame.LHQBadCards> lhqBadCardsList = obj.badcards;
                                         if (lhqBadCardsList == null)
                                             lhqBadCardsList = new List<LHQGame.LHQBadCards>();
                                         // Consecutive field 7 entries are read in one pass. If the
                                         // entries are interleaved with other fields, the outer
                                         // loop enters this branch again for each run.
-                                        int num1 = b.FieldNumber;
+                                        int num1 = reader.FieldNumber;
                                         do
                                         {
-                                            SubItemToken token = ProtoReader.StartSubItem(b);
-                                            LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, b);
-                                            ProtoReader.EndSubItem(token, b);
+                                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                                            LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, reader);
+                                            ProtoReader.EndSubItem(token, reader);
                                             lhqBadCardsList.Add(lhqBadCards);
                                         }
-                                        while (b.TryReadFieldHeader(num1));
+                                        while (reader.TryReadFieldHeader(num1));
                                         continue;
                                     }
-                                    if (a == null)
-                                        ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                                    List<LHQGame.LHQFangZi> lhqFangZiList = a.fangzi;
+                                    if (obj == null)
+                                        ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                                    List<LHQGame.LHQFangZi> lhqFangZiList = obj.fangzi;
                                     if (lhqFangZiList == null)
                                         lhqFangZiList = new List<LHQGame.LHQFangZi>();
-                                    int num2 = b.FieldNumber;
+                                    int num2 = reader.FieldNumber;
                                     do
                                     {
-                                        SubItemToken token = ProtoReader.StartSubItem(b);
-                                        LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, b);
-                                        ProtoReader.EndSubItem(token, b);
+                                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                                        LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, reader);
+                                        ProtoReader.EndSubItem(token, reader);
                                         lhqFangZiList.Add(lhqFangZi);
                                     }
-                                    while (b.TryReadFieldHeader(num2));
+                                    while (reader.TryReadFieldHeader(num2));
                                     continue;
                                 }
-                                if (a == null)
-                                    ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                                List<int> handCards = a.handCards;
+                                if (obj == null)
+                                    ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                                List<int> handCards = obj.handCards;
                                 if (handCards == null)
                                     handCards = new List<int>();
                                 // Hand cards arrive in either form. The unpacked form repeats a
                                 // varint header per card. The packed form is one length-delimited
                                 // block with header 0x2A (field 5, wire type 2) followed by bare
                                 // varints, e.g. 2A 02 03 07 for cards 3 and 7.
-                                if (b.WireType != WireType.String)
+                                if (reader.WireType != WireType.String)
                                 {
-                                    int num3 = b.FieldNumber;
+                                    int num3 = reader.FieldNumber;
                                     do
                                     {
-                                        handCards.Add(b.ReadInt32());
+                                        handCards.Add(reader.ReadInt32());
                                     }
-                                    while (b.TryReadFieldHeader(num3));
+                                    while (reader.TryReadFieldHeader(num3));
                                     continue;
                                 }
-                                SubItemToken token1 = ProtoReader.StartSubItem(b);
+                                SubItemToken token1 = ProtoReader.StartSubItem(reader);
                                 // HasSubValue stays true while bytes remain inside the packed
                                 // block, so an empty block adds no cards.
-                                while (ProtoReader.HasSubValue(WireType.Variant, b))
-                                    handCards.Add(b.ReadInt32());
-                                ProtoReader.EndSubItem(token1, b);
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                                    handCards.Add(reader.ReadInt32());
+                                ProtoReader.EndSubItem(token1, reader);
                                 continue;
                             }
-                            if (a == null)
-                                ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                            a.totalhuxi = b.ReadInt32();
+                            if (obj == null)
+                                ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                            obj.totalhuxi = reader.ReadInt32();
                             continue;
                         }
-                        if (a == null)
-                            ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                        a.localHuxi = b.ReadInt32();
+                        if (obj == null)
+                            ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                        obj.localHuxi = reader.ReadInt32();
                         continue;
                     }
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLHQPao(), b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
                     // The existing word is passed in, so a second field 2 merges into the first
                     // instead of replacing it.
-                    LHQGame.LHQWord word = a.word;
-                    SubItemToken token2 = ProtoReader.StartSubItem(b);
-                    LHQGame.LHQWord lhqWord = Read(word, b);
-                    ProtoReader.EndSubItem(token2, b);
-                    // a.word is assigned only when Read returned an instance. A null result leaves
+                    LHQGame.LHQWord word = obj.word;
+                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    LHQGame.LHQWord lhqWord = Read(word, reader);
+                    ProtoReader.EndSubItem(token2, reader);
+                    // obj.word is assigned only when Read returned an instance. A null result leaves
                     // the previous value in place.
                     if (lhqWord != null)
                     {
-                        a.word = lhqWord;
+                        obj.word = lhqWord;
                         continue;
                     }
                     continue;
                 }
-                if (a == null)
-                    ProtoReader.NoteObject(a = new EventLHQPao(), b);
-                a.paoseat = b.ReadInt32();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+                obj.paoseat = reader.ReadInt32();
             }
-            if (a == null)
-                ProtoReader.NoteObject(a = new EventLHQPao(), b);
-            return a;
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new EventLHQPao(), reader);
+            return obj;
         }
 
         /// <summary>
         /// Same layout as EventLHQPao for fields 2 to 7. Field 1 is seat rather than paoseat, field
         /// 8 is pengtype rather than leftcount, and there is no field 9.
         /// </summary>
-        private static void Write(EventLHQPengCard a, ProtoWriter b)
+        private static void Write(EventLHQPengCard obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(EventLHQPengCard))
-                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengCard), a.GetType());
-            int seat = a.seat;
+            if (obj.GetType() != typeof(EventLHQPengCard))
+                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengCard), obj.GetType());
+            int seat = obj.seat;
             if (seat != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(seat, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(seat, writer);
             }
-            LHQGame.LHQWord word = a.word;
+            LHQGame.LHQWord word = obj.word;
             if (word != null)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(word, b);
-                Write(word, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(word, writer);
+                Write(word, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            int localHuxi = a.localHuxi;
+            int localHuxi = obj.localHuxi;
             if (localHuxi != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(localHuxi, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(localHuxi, writer);
             }
-            int totalhuxi = a.totalhuxi;
+            int totalhuxi = obj.totalhuxi;
             if (totalhuxi != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-                ProtoWriter.WriteInt32(totalhuxi, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(totalhuxi, writer);
             }
-            List<int> handCards = a.handCards;
+            List<int> handCards = obj.handCards;
             if (handCards != null)
                 foreach (int num in handCards)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(num, b);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+                    ProtoWriter.WriteInt32(num, writer);
                 }
-            List<LHQGame.LHQFangZi> fangzi = a.fangzi;
+            List<LHQGame.LHQFangZi> fangzi = obj.fangzi;
             if (fangzi != null)
                 foreach (LHQGame.LHQFangZi instance in fangzi)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
-                    Write(instance, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+                    Write(instance, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
-            List<LHQGame.LHQBadCards> badcards = a.badcards;
+            List<LHQGame.LHQBadCards> badcards = obj.badcards;
             if (badcards != null)
                 foreach (LHQGame.LHQBadCards instance in badcards)
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
-                    Write(instance, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+                    Write(instance, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             // pengtype 0 is omitted like every other zero int, so a reader sees the field as
             // absent.
-            int pengtype = a.pengtype;
+            int pengtype = obj.pengtype;
             if (pengtype != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-                ProtoWriter.WriteInt32(pengtype, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(pengtype, writer);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Mirror of Write(EventLHQPengCard). Field 8 pengtype is the highest known number; 9 and
         /// above are kept as extension data.
         /// </summary>
-        private static EventLHQPengCard Read(EventLHQPengCard a, ProtoReader b)
+        private static EventLHQPengCard Read(EventLHQPengCard obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
@@ -442,173 +442,173 @@ using Proto;
                                             // extension data.
                                             if (num == 8)
                                             {
-                                                if (a == null)
-                                                    ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                                                a.pengtype = b.ReadInt32();
+                                                if (obj == null)
+                                                    ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                                                obj.pengtype = reader.ReadInt32();
                                                 continue;
                                             }
-                                            if (a == null)
-                                                ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                                            b.AppendExtensionData(a);
+                                            if (obj == null)
+                                                ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                                            reader.AppendExtensionData(obj);
                                             continue;
                                         }
-                                        if (a == null)
-                                            ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                                        List<LHQGame.LHQBadCards> lhqBadCardsList = a.badcards;
+                                        if (obj == null)
+                                            ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                                        List<LHQGame.LHQBadCards> lhqBadCardsList = obj.badcards;
                                         if (lhqBadCardsList == null)
                                             lhqBadCardsList = new List<LHQGame.LHQBadCards>();
-                                        int num1 = b.FieldNumber;
+                                        int num1 = reader.FieldNumber;
                                         do
                                         {
-                                            SubItemToken token = ProtoReader.StartSubItem(b);
-                                            LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, b);
-                                            ProtoReader.EndSubItem(token, b);
+                                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                                            LHQGame.LHQBadCards lhqBadCards = Read((LHQGame.LHQBadCards) null, reader);
+                                            ProtoReader.EndSubItem(token, reader);
                                             lhqBadCardsList.Add(lhqBadCards);
                                         }
-                                        while (b.TryReadFieldHeader(num1));
+                                        while (reader.TryReadFieldHeader(num1));
                                         continue;
                                     }
-                                    if (a == null)
-                                        ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                                    List<LHQGame.LHQFangZi> lhqFangZiList = a.fangzi;
+                                    if (obj == null)
+                                        ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                                    List<LHQGame.LHQFangZi> lhqFangZiList = obj.fangzi;
                                     if (lhqFangZiList == null)
                                         lhqFangZiList = new List<LHQGame.LHQFangZi>();
-                                    int num2 = b.FieldNumber;
+                                    int num2 = reader.FieldNumber;
                                     do
                                     {
-                                        SubItemToken token = ProtoReader.StartSubItem(b);
-                                        LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, b);
-                                        ProtoReader.EndSubItem(token, b);
+                                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                                        LHQGame.LHQFangZi lhqFangZi = Read((LHQGame.LHQFangZi) null, reader);
+                                        ProtoReader.EndSubItem(token, reader);
                                         lhqFangZiList.Add(lhqFangZi);
                                     }
-                                    while (b.TryReadFieldHeader(num2));
+                                    while (reader.TryReadFieldHeader(num2));
                                     continue;
                                 }
-                                if (a == null)
-                                    ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                                List<int> handCards = a.handCards;
+                                if (obj == null)
+                                    ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                                List<int> handCards = obj.handCards;
                                 if (handCards == null)
                                     handCards = new List<int>();
                                 // Like EventLHQPao, this accepts both packed and unpacked hand
                                 // cards even though Write only emits the unpacked form.
-                                if (b.WireType != WireType.String)
+                                if (reader.WireType != WireType.String)
                                 {
-                                    int num3 = b.FieldNumber;
+                                    int num3 = reader.FieldNumber;
                                     do
                                     {
-                                        handCards.Add(b.ReadInt32());
+                                        handCards.Add(reader.ReadInt32());
                                     }
-                                    while (b.TryReadFieldHeader(num3));
+                                    while (reader.TryReadFieldHeader(num3));
                                     continue;
                                 }
-                                SubItemToken token1 = ProtoReader.StartSubItem(b);
-                                while (ProtoReader.HasSubValue(WireType.Variant, b))
-                                    handCards.Add(b.ReadInt32());
-                                ProtoReader.EndSubItem(token1, b);
+                                SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                                    handCards.Add(reader.ReadInt32());
+                                ProtoReader.EndSubItem(token1, reader);
                                 continue;
                             }
-                            if (a == null)
-                                ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                            a.totalhuxi = b.ReadInt32();
+                            if (obj == null)
+                                ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                            obj.totalhuxi = reader.ReadInt32();
                             continue;
                         }
-                        if (a == null)
-                            ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                        a.localHuxi = b.ReadInt32();
+                        if (obj == null)
+                            ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                        obj.localHuxi = reader.ReadInt32();
                         continue;
                     }
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
                     // As with EventLHQPao, a repeated field 2 merges into the existing word.
-                    LHQGame.LHQWord word = a.word;
-                    SubItemToken token2 = ProtoReader.StartSubItem(b);
-                    LHQGame.LHQWord lhqWord = Read(word, b);
-                    ProtoReader.EndSubItem(token2, b);
+                    LHQGame.LHQWord word = obj.word;
+                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    LHQGame.LHQWord lhqWord = Read(word, reader);
+                    ProtoReader.EndSubItem(token2, reader);
                     if (lhqWord != null)
                     {
-                        a.word = lhqWord;
+                        obj.word = lhqWord;
                         continue;
                     }
                     continue;
                 }
-                if (a == null)
-                    ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-                a.seat = b.ReadInt32();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+                obj.seat = reader.ReadInt32();
             }
-            if (a == null)
-                ProtoReader.NoteObject(a = new EventLHQPengCard(), b);
-            return a;
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new EventLHQPengCard(), reader);
+            return obj;
         }
 
         /// <summary>
         /// Fields 1 seat, 2 canChi and 3 canpeng are ints. Fields 4 chiword, 5 fangwords1 and 6
         /// fangwords2 are repeated LHQWord messages.
         /// </summary>
-        private static void Write(EventLHQPengChiTip a, ProtoWriter b)
+        private static void Write(EventLHQPengChiTip obj, ProtoWriter writer)
         {
-            if (a.GetType() != typeof(EventLHQPengChiTip))
-                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengChiTip), a.GetType());
-            int seat = a.seat;
+            if (obj.GetType() != typeof(EventLHQPengChiTip))
+                TypeModel.ThrowUnexpectedSubtype(typeof(EventLHQPengChiTip), obj.GetType());
+            int seat = obj.seat;
             if (seat != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt32(seat, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(seat, writer);
             }
-            int canChi = a.canChi;
+            int canChi = obj.canChi;
             // A zero canChi is not written, so the reader keeps whatever value the target already
             // held for it.
             if (canChi != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(canChi, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(canChi, writer);
             }
-            int canpeng = a.canpeng;
+            int canpeng = obj.canpeng;
             if (canpeng != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(canpeng, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(canpeng, writer);
             }
-            List<LHQGame.LHQWord> chiword = a.chiword;
+            List<LHQGame.LHQWord> chiword = obj.chiword;
             if (chiword != null)
                 foreach (LHQGame.LHQWord instance in chiword)
                 {
                     // Each word becomes its own length-delimited entry with header 0x22 (field 4,
                     // wire type 2). The order within the list is preserved on the wire.
-                    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
-                    Write(instance, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+                    Write(instance, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
-            List<LHQGame.LHQWord> fangwords1 = a.fangwords1;
+            List<LHQGame.LHQWord> fangwords1 = obj.fangwords1;
             if (fangwords1 != null)
                 foreach (LHQGame.LHQWord instance in fangwords1)
                 {
                     // fangwords1 and fangwords2 share the LHQWord layout and differ only in field
                     // number, 5 versus 6. Swapping the numbers would swap the lists on read.
-                    ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
-                    Write(instance, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+                    Write(instance, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
-            List<LHQGame.LHQWord> fangwords2 = a.fangwords2;
+            List<LHQGame.LHQWord> fangwords2 = obj.fangwords2;
             if (fangwords2 != null)
                 foreach (LHQGame.LHQWord instance in fangwords2)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-                    SubItemToken token = ProtoWriter.StartSubItem(instance, b);
-                    Write(instance, b);
-                    ProtoWriter.EndSubItem(token, b);
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
+                    Write(instance, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Mirror of Write(EventLHQPengChiTip). Field 6 is the highest known number.
         /// </summary>
-        private static EventLHQPengChiTip Read(EventLHQPengChiTip a, ProtoReader b)
+        private static EventLHQPengChiTip Read(EventLHQPengChiTip obj, ProtoReader reader)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = reader.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
@@ -625,81 +625,81 @@ using Proto;
                                     // extension data.
                                     if (num != 6)
                                     {
-                                        if (a == null)
-                                            ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                                        b.AppendExtensionData(a);
+                                        if (obj == null)
+                                            ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+                                        reader.AppendExtensionData(obj);
                                         continue;
                                     }
-                                    if (a == null)
-                                        ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                                    List<LHQGame.LHQWord> fangwords2 = a.fangwords2;
+                                    if (obj == null)
+                                        ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+                                    List<LHQGame.LHQWord> fangwords2 = obj.fangwords2;
                                     if (fangwords2 == null)
                                         fangwords2 = new List<LHQGame.LHQWord>();
                                     // Consecutive field 6 entries are read together. Each entry is
                                     // read into a new LHQWord rather than merged into an existing
                                     // one.
-                                    int num1 = b.FieldNumber;
+                                    int num1 = reader.FieldNumber;
                                     do
                                     {
-                                        SubItemToken token = ProtoReader.StartSubItem(b);
-                                        LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
-                                        ProtoReader.EndSubItem(token, b);
+                                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                                        LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, reader);
+                                        ProtoReader.EndSubItem(token, reader);
                                         fangwords2.Add(lhqWord);
                                     }
-                                    while (b.TryReadFieldHeader(num1));
+                                    while (reader.TryReadFieldHeader(num1));
                                     continue;
                                 }
-                                if (a == null)
-                                    ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                                List<LHQGame.LHQWord> fangwords1 = a.fangwords1;
+                                if (obj == null)
+                                    ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+                                List<LHQGame.LHQWord> fangwords1 = obj.fangwords1;
                                 if (fangwords1 == null)
                                     fangwords1 = new List<LHQGame.LHQWord>();
-                                int num2 = b.FieldNumber;
+                                int num2 = reader.FieldNumber;
                                 do
                                 {
-                                    SubItemToken token = ProtoReader.StartSubItem(b);
-                                    LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
-                                    ProtoReader.EndSubItem(token, b);
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                    LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, reader);
+                                    ProtoReader.EndSubItem(token, reader);
                                     fangwords1.Add(lhqWord);
                                 }
-                                while (b.TryReadFieldHeader(num2));
+                                while (reader.TryReadFieldHeader(num2));
                                 continue;
                             }
-                            if (a == null)
-                                ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                            List<LHQGame.LHQWord> chiword = a.chiword;
+                            if (obj == null)
+                                ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+                            List<LHQGame.LHQWord> chiword = obj.chiword;
                             if (chiword == null)
                                 chiword = new List<LHQGame.LHQWord>();
                             // The chiword entries keep the order they had on the wire.
-                            int num3 = b.FieldNumber;
+                            int num3 = reader.FieldNumber;
                             do
                             {
-                                SubItemToken token = ProtoReader.StartSubItem(b);
-                                LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, b);
-                                ProtoReader.EndSubItem(token, b);
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                LHQGame.LHQWord lhqWord = Read((LHQGame.LHQWord) null, reader);
+                                ProtoReader.EndSubItem(token, reader);
                                 chiword.Add(lhqWord);
                             }
-                            while (b.TryReadFieldHeader(num3));
+                            while (reader.TryReadFieldHeader(num3));
                             continue;
                         }
-                        if (a == null)
-                            ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                        a.canpeng = b.ReadInt32();
+                        if (obj == null)
+                            ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+                        obj.canpeng = reader.ReadInt32();
                         continue;
                     }
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                    a.canChi = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+                    obj.canChi = reader.ReadInt32();
                     continue;
                 }
-                if (a == null)
-                    ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-                a.seat = b.ReadInt32();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+                obj.seat = reader.ReadInt32();
             }
             // A message with no fields still yields a new instance rather than null.
-            if (a == null)
-                ProtoReader.NoteObject(a = new EventLHQPengChiTip(), b);
-            return a;
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new EventLHQPengChiTip(), reader);
+            return obj;
         }
     }
 
