@@ -49,7 +49,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           {
             // The target is created only when a field actually arrives, and is noted with the
             // reader as soon as it exists, before any of its fields or sub-items are read.
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // A repeated field 1 overwrites the seat, so the last value on the wire is the one
             // kept.
             obj.seat = reader.ReadInt32();
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // The sub-message is read into the existing word, so repeated occurrences of field 2
             // merge rather than replace; a null result leaves the field untouched.
             global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
@@ -65,7 +65,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 3:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // Each element is read from a null start, so every entry is a fresh PHZHuxi; the
             // do/while keeps taking entries while the next header has the same field number, so a
             // run of consecutive entries is read in one pass.
@@ -74,13 +74,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 4:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZHuxi> list = obj.totalhuxi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi item = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 5:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<int> list = obj.handCards;
             // Repeated ints arrive either packed (one length-delimited block of varints) or
             // unpacked (one header per value); both forms are accepted and append to the existing
@@ -104,7 +104,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 6:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // Same repeated sub-message pattern as the huxi lists: each PHZFangZi starts from null
             // and is appended.
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
@@ -112,20 +112,20 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 7:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // Each PHZBadCards entry is a new instance appended in wire order.
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 8:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.leftcount = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // Unknown field numbers are kept as extension data instead of being dropped, and Write
             // appends them again, so fields this code does not know survive a read and write round
             // trip.
@@ -136,7 +136,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     // A message with no fields at all still yields a new instance, so callers never get null back
     // from an empty input.
-    if (obj == null) { global::Proto.EventPHZWei __g = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPHZWei newobj = new global::Proto.EventPHZWei(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -168,7 +168,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPlayerEnter __g = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerEnter newobj = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // The player is read into the existing instance, so a second field 1 merges into the
             // first; the field changes only when the result is non-null.
             global::Proto.ZPPlayer player = obj.player; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.ZPPlayer val = Read(player, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.player = val; }
@@ -176,13 +176,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPlayerEnter __g = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerEnter newobj = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPlayerEnter __g = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPlayerEnter newobj = new global::Proto.EventPlayerEnter(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -208,19 +208,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPlayerLeave __g = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerLeave newobj = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.leaveSeat = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPlayerLeave __g = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerLeave newobj = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPlayerLeave __g = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPlayerLeave newobj = new global::Proto.EventPlayerLeave(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -244,19 +244,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPlayerReady __g = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerReady newobj = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPlayerReady __g = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerReady newobj = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPlayerReady __g = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPlayerReady newobj = new global::Proto.EventPlayerReady(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -313,7 +313,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerState newobj = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // Wire numbers 0, 1 and 2 map back to the three members; any other number throws
             // instead of storing an undefined enum value.
             int stateValue = reader.ReadInt32(); switch(stateValue)
@@ -336,19 +336,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerState newobj = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPlayerState newobj = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPlayerState __g = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPlayerState newobj = new global::Proto.EventPlayerState(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -372,19 +372,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventRefreshCard __g = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventRefreshCard newobj = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.cards = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventRefreshCard __g = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventRefreshCard newobj = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventRefreshCard __g = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventRefreshCard newobj = new global::Proto.EventRefreshCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -409,20 +409,20 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventSameIP __g = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSameIP newobj = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             // A null result keeps the current tip; an empty string on the wire is stored as is.
             string val = reader.ReadString(); if (val != null) { obj.tip = val; }
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventSameIP __g = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSameIP newobj = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventSameIP __g = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventSameIP newobj = new global::Proto.EventSameIP(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -460,13 +460,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSendCards newobj = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSendCards newobj = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<int> list = obj.cards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
@@ -487,19 +487,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 3:
           {
-            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSendCards newobj = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.leftcount = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSendCards newobj = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventSendCards __g = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventSendCards newobj = new global::Proto.EventSendCards(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -529,25 +529,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSYPHZBadCard newobj = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSYPHZBadCard newobj = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.card = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventSYPHZBadCard newobj = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventSYPHZBadCard __g = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventSYPHZBadCard newobj = new global::Proto.EventSYPHZBadCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -648,25 +648,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZDaNiao newobj = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZDaNiao newobj = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.daniao = reader.ReadBoolean();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZDaNiao newobj = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPHZDaNiao __g = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPHZDaNiao newobj = new global::Proto.EventPHZDaNiao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -712,49 +712,49 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.card = reader.ReadInt32();
             break;
           }
         case 3:
           {
-            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.hutype = reader.ReadInt32();
             break;
           }
         case 4:
           {
-            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZHuxi> list = obj.localHuxi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi item = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 5:
           {
-            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZHuxi> list = obj.totalhuxi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZHuxi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZHuxi item = Read((global::Proto.PHZHuxi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 6:
           {
-            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.fangpaoseat = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPHZHuCard __g = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPHZHuCard newobj = new global::Proto.EventPHZHuCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -815,31 +815,31 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.paoseat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
             break;
           }
         case 3:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.localHuxi = reader.ReadInt32();
             break;
           }
         case 4:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.totalhuxi = reader.ReadInt32();
             break;
           }
         case 5:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<int> list = obj.handCards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
@@ -858,37 +858,37 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 6:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 7:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 8:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.leftcount = reader.ReadInt32();
             break;
           }
         case 9:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.fromseat = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPHZPao __g = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPHZPao newobj = new global::Proto.EventPHZPao(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -943,31 +943,31 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
             break;
           }
         case 3:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.localHuxi = reader.ReadInt32();
             break;
           }
         case 4:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.totalhuxi = reader.ReadInt32();
             break;
           }
         case 5:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<int> list = obj.handCards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
@@ -986,31 +986,31 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 6:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 7:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 8:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.pengtype = reader.ReadInt32();
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPHZPengCard __g = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPHZPengCard newobj = new global::Proto.EventPHZPengCard(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -1051,49 +1051,49 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.canChi = reader.ReadInt32();
             break;
           }
         case 3:
           {
-            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.canpeng = reader.ReadInt32();
             break;
           }
         case 4:
           {
-            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> list = obj.chiword; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord item = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 5:
           {
-            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> list = obj.fangwords1; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord item = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 6:
           {
-            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord> list = obj.fangwords2; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZWord>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord item = Read((global::Proto.PHZGame.PHZWord)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPHZPengChiTip __g = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPHZPengChiTip newobj = new global::Proto.EventPHZPengChiTip(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 
@@ -1142,31 +1142,31 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
       {
         case 1:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.seat = reader.ReadInt32();
             break;
           }
         case 2:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::Proto.PHZGame.PHZWord word = obj.word; global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZWord val = Read(word, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); if (val != null) { obj.word = val; }
             break;
           }
         case 3:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.localHuxi = reader.ReadInt32();
             break;
           }
         case 4:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             obj.totalhuxi = reader.ReadInt32();
             break;
           }
         case 5:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<int> list = obj.handCards;
             if (reader.WireType == global::ProtoBuf.WireType.String)
             {
@@ -1185,25 +1185,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
           }
         case 6:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi> list = obj.fangzi; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZFangZi>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZFangZi item = Read((global::Proto.PHZGame.PHZFangZi)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         case 7:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards> list = obj.badcards; if (list == null) { list = new global::System.Collections.Generic.List<global::Proto.PHZGame.PHZBadCards>(); } int fieldNumber = reader.FieldNumber; do { global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader); global::Proto.PHZGame.PHZBadCards item = Read((global::Proto.PHZGame.PHZBadCards)null, reader); global::ProtoBuf.ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber));
             break;
           }
         default:
           {
-            if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+            if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
             reader.AppendExtensionData(obj);
             break;
           }
       }
     }
-    if (obj == null) { global::Proto.EventPHZTi __g = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(__g, reader); obj = __g; }
+    if (obj == null) { global::Proto.EventPHZTi newobj = new global::Proto.EventPHZTi(); global::ProtoBuf.ProtoReader.NoteObject(newobj, reader); obj = newobj; }
     return obj;
   }
 }

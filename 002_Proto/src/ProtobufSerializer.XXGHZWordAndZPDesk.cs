@@ -425,57 +425,57 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(Proto.ZPDesk value, ProtoBuf.ProtoWriter dest)
 	{
 		if (value.GetType() != typeof(Proto.ZPDesk)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ZPDesk), value.GetType());
-		var x0 = value.id;
-		if (x0 != 0)
+		var id = value.id;
+		if (id != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x0, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		}
-		var x1 = value.yourseat;
-		if (x1 != 0)
+		var yourseat = value.yourseat;
+		if (yourseat != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x1, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(yourseat, dest);
 		}
-		var x2 = value.creator;
-		if (x2 != 0)
+		var creator = value.creator;
+		if (creator != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(creator, dest);
 		}
 		// Each player is a length-delimited sub-message under its own field-4 header. StartSubItem
-		// and EndSubItem must pair so the length prefix covers exactly what Write(x5) emitted. A
+		// and EndSubItem must pair so the length prefix covers exactly what Write(player) emitted. A
 		// null or empty list writes nothing.
-		var x4 = value.players;
-		if (x4 != null)
+		var players = value.players;
+		if (players != null)
 		{
-			foreach (var x5 in x4)
+			foreach (var player in players)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				global::ProtoBuf.SubItemToken x6 = ProtoBuf.ProtoWriter.StartSubItem(x5, dest);
-				Write(x5, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(x6, dest);
+				global::ProtoBuf.SubItemToken playerToken = ProtoBuf.ProtoWriter.StartSubItem(player, dest);
+				Write(player, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(playerToken, dest);
 			}
 		}
-		var x7 = value.hallid;
-		if (x7 != 0)
+		var hallid = value.hallid;
+		if (hallid != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x7, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(hallid, dest);
 		}
-		var x8 = value.actionTurn;
-		if (x8 != 0)
+		var actionTurn = value.actionTurn;
+		if (actionTurn != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x8, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(actionTurn, dest);
 		}
-		var x9 = value.gameType;
+		var gameType = value.gameType;
 		// PENGHUZI is the default and is never written, so the PENGHUZI case below never runs from
 		// this path.
-		if (x9 != Proto.gameType.PENGHUZI)
+		if (gameType != Proto.gameType.PENGHUZI)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			switch (x9)
+			switch (gameType)
 			{
 				case Proto.gameType.PENGHUZI:
 					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -509,231 +509,231 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				default:
 					// An unnamed enum value throws mid-message, after the field-7 header is
 					// already written.
-					ProtoBuf.ProtoWriter.ThrowEnumException(dest, x9);
+					ProtoBuf.ProtoWriter.ThrowEnumException(dest, gameType);
 					break;
 			}
 		}
-		var x11 = value.deskbreak;
-		if (x11 != null)
+		var deskbreak = value.deskbreak;
+		if (deskbreak != null)
 		{
 			// Each variant's game data is nested only when set. Several may be present at once,
 			// since nothing here keeps them exclusive.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-			var x10 = ProtoBuf.ProtoWriter.StartSubItem(x11, dest);
-			Write(x11, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x10, dest);
+			var deskbreakToken = ProtoBuf.ProtoWriter.StartSubItem(deskbreak, dest);
+			Write(deskbreak, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(deskbreakToken, dest);
 		}
-		var x13 = value.phzGame;
-		if (x13 != null)
+		var phzGame = value.phzGame;
+		if (phzGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-			var x12 = ProtoBuf.ProtoWriter.StartSubItem(x13, dest);
-			Write(x13, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x12, dest);
+			var phzGameToken = ProtoBuf.ProtoWriter.StartSubItem(phzGame, dest);
+			Write(phzGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(phzGameToken, dest);
 		}
-		var x15 = value.whzGame;
-		if (x15 != null)
+		var whzGame = value.whzGame;
+		if (whzGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-			var x14 = ProtoBuf.ProtoWriter.StartSubItem(x15, dest);
-			Write(x15, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x14, dest);
+			var whzGameToken = ProtoBuf.ProtoWriter.StartSubItem(whzGame, dest);
+			Write(whzGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(whzGameToken, dest);
 		}
-		var x17 = value.lhqGame;
-		if (x17 != null)
+		var lhqGame = value.lhqGame;
+		if (lhqGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-			var x16 = ProtoBuf.ProtoWriter.StartSubItem(x17, dest);
-			Write(x17, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x16, dest);
+			var lhqGameToken = ProtoBuf.ProtoWriter.StartSubItem(lhqGame, dest);
+			Write(lhqGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(lhqGameToken, dest);
 		}
-		var x18 = value.playercounts;
-		if (x18 != 0)
+		var playercounts = value.playercounts;
+		if (playercounts != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x18, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(playercounts, dest);
 		}
-		var x19 = value.owner;
-		if (x19 != 0)
+		var owner = value.owner;
+		if (owner != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x19, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(owner, dest);
 		}
-		var x20 = value.currentRound;
-		if (x20 != 0)
+		var currentRound = value.currentRound;
+		if (currentRound != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x20, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(currentRound, dest);
 		}
-		var x21 = value.round;
-		if (x21 != 0)
+		var round = value.round;
+		if (round != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x21, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(round, dest);
 		}
-		var x22 = value.leftCount;
-		if (x22 != 0)
+		var leftCount = value.leftCount;
+		if (leftCount != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x22, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(leftCount, dest);
 		}
-		var x23 = value.outseat;
-		if (x23 != 0)
+		var outseat = value.outseat;
+		if (outseat != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x23, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(outseat, dest);
 		}
-		var x24 = value.lastseat;
-		if (x24 != 0)
+		var lastseat = value.lastseat;
+		if (lastseat != 0)
 		{
 			// Field numbers go from 17 to 19, skipping 18, and later from 38 to 41. Existing
 			// numbers must stay fixed for peers to decode.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x24, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(lastseat, dest);
 		}
-		var x25 = value.lastcard;
-		if (x25 != 0)
+		var lastcard = value.lastcard;
+		if (lastcard != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x25, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(lastcard, dest);
 		}
-		var x26 = value.hucard;
-		if (x26 != 0)
+		var hucard = value.hucard;
+		if (hucard != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x26, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(hucard, dest);
 		}
-		var x27 = value.turnseat;
-		if (x27 != 0)
+		var turnseat = value.turnseat;
+		if (turnseat != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x27, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(turnseat, dest);
 		}
-		var x28 = value.lastpengpaochiseat;
-		if (x28 != 0)
+		var lastpengpaochiseat = value.lastpengpaochiseat;
+		if (lastpengpaochiseat != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x28, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(lastpengpaochiseat, dest);
 		}
-		var x29 = value.mocard;
-		if (x29 != 0)
+		var mocard = value.mocard;
+		if (mocard != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x29, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(mocard, dest);
 		}
-		var x30 = value.mocardseat;
-		if (x30 != 0)
+		var mocardseat = value.mocardseat;
+		if (mocardseat != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x30, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(mocardseat, dest);
 		}
-		var x31 = value.liangzhangcard;
-		if (x31 != 0)
+		var liangzhangcard = value.liangzhangcard;
+		if (liangzhangcard != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x31, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(liangzhangcard, dest);
 		}
-		var x32 = value.begin;
-		if (x32 != 0)
+		var begin = value.begin;
+		if (begin != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x32, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(begin, dest);
 		}
-		var x34 = value.canhuseat;
-		if (x34 != null)
+		var canhuseat = value.canhuseat;
+		if (canhuseat != null)
 		{
-			foreach (var x35 in x34)
+			foreach (var seat in canhuseat)
 			{
 				// Seat lists are written unpacked, with a separate field-28 header before every
 				// element. An empty list writes nothing, the same as null.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(x35, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(seat, dest);
 			}
 		}
-		var x37 = value.canpengseat;
-		if (x37 != null)
+		var canpengseat = value.canpengseat;
+		if (canpengseat != null)
 		{
-			foreach (var x38 in x37)
+			foreach (var seat in canpengseat)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(x38, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(seat, dest);
 			}
 		}
-		var x40 = value.canchiseat;
-		if (x40 != null)
+		var canchiseat = value.canchiseat;
+		if (canchiseat != null)
 		{
-			foreach (var x41 in x40)
+			foreach (var seat in canchiseat)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(x41, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(seat, dest);
 			}
 		}
-		var x43 = value.canpaoseat;
-		if (x43 != null)
+		var canpaoseat = value.canpaoseat;
+		if (canpaoseat != null)
 		{
-			foreach (var x44 in x43)
+			foreach (var seat in canpaoseat)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(x44, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(seat, dest);
 			}
 		}
-		var x45 = value.dingshen;
-		if (x45 != 0)
+		var dingshen = value.dingshen;
+		if (dingshen != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x45, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(dingshen, dest);
 		}
-		var x46 = value.lastpenggangchiseat;
-		if (x46 != 0)
+		var lastpenggangchiseat = value.lastpenggangchiseat;
+		if (lastpenggangchiseat != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x46, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(lastpenggangchiseat, dest);
 		}
-		var x48 = value.zzmjGame;
-		if (x48 != null)
+		var zzmjGame = value.zzmjGame;
+		if (zzmjGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(34, WireType.String, dest);
-			var x47 = ProtoBuf.ProtoWriter.StartSubItem(x48, dest);
-			Write(x48, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x47, dest);
+			var zzmjGameToken = ProtoBuf.ProtoWriter.StartSubItem(zzmjGame, dest);
+			Write(zzmjGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(zzmjGameToken, dest);
 		}
-		var x50 = value.csmjGame;
-		if (x50 != null)
+		var csmjGame = value.csmjGame;
+		if (csmjGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(35, WireType.String, dest);
-			var x49 = ProtoBuf.ProtoWriter.StartSubItem(x50, dest);
-			Write(x50, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x49, dest);
+			var csmjGameToken = ProtoBuf.ProtoWriter.StartSubItem(csmjGame, dest);
+			Write(csmjGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(csmjGameToken, dest);
 		}
-		var x52 = value.xtphzGame;
-		if (x52 != null)
+		var xtphzGame = value.xtphzGame;
+		if (xtphzGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(36, WireType.String, dest);
-			var x51 = ProtoBuf.ProtoWriter.StartSubItem(x52, dest);
-			Write(x52, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x51, dest);
+			var xtphzGameToken = ProtoBuf.ProtoWriter.StartSubItem(xtphzGame, dest);
+			Write(xtphzGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(xtphzGameToken, dest);
 		}
-		var x54 = value.syphzGame;
-		if (x54 != null)
+		var syphzGame = value.syphzGame;
+		if (syphzGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(37, WireType.String, dest);
-			var x53 = ProtoBuf.ProtoWriter.StartSubItem(x54, dest);
-			Write(x54, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x53, dest);
+			var syphzGameToken = ProtoBuf.ProtoWriter.StartSubItem(syphzGame, dest);
+			Write(syphzGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(syphzGameToken, dest);
 		}
-		var x56 = value.xxghzGame;
-		if (x56 != null)
+		var xxghzGame = value.xxghzGame;
+		if (xxghzGame != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
-			var x55 = ProtoBuf.ProtoWriter.StartSubItem(x56, dest);
-			Write(x56, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(x55, dest);
+			var xxghzGameToken = ProtoBuf.ProtoWriter.StartSubItem(xxghzGame, dest);
+			Write(xxghzGame, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(xxghzGameToken, dest);
 		}
-		var x57 = value.totalCard;
-		if (x57 != 0)
+		var totalCard = value.totalCard;
+		if (totalCard != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(x57, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(totalCard, dest);
 		}
 		// Unknown fields captured on read are appended after all known fields, so they are re-sent
 		// unchanged.
@@ -853,11 +853,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.ZPDesk.DeskBreak x6 = obj.deskbreak;
-				global::ProtoBuf.SubItemToken x7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.ZPDesk.DeskBreak x8 = Read(x6, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x7, source);
-				if (x8 != null) obj.deskbreak = x8;
+				Proto.ZPDesk.DeskBreak deskbreak = obj.deskbreak;
+				global::ProtoBuf.SubItemToken deskbreakToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.ZPDesk.DeskBreak readDeskbreak = Read(deskbreak, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(deskbreakToken, source);
+				if (readDeskbreak != null) obj.deskbreak = readDeskbreak;
 				break;
 			case 9:
 				if (obj == null)
@@ -865,11 +865,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.PHZGame x9 = obj.phzGame;
-				global::ProtoBuf.SubItemToken x10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.PHZGame x11 = Read(x9, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x10, source);
-				if (x11 != null) obj.phzGame = x11;
+				Proto.PHZGame phzGame = obj.phzGame;
+				global::ProtoBuf.SubItemToken phzGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.PHZGame readPhzGame = Read(phzGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(phzGameToken, source);
+				if (readPhzGame != null) obj.phzGame = readPhzGame;
 				break;
 			case 10:
 				if (obj == null)
@@ -877,11 +877,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.WHZGame x12 = obj.whzGame;
-				global::ProtoBuf.SubItemToken x13 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.WHZGame x14 = Read(x12, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x13, source);
-				if (x14 != null) obj.whzGame = x14;
+				Proto.WHZGame whzGame = obj.whzGame;
+				global::ProtoBuf.SubItemToken whzGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.WHZGame readWhzGame = Read(whzGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(whzGameToken, source);
+				if (readWhzGame != null) obj.whzGame = readWhzGame;
 				break;
 			case 11:
 				if (obj == null)
@@ -889,11 +889,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.LHQGame x15 = obj.lhqGame;
-				global::ProtoBuf.SubItemToken x16 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.LHQGame x17 = Read(x15, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x16, source);
-				if (x17 != null) obj.lhqGame = x17;
+				Proto.LHQGame lhqGame = obj.lhqGame;
+				global::ProtoBuf.SubItemToken lhqGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.LHQGame readLhqGame = Read(lhqGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(lhqGameToken, source);
+				if (readLhqGame != null) obj.lhqGame = readLhqGame;
 				break;
 			case 12:
 				if (obj == null)
@@ -1021,23 +1021,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var x18 = obj.canhuseat;
-				if (x18 == null) x18 = new System.Collections.Generic.List<int>();
+				var canhuseat = obj.canhuseat;
+				if (canhuseat == null) canhuseat = new System.Collections.Generic.List<int>();
 				if (source.WireType != global::ProtoBuf.WireType.String)
 				{
-					int x19 = source.FieldNumber;
+					int canhuseatField = source.FieldNumber;
 					do
 					{
-						x18.Add(source.ReadInt32());
+						canhuseat.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(x19));
+					while (source.TryReadFieldHeader(canhuseatField));
 				}
 				else
 				{
-					global::ProtoBuf.SubItemToken x20 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken canhuseatToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-						x18.Add(source.ReadInt32());
-					global::ProtoBuf.ProtoReader.EndSubItem(x20, source);
+						canhuseat.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(canhuseatToken, source);
 				}
 				break;
 			case 29:
@@ -1046,23 +1046,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var x21 = obj.canpengseat;
-				if (x21 == null) x21 = new System.Collections.Generic.List<int>();
+				var canpengseat = obj.canpengseat;
+				if (canpengseat == null) canpengseat = new System.Collections.Generic.List<int>();
 				if (source.WireType != global::ProtoBuf.WireType.String)
 				{
-					int x22 = source.FieldNumber;
+					int canpengseatField = source.FieldNumber;
 					do
 					{
-						x21.Add(source.ReadInt32());
+						canpengseat.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(x22));
+					while (source.TryReadFieldHeader(canpengseatField));
 				}
 				else
 				{
-					global::ProtoBuf.SubItemToken x23 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken canpengseatToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-						x21.Add(source.ReadInt32());
-					global::ProtoBuf.ProtoReader.EndSubItem(x23, source);
+						canpengseat.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(canpengseatToken, source);
 				}
 				break;
 			case 30:
@@ -1071,23 +1071,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var x24 = obj.canchiseat;
-				if (x24 == null) x24 = new System.Collections.Generic.List<int>();
+				var canchiseat = obj.canchiseat;
+				if (canchiseat == null) canchiseat = new System.Collections.Generic.List<int>();
 				if (source.WireType != global::ProtoBuf.WireType.String)
 				{
-					int x25 = source.FieldNumber;
+					int canchiseatField = source.FieldNumber;
 					do
 					{
-						x24.Add(source.ReadInt32());
+						canchiseat.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(x25));
+					while (source.TryReadFieldHeader(canchiseatField));
 				}
 				else
 				{
-					global::ProtoBuf.SubItemToken x26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken canchiseatToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-						x24.Add(source.ReadInt32());
-					global::ProtoBuf.ProtoReader.EndSubItem(x26, source);
+						canchiseat.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(canchiseatToken, source);
 				}
 				break;
 			case 31:
@@ -1096,23 +1096,23 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				var x27 = obj.canpaoseat;
-				if (x27 == null) x27 = new System.Collections.Generic.List<int>();
+				var canpaoseat = obj.canpaoseat;
+				if (canpaoseat == null) canpaoseat = new System.Collections.Generic.List<int>();
 				if (source.WireType != global::ProtoBuf.WireType.String)
 				{
-					int x28 = source.FieldNumber;
+					int canpaoseatField = source.FieldNumber;
 					do
 					{
-						x27.Add(source.ReadInt32());
+						canpaoseat.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(x28));
+					while (source.TryReadFieldHeader(canpaoseatField));
 				}
 				else
 				{
-					global::ProtoBuf.SubItemToken x29 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken canpaoseatToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
-						x27.Add(source.ReadInt32());
-					global::ProtoBuf.ProtoReader.EndSubItem(x29, source);
+						canpaoseat.Add(source.ReadInt32());
+					global::ProtoBuf.ProtoReader.EndSubItem(canpaoseatToken, source);
 				}
 				break;
 			case 32:
@@ -1137,11 +1137,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.ZZMJGame x30 = obj.zzmjGame;
-				global::ProtoBuf.SubItemToken x31 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.ZZMJGame x32 = Read(x30, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x31, source);
-				if (x32 != null) obj.zzmjGame = x32;
+				Proto.ZZMJGame zzmjGame = obj.zzmjGame;
+				global::ProtoBuf.SubItemToken zzmjGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.ZZMJGame readZzmjGame = Read(zzmjGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(zzmjGameToken, source);
+				if (readZzmjGame != null) obj.zzmjGame = readZzmjGame;
 				break;
 			case 35:
 				if (obj == null)
@@ -1149,11 +1149,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.CSMJGame x33 = obj.csmjGame;
-				global::ProtoBuf.SubItemToken x34 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.CSMJGame x35 = Read(x33, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x34, source);
-				if (x35 != null) obj.csmjGame = x35;
+				Proto.CSMJGame csmjGame = obj.csmjGame;
+				global::ProtoBuf.SubItemToken csmjGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.CSMJGame readCsmjGame = Read(csmjGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(csmjGameToken, source);
+				if (readCsmjGame != null) obj.csmjGame = readCsmjGame;
 				break;
 			case 36:
 				if (obj == null)
@@ -1161,11 +1161,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.XTPHZGame x36 = obj.xtphzGame;
-				global::ProtoBuf.SubItemToken x37 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.XTPHZGame x38 = Read(x36, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x37, source);
-				if (x38 != null) obj.xtphzGame = x38;
+				Proto.XTPHZGame xtphzGame = obj.xtphzGame;
+				global::ProtoBuf.SubItemToken xtphzGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.XTPHZGame readXtphzGame = Read(xtphzGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(xtphzGameToken, source);
+				if (readXtphzGame != null) obj.xtphzGame = readXtphzGame;
 				break;
 			case 37:
 				if (obj == null)
@@ -1173,11 +1173,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.SYPHZGame x39 = obj.syphzGame;
-				global::ProtoBuf.SubItemToken x40 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.SYPHZGame x41 = Read(x39, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x40, source);
-				if (x41 != null) obj.syphzGame = x41;
+				Proto.SYPHZGame syphzGame = obj.syphzGame;
+				global::ProtoBuf.SubItemToken syphzGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.SYPHZGame readSyphzGame = Read(syphzGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(syphzGameToken, source);
+				if (readSyphzGame != null) obj.syphzGame = readSyphzGame;
 				break;
 			case 38:
 				if (obj == null)
@@ -1185,11 +1185,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 					obj = new Proto.ZPDesk();
 					ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				Proto.XXGHZGame x42 = obj.xxghzGame;
-				global::ProtoBuf.SubItemToken x43 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				Proto.XXGHZGame x44 = Read(x42, source);
-				global::ProtoBuf.ProtoReader.EndSubItem(x43, source);
-				if (x44 != null) obj.xxghzGame = x44;
+				Proto.XXGHZGame xxghzGame = obj.xxghzGame;
+				global::ProtoBuf.SubItemToken xxghzGameToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+				Proto.XXGHZGame readXxghzGame = Read(xxghzGame, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(xxghzGameToken, source);
+				if (readXxghzGame != null) obj.xxghzGame = readXxghzGame;
 				break;
 			case 41:
 				if (obj == null)
