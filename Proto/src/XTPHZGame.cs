@@ -1,7 +1,6 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using scg = global::System.Collections.Generic;
 namespace Proto {
 
   #region Messages
@@ -55,7 +54,7 @@ namespace Proto {
     /// so deserializing into a reused instance adds to any cards already present. An empty list
     /// writes nothing and reads back as empty, never null.
     /// </summary>
-    private readonly scg::List<int> _cards = new scg::List<int>();
+    private readonly global::System.Collections.Generic.List<int> _cards = new global::System.Collections.Generic.List<int>();
   /// <summary>
   /// Each initializer must equal its DefaultValue attribute. protobuf-net omits a value that equals
   /// the default and leaves the initializer in place on read. If the two differed, a Chi sent by
@@ -71,7 +70,7 @@ namespace Proto {
     /// byte and 300 is two. A negative int takes ten bytes.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public scg::List<int> cards {
+    public global::System.Collections.Generic.List<int> cards {
       get { return _cards; }
     }
 
@@ -162,7 +161,7 @@ namespace Proto {
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"XTPHZFangZi")]
   public class XTPHZFangZi : global::ProtoBuf.IExtensible {
-    private readonly scg::List<XTPHZGame.XTPHZWord> _fangzis = new scg::List<XTPHZGame.XTPHZWord>();
+    private readonly global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> _fangzis = new global::System.Collections.Generic.List<XTPHZGame.XTPHZWord>();
     /// <summary>
     /// Seat 0 is not written on the wire, and an absent seat also reads as 0.
     /// </summary>
@@ -180,7 +179,7 @@ namespace Proto {
     /// entries in.
     /// </summary>
     [global::ProtoBuf.ProtoMember(2, Name=@"fangzis", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public scg::List<XTPHZGame.XTPHZWord> fangzis {
+    public global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> fangzis {
       get { return _fangzis; }
     }
 
@@ -195,7 +194,7 @@ namespace Proto {
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"XTPHZBadCards")]
   public class XTPHZBadCards : global::ProtoBuf.IExtensible {
-    private readonly scg::List<int> _cards = new scg::List<int>();
+    private readonly global::System.Collections.Generic.List<int> _cards = new global::System.Collections.Generic.List<int>();
     private int _seat = 0;
 
     [global::System.ComponentModel.DefaultValue(default(int))]
@@ -206,7 +205,7 @@ namespace Proto {
     }
 
     [global::ProtoBuf.ProtoMember(2, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public scg::List<int> cards {
+    public global::System.Collections.Generic.List<int> cards {
       get { return _cards; }
     }
 
@@ -220,10 +219,10 @@ namespace Proto {
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"XTPHZChiWords")]
   public class XTPHZChiWords : global::ProtoBuf.IExtensible {
-    private readonly scg::List<XTPHZGame.XTPHZWord> _xtphzWords = new scg::List<XTPHZGame.XTPHZWord>();
+    private readonly global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> _xtphzWords = new global::System.Collections.Generic.List<XTPHZGame.XTPHZWord>();
 
     [global::ProtoBuf.ProtoMember(1, Name=@"xtphzWords", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public scg::List<XTPHZGame.XTPHZWord> xtphzWords {
+    public global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> xtphzWords {
       get { return _xtphzWords; }
     }
 
@@ -242,7 +241,7 @@ namespace Proto {
     /// A list of win-type enum values. They are written as varints in the order they were added,
     /// and the same type may appear more than once.
     /// </summary>
-    private readonly scg::List<XTPHZGame.eXTPHZHuType> _huType = new scg::List<XTPHZGame.eXTPHZHuType>();
+    private readonly global::System.Collections.Generic.List<XTPHZGame.eXTPHZHuType> _huType = new global::System.Collections.Generic.List<XTPHZGame.eXTPHZHuType>();
     /// <summary>
     /// score is a signed int sent as a varint, so a negative score costs ten bytes.
     /// </summary>
@@ -272,7 +271,7 @@ namespace Proto {
     }
 
     [global::ProtoBuf.ProtoMember(4, Name=@"huType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public scg::List<XTPHZGame.eXTPHZHuType> huType {
+    public global::System.Collections.Generic.List<XTPHZGame.eXTPHZHuType> huType {
       get { return _huType; }
     }
 
@@ -291,11 +290,11 @@ namespace Proto {
     /// words, cards and handwords are three separate repeated fields, numbered 2, 3 and 17. They
     /// never share entries on the wire even if the same object is added to two of them.
     /// </summary>
-    private readonly scg::List<XTPHZGame.XTPHZWord> _words = new scg::List<XTPHZGame.XTPHZWord>();
+    private readonly global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> _words = new global::System.Collections.Generic.List<XTPHZGame.XTPHZWord>();
 
-    private readonly scg::List<int> _cards = new scg::List<int>();
+    private readonly global::System.Collections.Generic.List<int> _cards = new global::System.Collections.Generic.List<int>();
 
-    private readonly scg::List<XTPHZGame.XTPHZWord> _handwords = new scg::List<XTPHZGame.XTPHZWord>();
+    private readonly global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> _handwords = new global::System.Collections.Generic.List<XTPHZGame.XTPHZWord>();
 
   private int _seat = 0;
   /// <summary>
@@ -327,12 +326,12 @@ namespace Proto {
     }
 
     [global::ProtoBuf.ProtoMember(2, Name=@"words", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public scg::List<XTPHZGame.XTPHZWord> words {
+    public global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> words {
       get { return _words; }
     }
 
     [global::ProtoBuf.ProtoMember(3, Name=@"cards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public scg::List<int> cards {
+    public global::System.Collections.Generic.List<int> cards {
       get { return _cards; }
     }
 
@@ -413,7 +412,7 @@ namespace Proto {
     /// Field 17 needs a two-byte tag on the wire, while fields 1 to 15 need only one.
     /// </summary>
     [global::ProtoBuf.ProtoMember(17, Name=@"handwords", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public scg::List<XTPHZGame.XTPHZWord> handwords {
+    public global::System.Collections.Generic.List<XTPHZGame.XTPHZWord> handwords {
       get { return _handwords; }
     }
 
@@ -430,12 +429,12 @@ namespace Proto {
   public class XTPHZResult : global::ProtoBuf.IExtensible {
   private int _id = 0;
   private int _owner = 0;
-  private readonly scg::List<int> _leftcards = new scg::List<int>();
+  private readonly global::System.Collections.Generic.List<int> _leftcards = new global::System.Collections.Generic.List<int>();
   /// <summary>
   /// Players appear in the order the sender added them. Nothing here ties list position to the seat
   /// field.
   /// </summary>
-  private readonly scg::List<XTPHZGame.XTPHZResultPlayer> _players = new scg::List<XTPHZGame.XTPHZResultPlayer>();
+  private readonly global::System.Collections.Generic.List<XTPHZGame.XTPHZResultPlayer> _players = new global::System.Collections.Generic.List<XTPHZGame.XTPHZResultPlayer>();
   /// <summary>
   /// showfinal is omitted when false, so a receiver sees false both when it was set to false and
   /// when it was never sent.
@@ -478,12 +477,12 @@ namespace Proto {
     }
 
     [global::ProtoBuf.ProtoMember(3, Name=@"leftcards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public scg::List<int> leftcards {
+    public global::System.Collections.Generic.List<int> leftcards {
       get { return _leftcards; }
     }
 
     [global::ProtoBuf.ProtoMember(4, Name=@"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public scg::List<XTPHZGame.XTPHZResultPlayer> players {
+    public global::System.Collections.Generic.List<XTPHZGame.XTPHZResultPlayer> players {
       get { return _players; }
     }
 

@@ -1,12 +1,10 @@
-using g = global::ProtoBuf;
-
-public sealed partial class ProtobufSerializer : g::Meta.TypeModel
+public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Fields are merged into value when one is given, otherwise into a new instance created at the
 	/// first field. Later occurrences of a scalar field overwrite earlier ones.
 	/// </summary>
-	private static global::Proto.XTPHZGame.XTPHZResultPlayer Read(global::Proto.XTPHZGame.XTPHZResultPlayer value, g::ProtoReader source)
+	private static global::Proto.XTPHZGame.XTPHZResultPlayer Read(global::Proto.XTPHZGame.XTPHZResultPlayer value, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
@@ -21,7 +19,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
 					// NoteObject registers the new instance with the reader before any field is
 					// stored into it.
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.seat = (source.ReadInt32());
@@ -31,7 +29,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> words = value.words;
@@ -44,11 +42,11 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				// case.
 				do
 				{
-					g::SubItemToken __token = g::ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Null is passed so each element is a fresh XTPHZWord and never merges into an
 					// earlier item.
 					global::Proto.XTPHZGame.XTPHZWord __item = ProtobufSerializer.Read((global::Proto.XTPHZGame.XTPHZWord)null, source);
-					g::ProtoReader.EndSubItem(__token, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(__token, source);
 					words.Add(__item);
 				}
 				while (source.TryReadFieldHeader(__fieldNumber));
@@ -59,7 +57,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				System.Collections.Generic.List<int> cards = value.cards;
@@ -68,7 +66,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				// Repeated int32 arrives in two encodings: packed (one length-delimited block,
 				// WireType.String) or unpacked (one header per value). Both are accepted, so a
 				// peer may use either.
-				if (source.WireType != g::WireType.String)
+				if (source.WireType != global::ProtoBuf.WireType.String)
 				{
 					int __fieldNumber = source.FieldNumber;
 					do
@@ -79,10 +77,10 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				}
 				else
 				{
-					g::SubItemToken token = g::ProtoReader.StartSubItem(source);
-					while (g::ProtoReader.HasSubValue(g::WireType.Variant, source))
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 						cards.Add(source.ReadInt32());
-					g::ProtoReader.EndSubItem(token, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}
 				continue;
 			}
@@ -90,7 +88,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				string headimgurl;
@@ -104,7 +102,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.id = (source.ReadInt32());
@@ -113,7 +111,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				string nickname;
@@ -126,7 +124,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.sex = (source.ReadInt32());
@@ -135,7 +133,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.hupaicount = (source.ReadInt32());
@@ -144,7 +142,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.fanbeicount = (source.ReadInt32());
@@ -153,7 +151,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.totalscore = (source.ReadInt32());
@@ -163,16 +161,16 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				global::Proto.XTPHZGame.XTPHZHuData obj = value.huData;
-				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				// The current huData is passed in, so a second field 12 in the same message merges
 				// into the existing object. If the nested read yields null, the old reference is
 				// kept.
 				global::Proto.XTPHZGame.XTPHZHuData newObj = ProtobufSerializer.Read(obj, source);
-				g::ProtoReader.EndSubItem(token, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (newObj != null)
 				{
 					value.huData = newObj;
@@ -183,7 +181,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.localScore = (source.ReadInt32());
@@ -192,7 +190,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.fanfancount = (source.ReadInt32());
@@ -202,7 +200,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZWord> handwords = value.handwords;
@@ -211,9 +209,9 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				int __fieldNumber = source.FieldNumber;
 				do
 				{
-					g::SubItemToken __token = g::ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::Proto.XTPHZGame.XTPHZWord __item = ProtobufSerializer.Read((global::Proto.XTPHZGame.XTPHZWord)null, source);
-					g::ProtoReader.EndSubItem(__token, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(__token, source);
 					handwords.Add(__item);
 				}
 				while (source.TryReadFieldHeader(__fieldNumber));
@@ -223,7 +221,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				// Field numbers not listed, such as 8, 15 and 16, are stored as extension data
@@ -238,12 +236,12 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		if (value == null)
 		{
 			global::Proto.XTPHZGame.XTPHZResultPlayer __obj = new global::Proto.XTPHZGame.XTPHZResultPlayer();
-			g::ProtoReader.NoteObject(__obj, source);
+			global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 			value = __obj;
 		}
 		return value;
 	}
-	private static void Write(global::Proto.XTPHZGame.XTPHZWord value, g::ProtoWriter dest)
+	private static void Write(global::Proto.XTPHZGame.XTPHZWord value, global::ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass would carry members this layout cannot
 		// write, so it throws.
@@ -252,7 +250,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		}
 		else
 		{
-			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZGame.XTPHZWord), value.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZGame.XTPHZWord), value.GetType());
 		}
 		// A null or empty list writes nothing. Each card is written unpacked with its own field 1
 		// header; for example, three cards give three header-plus-varint pairs.
@@ -264,8 +262,8 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		{
 			foreach (int cards_collItem in cards)
 			{
-				g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
-				g::ProtoWriter.WriteInt32(cards_collItem, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(cards_collItem, dest);
 			}
 		}
 		global::Proto.XTPHZGame.XTPHZWord.xtphzWordType type = value.type;
@@ -273,40 +271,40 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		// field 2 keeps whatever type the object was constructed with.
 		if (type != global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi)
 		{
-			g::ProtoWriter.WriteFieldHeader(2, g::WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Write emits literal numbers 0 to 7, while Read matches on (int) casts of the same
 			// members. Both must keep equal to the enum's underlying values, or a round trip
 			// changes the meld type.
 			switch (type)
 			{
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi:
-				g::ProtoWriter.WriteInt32(0, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng:
-				g::ProtoWriter.WriteInt32(1, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan:
-				g::ProtoWriter.WriteInt32(2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei:
-				g::ProtoWriter.WriteInt32(3, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei:
-				g::ProtoWriter.WriteInt32(4, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao:
-				g::ProtoWriter.WriteInt32(5, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti:
-				g::ProtoWriter.WriteInt32(6, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi:
-				g::ProtoWriter.WriteInt32(7, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
 			default:
 				// A value outside the listed members throws instead of writing a number the reader
 				// would reject.
-				g::ProtoWriter.ThrowEnumException(dest, type);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
 				break;
 			}
 		}
@@ -321,8 +319,8 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		}
 		else if (mark != "")
 		{
-			g::ProtoWriter.WriteFieldHeader(3, g::WireType.String, dest);
-			g::ProtoWriter.WriteString(mark, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(mark, dest);
 		}
 		else
 		{
@@ -331,20 +329,20 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		// The HandPao member (0) is omitted; an absent field 4 leaves paoType as constructed.
 		if (paoType != global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao)
 		{
-			g::ProtoWriter.WriteFieldHeader(4, g::WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			switch (paoType)
 			{
 			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao:
-				g::ProtoWriter.WriteInt32(0, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao:
-				g::ProtoWriter.WriteInt32(1, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			case global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao:
-				g::ProtoWriter.WriteInt32(2, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
-				g::ProtoWriter.ThrowEnumException(dest, paoType);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, paoType);
 				break;
 			}
 		}
@@ -355,21 +353,21 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		// A zero huxi is not written.
 		if (huxi != 0)
 		{
-			g::ProtoWriter.WriteFieldHeader(5, g::WireType.Variant, dest);
-			g::ProtoWriter.WriteInt32(huxi, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(huxi, dest);
 		}
 		else
 		{
 		}
 		// Extension data goes last, so unknown fields captured on read are re-emitted after all
 		// known fields.
-		g::ProtoWriter.AppendExtensionData(value, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
 	/// <summary>
 	/// The same merge rules apply as for the player result: the instance is created at the first
 	/// field, the last scalar wins, and unknown fields go to extension data.
 	/// </summary>
-	private static global::Proto.XTPHZGame.XTPHZWord Read(global::Proto.XTPHZGame.XTPHZWord value, g::ProtoReader source)
+	private static global::Proto.XTPHZGame.XTPHZWord Read(global::Proto.XTPHZGame.XTPHZWord value, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -381,7 +379,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				System.Collections.Generic.List<int> cards = value.cards;
@@ -389,7 +387,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 					cards = new global::System.Collections.Generic.List<int>();
 				// Both packed and unpacked cards are accepted here too, though Write always emits
 				// the unpacked form.
-				if (source.WireType != g::WireType.String)
+				if (source.WireType != global::ProtoBuf.WireType.String)
 				{
 					int __fieldNumber = source.FieldNumber;
 					do
@@ -400,10 +398,10 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				}
 				else
 				{
-					g::SubItemToken token = g::ProtoReader.StartSubItem(source);
-					while (g::ProtoReader.HasSubValue(g::WireType.Variant, source))
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 						cards.Add(source.ReadInt32());
-					g::ProtoReader.EndSubItem(token, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}
 				continue;
 			}
@@ -412,7 +410,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				int enumValue = source.ReadInt32();
@@ -455,7 +453,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				string mark;
@@ -470,7 +468,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				int enumValue = source.ReadInt32();
@@ -495,7 +493,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.huxi = (source.ReadInt32());
@@ -504,7 +502,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				source.AppendExtensionData(value);
@@ -514,7 +512,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		if (value == null)
 		{
 			global::Proto.XTPHZGame.XTPHZWord __obj = new global::Proto.XTPHZGame.XTPHZWord();
-			g::ProtoReader.NoteObject(__obj, source);
+			global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 			value = __obj;
 		}
 		return value;
@@ -523,26 +521,26 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 	/// This writes the enum alone as field 1 with the same literal numbers as the XTPHZWord field 4
 	/// switch. Any new member must be added to every such switch.
 	/// </summary>
-	private static void Write(global::Proto.XTPHZGame.XTPHZWord.ePaoType value, g::ProtoWriter dest)
+	private static void Write(global::Proto.XTPHZGame.XTPHZWord.ePaoType value, global::ProtoBuf.ProtoWriter dest)
 	{
-		g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.HandPao:
-			g::ProtoWriter.WriteInt32(0, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.WeiPao:
-			g::ProtoWriter.WriteInt32(1, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.ePaoType.PengPao:
-			g::ProtoWriter.WriteInt32(2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
-			g::ProtoWriter.ThrowEnumException(dest, value);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
 	}
-	private static global::Proto.XTPHZGame.XTPHZWord.ePaoType Read(global::Proto.XTPHZGame.XTPHZWord.ePaoType value, g::ProtoReader source)
+	private static global::Proto.XTPHZGame.XTPHZWord.ePaoType Read(global::Proto.XTPHZGame.XTPHZWord.ePaoType value, global::ProtoBuf.ProtoReader source)
 	{
 		int enumValue = source.ReadInt32();
 		switch (enumValue)
@@ -563,41 +561,41 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 	/// This writes the word type alone as field 1; its numbering must match the field 2 switch in
 	/// Write(XTPHZWord).
 	/// </summary>
-	private static void Write(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType value, g::ProtoWriter dest)
+	private static void Write(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType value, global::ProtoBuf.ProtoWriter dest)
 	{
-		g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Chi:
-			g::ProtoWriter.WriteInt32(0, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Peng:
-			g::ProtoWriter.WriteInt32(1, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Kan:
-			g::ProtoWriter.WriteInt32(2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Wei:
-			g::ProtoWriter.WriteInt32(3, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.ChouWei:
-			g::ProtoWriter.WriteInt32(4, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Pao:
-			g::ProtoWriter.WriteInt32(5, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Ti:
-			g::ProtoWriter.WriteInt32(6, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 			break;
 		case global::Proto.XTPHZGame.XTPHZWord.xtphzWordType.Bi:
-			g::ProtoWriter.WriteInt32(7, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 			break;
 		default:
-			g::ProtoWriter.ThrowEnumException(dest, value);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
 	}
-	private static global::Proto.XTPHZGame.XTPHZWord.xtphzWordType Read(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType value, g::ProtoReader source)
+	private static global::Proto.XTPHZGame.XTPHZWord.xtphzWordType Read(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType value, global::ProtoBuf.ProtoReader source)
 	{
 		int enumValue = source.ReadInt32();
 		switch (enumValue)
@@ -623,22 +621,22 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 			return default(global::Proto.XTPHZGame.XTPHZWord.xtphzWordType);
 		}
 	}
-	private static void Write(global::Proto.XTPHZHuxi value, g::ProtoWriter dest)
+	private static void Write(global::Proto.XTPHZHuxi value, global::ProtoBuf.ProtoWriter dest)
 	{
 		if (object.ReferenceEquals(value.GetType(), typeof(global::Proto.XTPHZHuxi)))
 		{
 		}
 		else
 		{
-			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZHuxi), value.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZHuxi), value.GetType());
 		}
 		int seat = value.seat;
 		// Seat, id and score of 0 are not sent, so seat 0 reads back as whatever the constructor
 		// set.
 		if (seat != default(int))
 		{
-			g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
-			g::ProtoWriter.WriteInt32(seat, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(seat, dest);
 		}
 		else
 		{
@@ -646,8 +644,8 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		int id = value.id;
 		if (id != default(int))
 		{
-			g::ProtoWriter.WriteFieldHeader(2, g::WireType.Variant, dest);
-			g::ProtoWriter.WriteInt32(id, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		}
 		else
 		{
@@ -655,15 +653,15 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		int score = value.score;
 		if (score != default(int))
 		{
-			g::ProtoWriter.WriteFieldHeader(3, g::WireType.Variant, dest);
-			g::ProtoWriter.WriteInt32(score, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
 		}
 		else
 		{
 		}
-		g::ProtoWriter.AppendExtensionData(value, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
-	private static global::Proto.XTPHZHuxi Read(global::Proto.XTPHZHuxi value, g::ProtoReader source)
+	private static global::Proto.XTPHZHuxi Read(global::Proto.XTPHZHuxi value, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -674,7 +672,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.seat = (source.ReadInt32());
@@ -683,7 +681,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.id = (source.ReadInt32());
@@ -692,7 +690,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.score = (source.ReadInt32());
@@ -701,7 +699,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				source.AppendExtensionData(value);
@@ -711,26 +709,26 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		if (value == null)
 		{
 			global::Proto.XTPHZHuxi __obj = new global::Proto.XTPHZHuxi();
-			g::ProtoReader.NoteObject(__obj, source);
+			global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 			value = __obj;
 		}
 		return value;
 	}
-	private static void Write(global::Proto.XTPHZOption value, g::ProtoWriter dest)
+	private static void Write(global::Proto.XTPHZOption value, global::ProtoBuf.ProtoWriter dest)
 	{
 		if (object.ReferenceEquals(value.GetType(), typeof(global::Proto.XTPHZOption)))
 		{
 		}
 		else
 		{
-			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZOption), value.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XTPHZOption), value.GetType());
 		}
 		bool sanshihufanbei = value.sanshihufanbei;
 		// False flags are omitted; only true options reach the wire.
 		if (sanshihufanbei != default(bool))
 		{
-			g::ProtoWriter.WriteFieldHeader(1, g::WireType.Variant, dest);
-			g::ProtoWriter.WriteBoolean(sanshihufanbei, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(sanshihufanbei, dest);
 		}
 		else
 		{
@@ -738,15 +736,15 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		bool yiwushi = value.yiwushi;
 		if (yiwushi != false)
 		{
-			g::ProtoWriter.WriteFieldHeader(2, g::WireType.Variant, dest);
-			g::ProtoWriter.WriteBoolean(yiwushi, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(yiwushi, dest);
 		}
 		else
 		{
 		}
-		g::ProtoWriter.AppendExtensionData(value, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
-	private static global::Proto.XTPHZOption Read(global::Proto.XTPHZOption value, g::ProtoReader source)
+	private static global::Proto.XTPHZOption Read(global::Proto.XTPHZOption value, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -757,7 +755,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.sanshihufanbei = (source.ReadBoolean());
@@ -766,7 +764,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				value.yiwushi = (source.ReadBoolean());
@@ -775,7 +773,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				source.AppendExtensionData(value);
@@ -785,24 +783,24 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		if (value == null)
 		{
 			global::Proto.XTPHZOption __obj = new global::Proto.XTPHZOption();
-			g::ProtoReader.NoteObject(__obj, source);
+			global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 			value = __obj;
 		}
 		return value;
 	}
-	private static void Write(global::Proto.XXGHZGame value, g::ProtoWriter dest)
+	private static void Write(global::Proto.XXGHZGame value, global::ProtoBuf.ProtoWriter dest)
 	{
 		if (object.ReferenceEquals(value.GetType(), typeof(global::Proto.XXGHZGame)))
 		{
 		}
 		else
 		{
-			g::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XXGHZGame), value.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto.XXGHZGame), value.GetType());
 		}
 		global::Proto.XXGHZOption option = value.option;
 		// One token serves both sub-items; this works only because the first is ended before the
 		// second starts.
-		g::SubItemToken token;
+		global::ProtoBuf.SubItemToken token;
 		if (option == null)
 		{
 		}
@@ -810,10 +808,10 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		{
 			// Nested messages are length-delimited. StartSubItem and EndSubItem fill in the length
 			// once the body is written.
-			g::ProtoWriter.WriteFieldHeader(1, g::WireType.String, dest);
-			token = g::ProtoWriter.StartSubItem(option, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem(option, dest);
 			ProtobufSerializer.Write(option, dest);
-			g::ProtoWriter.EndSubItem(token, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		global::Proto.XXGHZGame.XXGHZResult result = value.result;
 		if (result == null)
@@ -821,14 +819,14 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		}
 		else
 		{
-			g::ProtoWriter.WriteFieldHeader(2, g::WireType.String, dest);
-			token = g::ProtoWriter.StartSubItem(result, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			token = global::ProtoBuf.ProtoWriter.StartSubItem(result, dest);
 			ProtobufSerializer.Write(result, dest);
-			g::ProtoWriter.EndSubItem(token, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		g::ProtoWriter.AppendExtensionData(value, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 	}
-	private static global::Proto.XXGHZGame Read(global::Proto.XXGHZGame value, g::ProtoReader source)
+	private static global::Proto.XXGHZGame Read(global::Proto.XXGHZGame value, global::ProtoBuf.ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
@@ -840,15 +838,15 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				// The existing option is passed in, so repeated field 1 content merges into one
 				// XXGHZOption; a null result keeps the old one.
 				global::Proto.XXGHZOption obj = value.option;
-				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::Proto.XXGHZOption newObj = ProtobufSerializer.Read(obj, source);
-				g::ProtoReader.EndSubItem(token, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (newObj != null)
 				{
 					value.option = newObj;
@@ -860,14 +858,14 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				// The existing result is merged the same way.
 				global::Proto.XXGHZGame.XXGHZResult obj = value.result;
-				g::SubItemToken token = g::ProtoReader.StartSubItem(source);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::Proto.XXGHZGame.XXGHZResult newObj = ProtobufSerializer.Read(obj, source);
-				g::ProtoReader.EndSubItem(token, source);
+				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				if (newObj != null)
 				{
 					value.result = newObj;
@@ -878,7 +876,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 				if (value == null)
 				{
 					global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
-					g::ProtoReader.NoteObject(__obj, source);
+					global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 					value = __obj;
 				}
 				source.AppendExtensionData(value);
@@ -888,7 +886,7 @@ public sealed partial class ProtobufSerializer : g::Meta.TypeModel
 		if (value == null)
 		{
 			global::Proto.XXGHZGame __obj = new global::Proto.XXGHZGame();
-			g::ProtoReader.NoteObject(__obj, source);
+			global::ProtoBuf.ProtoReader.NoteObject(__obj, source);
 			value = __obj;
 		}
 		return value;

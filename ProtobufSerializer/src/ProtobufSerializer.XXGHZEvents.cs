@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-using scg = global::System.Collections.Generic;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -82,10 +81,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 						value = new global::Proto.EventXTPHZTi();
 						ProtoReader.NoteObject(value, source);
                     }
-                    scg::List<int> list = value.handCards;
+                    global::System.Collections.Generic.List<int> list = value.handCards;
                     if (list == null)
                     {
-                        list = new scg::List<int>();
+                        list = new global::System.Collections.Generic.List<int>();
                     }
                     // Both encodings of a repeated int are accepted. A non-String wire type means
                     // one header per value. String means a packed block: one length prefix
@@ -121,10 +120,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 						value = new global::Proto.EventXTPHZTi();
 						ProtoReader.NoteObject(value, source);
                     }
-                    scg::List<global::Proto.XTPHZGame.XTPHZFangZi> list = value.fangzi;
+                    global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZFangZi> list = value.fangzi;
                     if (list == null)
                     {
-                        list = new scg::List<global::Proto.XTPHZGame.XTPHZFangZi>();
+                        list = new global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZFangZi>();
                     }
                     int num2 = source.FieldNumber;
                     do
@@ -145,10 +144,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 						value = new global::Proto.EventXTPHZTi();
 						ProtoReader.NoteObject(value, source);
                     }
-                    scg::List<global::Proto.XTPHZGame.XTPHZBadCards> list = value.badcards;
+                    global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZBadCards> list = value.badcards;
                     if (list == null)
                     {
-                        list = new scg::List<global::Proto.XTPHZGame.XTPHZBadCards>();
+                        list = new global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZBadCards>();
                     }
                     int num2 = source.FieldNumber;
                     do
@@ -232,7 +231,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
             ProtoWriter.WriteInt32(num3, source);
         }
-        scg::List<int> handCards = value.handCards;
+        global::System.Collections.Generic.List<int> handCards = value.handCards;
         if (handCards != null)
         {
             // The list is copied to an array first, and each element gets its own header; the
@@ -245,7 +244,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 ProtoWriter.WriteInt32(i, source);
             }
         }
-        scg::List<global::Proto.XTPHZGame.XTPHZFangZi> fangzi = value.fangzi;
+        global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZFangZi> fangzi = value.fangzi;
         if (fangzi != null)
         {
             global::Proto.XTPHZGame.XTPHZFangZi[] array = fangzi.ToArray();
@@ -260,7 +259,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 ProtoWriter.EndSubItem(subToken, source);
             }
         }
-        scg::List<global::Proto.XTPHZGame.XTPHZBadCards> badcards = value.badcards;
+        global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZBadCards> badcards = value.badcards;
         if (badcards != null)
         {
             global::Proto.XTPHZGame.XTPHZBadCards[] array = badcards.ToArray();
@@ -348,10 +347,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 						value = new global::Proto.EventXTPHZWei();
 						ProtoReader.NoteObject(value, source);
                     }
-                    scg::List<int> list = value.handCards;
+                    global::System.Collections.Generic.List<int> list = value.handCards;
                     if (list == null)
                     {
-                        list = new scg::List<int>();
+                        list = new global::System.Collections.Generic.List<int>();
                     }
                     // As for EventXTPHZTi, both packed and one-header-per-value forms of handCards
                     // are accepted.
@@ -381,10 +380,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 						value = new global::Proto.EventXTPHZWei();
 						ProtoReader.NoteObject(value, source);
                     }
-                    scg::List<global::Proto.XTPHZGame.XTPHZFangZi> list = value.fangzi;
+                    global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZFangZi> list = value.fangzi;
                     if (list == null)
                     {
-                        list = new scg::List<global::Proto.XTPHZGame.XTPHZFangZi>();
+                        list = new global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZFangZi>();
                     }
                     int num2 = source.FieldNumber;
                     do
@@ -403,10 +402,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 						value = new global::Proto.EventXTPHZWei();
 						ProtoReader.NoteObject(value, source);
                     }
-                    scg::List<global::Proto.XTPHZGame.XTPHZBadCards> list = value.badcards;
+                    global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZBadCards> list = value.badcards;
                     if (list == null)
                     {
-                        list = new scg::List<global::Proto.XTPHZGame.XTPHZBadCards>();
+                        list = new global::System.Collections.Generic.List<global::Proto.XTPHZGame.XTPHZBadCards>();
                     }
                     int num2 = source.FieldNumber;
                     do
@@ -568,7 +567,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 			Write(fagnzi2, source);
             ProtoWriter.EndSubItem(subToken, source);
         }
-        scg::List<int> handCards = value.handCards;
+        global::System.Collections.Generic.List<int> handCards = value.handCards;
         if (handCards != null)
         {
             int[] array = handCards.ToArray();
@@ -691,10 +690,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 						value = new global::Proto.EventXXGHZChiCard();
 						ProtoReader.NoteObject(value, source);
                     }
-                    scg::List<int> list = value.handCards;
+                    global::System.Collections.Generic.List<int> list = value.handCards;
                     if (list == null)
                     {
-                        list = new scg::List<int>();
+                        list = new global::System.Collections.Generic.List<int>();
                     }
                     // handCards (field 6) accepts both packed and unpacked forms.
                     if (source.WireType != WireType.String)
@@ -873,7 +872,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         }
         // Each XXGHZHuxi element is written under its own field-4 header. For field 4 with the
         // length-delimited wire type, the header byte is (4 << 3) | 2 = 0x22.
-        scg::List<global::Proto.XXGHZHuxi> localHuxi = value.localHuxi;
+        global::System.Collections.Generic.List<global::Proto.XXGHZHuxi> localHuxi = value.localHuxi;
         if (localHuxi != null)
         {
             global::Proto.XXGHZHuxi[] array = localHuxi.ToArray();
@@ -886,7 +885,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                 ProtoWriter.EndSubItem(subToken, source);
             }
         }
-        scg::List<global::Proto.XXGHZHuxi> totalhuxi = value.totalhuxi;
+        global::System.Collections.Generic.List<global::Proto.XXGHZHuxi> totalhuxi = value.totalhuxi;
         if (totalhuxi != null)
         {
             global::Proto.XXGHZHuxi[] array = totalhuxi.ToArray();
